@@ -572,6 +572,20 @@ namespace QualaRel.Domain.EFDAL.Interfaces.Entity
             get;
             set;
         }
+        [System.ComponentModel.DisplayName("IMPRESORAS")]
+        [System.ComponentModel.Browsable(true)]
+        string IMPRESORAS
+        {
+            get;
+            set;
+        }
+        [System.ComponentModel.DisplayName("MONITORES_COC")]
+        [System.ComponentModel.Browsable(true)]
+        string MONITORES_COC
+        {
+            get;
+            set;
+        }
         #endregion
 
         #region Navigation Properties

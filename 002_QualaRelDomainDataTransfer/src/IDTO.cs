@@ -1,0 +1,9 @@
+namespace QualaRel.Domain.DataTransfer
+{
+    /// <summary>
+    /// Marks a data transfer object.
+    /// </summary>
+    public interface IDTO
+    {
+    }
+}
