@@ -12,7 +12,6 @@ namespace QualaRel.Domain.EFDAL
     
     #region Database
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
     public static partial class DomainEntitiesExtensions
     {
 		public static System.Collections.Generic.IEnumerable<configuracion> GetPagedResults(this ObjectSet<configuracion> item, System.Linq.Expressions.Expression<System.Func<configuracion, bool>> where, System.Collections.Generic.IEnumerable<DataAccess.OrderedWrapper<configuracion.FieldNameConstants>> orderByList, DataAccess.Paging paging) 

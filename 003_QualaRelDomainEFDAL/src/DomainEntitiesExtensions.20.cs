@@ -6,7 +6,6 @@ namespace QualaRel.Domain.EFDAL
 	using System.Collections;
 	using System.Data;
 	using System.Data.Entity;
-	using System.Data.Entity.Infrastructure;
 	using System.Data.Objects;
 	using System.Linq;
 	using System.Linq.Expressions;

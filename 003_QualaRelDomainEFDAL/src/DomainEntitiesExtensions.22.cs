@@ -6,7 +6,6 @@ namespace QualaRel.Domain.EFDAL
 	using QualaRel.Domain.EFDAL.Entity;
 	using System.Linq.Expressions;
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 				public static IEnumerable<pago> GetPagedResults<TKey>(this System.Data.Objects.ObjectSet<pago> item, Expression<System.Func<pago, TKey>> orderBy, bool orderAscending, Paging paging)

@@ -17,7 +17,6 @@ namespace QualaRel.Domain.EFDAL
 	/// <summary>
 	/// Provides extended query functionality for the entities and data loads
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 	

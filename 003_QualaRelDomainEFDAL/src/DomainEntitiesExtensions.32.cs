@@ -11,7 +11,6 @@ namespace QualaRel.Domain.EFDAL
 	using nHydrate.EFCore.DataAccess;
 	using QualaRel.Domain.EFDAL.Entity;
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		//############################## [tipo_habitacion] ##################################

@@ -13,7 +13,6 @@ namespace QualaRel.Domain.EFDAL
 	/// <summary>
 	/// Provides custom extension methods
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		

@@ -4,7 +4,6 @@ using QualaRel.Domain.EFDAL.Entity;
 
 namespace QualaRel.Domain.EFDAL
 {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
     #region [ DomainEntitiesExtensions ]
 
     public static partial class DomainEntitiesExtensions

@@ -12,7 +12,7 @@ namespace QualaRel.Domain.EFDAL
 	/// can write in the expression, and the string path is built from that expression's text.
 	/// </summary>
 	[global::System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
-	public static class DomainEntitiesExtensions
+	public static partial class DomainEntitiesExtensions
 	{
 		#region Include Extensions
 

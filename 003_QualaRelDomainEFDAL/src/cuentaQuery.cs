@@ -4,7 +4,6 @@ namespace QualaRel.Domain.EFDAL
 	using System.Data.Linq.Mapping;
 	using System.Xml.Serialization;
 	using System.Data.Linq;
-	using System.ComponentModel.DataAnnotations;
 	using System.Data.SqlClient;
 	using System.CodeDom.Compiler;
 

@@ -39,109 +39,109 @@ namespace QualaRel.Domain.EFDAL
 						// SetValueHelperInternal, so any length handling happens there and not in
 						// this method. When adding a field, copy this same call pattern so its
 						// length limit is applied too.
-						this.ADM_PUN_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ADM_PUN_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.AGENCIAS:
-						this.AGENCIAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.AGENCIAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.AJUSTAR_INV:
-						this.AJUSTAR_INV = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.AJUSTAR_INV = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.ALMACENES:
-						this.ALMACENES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ALMACENES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.APLI_SERV_PRES:
-						this.APLI_SERV_PRES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.APLI_SERV_PRES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.AREAS:
-						this.AREAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.AREAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.AUTOCONSUMO:
-						this.AUTOCONSUMO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.AUTOCONSUMO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CAMB_MONEDA:
-						this.CAMB_MONEDA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CAMB_MONEDA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CANCELAR_VENTA:
-						this.CANCELAR_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CANCELAR_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CARG_HAB:
-						this.CARG_HAB = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CARG_HAB = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CATEGORIAS:
-						this.CATEGORIAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CATEGORIAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CEN_PAGOS:
-						this.CEN_PAGOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CEN_PAGOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CERRAR_FAC:
-						this.CERRAR_FAC = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CERRAR_FAC = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CLIENTES:
-						this.CLIENTES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CLIENTES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CONFIGURACION:
-						this.CONFIGURACION = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CONFIGURACION = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CONFIGURACION_TERM:
-						this.CONFIGURACION_TERM = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CONFIGURACION_TERM = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.COPIA_SEGURIDAD:
-						this.COPIA_SEGURIDAD = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.COPIA_SEGURIDAD = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.CUENTAS:
-						this.CUENTAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.CUENTAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.DAT_EMPRESA:
-						this.DAT_EMPRESA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.DAT_EMPRESA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.DENOM_MONEDA:
-						this.DENOM_MONEDA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.DENOM_MONEDA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.DESCUENTOS:
-						this.DESCUENTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.DESCUENTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.DEVOLUCIONES:
-						this.DEVOLUCIONES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.DEVOLUCIONES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.DISP_MESAS:
-						this.DISP_MESAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.DISP_MESAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.DIV_VENTA:
-						this.DIV_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.DIV_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.EDITAR_INFO_VENTA:
-						this.EDITAR_INFO_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.EDITAR_INFO_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.ELIM_SERV_PRES:
-						this.ELIM_SERV_PRES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ELIM_SERV_PRES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.ELIMINAR_IMP:
-						this.ELIMINAR_IMP = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ELIMINAR_IMP = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.ENT_PRODUCTOS:
-						this.ENT_PRODUCTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ENT_PRODUCTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.ENVIAR_ORDEN:
-						this.ENVIAR_ORDEN = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ENVIAR_ORDEN = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.ESTADISTICAS:
-						this.ESTADISTICAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ESTADISTICAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.ESTADISTICAS_COMPRA:
-						this.ESTADISTICAS_COMPRA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ESTADISTICAS_COMPRA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.EXISTENCIAS:
-						this.EXISTENCIAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.EXISTENCIAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.FACTURAS:
-						this.FACTURAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.FACTURAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.GEN_RECIBO:
-						this.GEN_RECIBO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.GEN_RECIBO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.H_CARGO_VENTAS:
-						this.H_CARGO_VENTAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.H_CARGO_VENTAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					// ID_USUARIO is the primary key and is refused here instead of being written,
 					// since changing the key of a tracked entity is not allowed. It falls through
@@ -151,142 +151,142 @@ namespace QualaRel.Domain.EFDAL
 						// from the unknown-field case below except by its message.
 						throw new Exception("Field '" + field.ToString() + "' is a primary key and cannot be set!");
 					case FieldNameConstants.IMPRESORAS:
-						this.IMPRESORAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.IMPRESORAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.INVENTARIO:
-						this.INVENTARIO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.INVENTARIO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.INVITACION:
-						this.INVITACION = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.INVITACION = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.MESAS:
-						this.MESAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.MESAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.MON_COCINA:
-						this.MON_COCINA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.MON_COCINA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.MONITORES_COC:
-						this.MONITORES_COC = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.MONITORES_COC = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.MOTIVOS_CANCEL:
-						this.MOTIVOS_CANCEL = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.MOTIVOS_CANCEL = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.MOV_CAJA:
-						this.MOV_CAJA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.MOV_CAJA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.OPC_COCINA:
-						this.OPC_COCINA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.OPC_COCINA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.ORDENAR_PROD:
-						this.ORDENAR_PROD = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ORDENAR_PROD = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.OTROS_CONCEPTOS:
-						this.OTROS_CONCEPTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.OTROS_CONCEPTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.P_CUENTA:
-						this.P_CUENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.P_CUENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.P_TARJETA:
-						this.P_TARJETA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.P_TARJETA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.P_TARJETA_BUSCAR:
-						this.P_TARJETA_BUSCAR = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.P_TARJETA_BUSCAR = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.P_TARJETA_MANUAL:
-						this.P_TARJETA_MANUAL = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.P_TARJETA_MANUAL = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.PAISES:
-						this.PAISES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.PAISES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.PAN_COCINA:
-						this.PAN_COCINA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.PAN_COCINA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.PLANTILLA_TARJ:
-						this.PLANTILLA_TARJ = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.PLANTILLA_TARJ = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.PRECIO_MANUAL:
-						this.PRECIO_MANUAL = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.PRECIO_MANUAL = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.PRODUCTOS:
-						this.PRODUCTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.PRODUCTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.PROM_ESPECIALES:
-						this.PROM_ESPECIALES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.PROM_ESPECIALES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.PROVEEDORES:
-						this.PROVEEDORES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.PROVEEDORES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.PUN_VENTA:
-						this.PUN_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.PUN_VENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.RECIBOS:
-						this.RECIBOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.RECIBOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.RECUPERAR_VEN:
-						this.RECUPERAR_VEN = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.RECUPERAR_VEN = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.RESERVAS:
-						this.RESERVAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.RESERVAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.ROTURA:
-						this.ROTURA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.ROTURA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.SELECC_TARJ:
-						this.SELECC_TARJ = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.SELECC_TARJ = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TARJETAS:
-						this.TARJETAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TARJETAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TERM_VENTAS:
-						this.TERM_VENTAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TERM_VENTAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TIP_CLIENTE:
-						this.TIP_CLIENTE = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TIP_CLIENTE = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TIP_CUENTA:
-						this.TIP_CUENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TIP_CUENTA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TIP_DESCUENTO:
-						this.TIP_DESCUENTO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TIP_DESCUENTO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TIP_DOCUMENTO:
-						this.TIP_DOCUMENTO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TIP_DOCUMENTO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TIP_FUENTE:
-						this.TIP_FUENTE = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TIP_FUENTE = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TIP_PAGO:
-						this.TIP_PAGO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TIP_PAGO = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TITULO_CLIE:
-						this.TITULO_CLIE = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TITULO_CLIE = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TRANS_VENTAS:
-						this.TRANS_VENTAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TRANS_VENTAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.TRANSF_PRODUCTOS:
-						this.TRANSF_PRODUCTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.TRANSF_PRODUCTOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.UNIDAD_MEDIDA:
-						this.UNIDAD_MEDIDA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.UNIDAD_MEDIDA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.USUARIOS:
-						this.USUARIOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.USUARIOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.VEN_CERRADAS:
-						this.VEN_CERRADAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.VEN_CERRADAS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.VEN_PENDIENTES:
-						this.VEN_PENDIENTES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.VEN_PENDIENTES = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.VER_MAPA:
-						this.VER_MAPA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.VER_MAPA = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.VER_RESERV:
-						this.VER_RESERV = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.VER_RESERV = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					case FieldNameConstants.VER_VEN_OT_USUARIOS:
-						this.VER_VEN_OT_USUARIOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, this.GetMaxLength(field));
+						this.VER_VEN_OT_USUARIOS = GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
 						break;
 					// A constant with no case here, for example one added to FieldNameConstants
 					// without a matching branch, ends up in this throw. New columns need a case in

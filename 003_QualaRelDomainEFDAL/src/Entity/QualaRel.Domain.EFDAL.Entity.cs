@@ -13,7 +13,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 	[global::nHydrate.EFCore.Attributes.EntityMetadata("fuente_negocio", false, false, false, false, "", true, false, false, "dbo")]
 	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="QualaRel.Domain.EFDAL.Entity", Name="fuente_negocio")]
 	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(QualaRel.Domain.EFDAL.Interfaces.Entity.Metadata.fuente_negocioMetadata))]
-	public class fuente_negocio : global::nHydrate.EFCore.DataAccess.NHEntityObject, global::nHydrate.EFCore.DataAccess.IBusinessObject, global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, global::nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, global::QualaRel.Domain.EFDAL.Entity.IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio, global::System.ICloneable, global::System.IEquatable<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio>
+	public class fuente_negocio : global::nHydrate.EFCore.DataAccess.NHEntityObject, global::nHydrate.EFCore.DataAccess.IBusinessObject, global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, global::nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, global::QualaRel.Domain.EFDAL.IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio, global::System.ICloneable, global::System.IEquatable<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio>
 	{
 		#region Constructor
 
@@ -1499,19 +1499,19 @@ namespace QualaRel.Domain.EFDAL.Entity
 			// The connection string is passed through Util.StripEFCS2Normal before DBHelper opens
 			// a connection. The using blocks dispose the connection and the context even when the
 			// command throws.
-			using (var cn = global::QualaRel.Domain.EFDAL.Entity.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
+			using (var cn = global::QualaRel.Domain.EFDAL.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
 			{
 				using (var context = new global::System.Data.Linq.DataContext(cn))
 				{
-					var query = context.GetTable<global::QualaRel.Domain.EFDAL.Entity.fuente_negocioQuery>();
-					using (var cmd = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.Entity.fuente_negocioQuery>(context, query, where))
+					var query = context.GetTable<global::QualaRel.Domain.EFDAL.fuente_negocioQuery>();
+					using (var cmd = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.fuente_negocioQuery>(context, query, where))
 					{
 						// The timeout is 30 seconds and covers the whole batch: the temp-table
 						// fill, the delete and the count. A large range can exceed it even when
 						// each step alone would finish.
 						cmd.CommandTimeout = 30;
                         
-						var linqParser = LinqSQLParser.Create(cmd.CommandText, global::QualaRel.Domain.EFDAL.Entity.LinqSQLParser.ObjectTypeConstants.Table);
+						var linqParser = LinqSQLParser.Create(cmd.CommandText, global::QualaRel.Domain.EFDAL.LinqSQLParser.ObjectTypeConstants.Table);
 						// Matching keys are copied into the session temp table #t first, and the
 						// delete then joins on #t. The WHERE clause is the one the LINQ provider
 						// produced for the query's own alias, [t0], and it is never rewritten
@@ -2041,7 +2041,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		#region Context
 
-		DomainEntities global::QualaRel.Domain.EFDAL.Entity.IEntityWithContext.Context
+		DomainEntities global::QualaRel.Domain.EFDAL.IEntityWithContext.Context
 		{
 			get
 			{

@@ -1299,7 +1299,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			// Without an optimizer or connection string, a fresh optimizer and the connection
 			// string from DomainEntities are used.
-			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
@@ -1307,7 +1307,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int DeleteData(Expression<Func<apertura_cajaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(where, optimizer, QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>

@@ -1657,11 +1657,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Read and set only through IEntityWithContext; this class never assigns it itself.
 		/// </summary>
-		private QualaRel.Domain.EFDAL.Entity.DomainEntities _internalContext;
+		private QualaRel.Domain.EFDAL.DomainEntities _internalContext;
 		/// <summary>
 		/// Maintains a reference to the parent context
 		/// </summary>
-		QualaRel.Domain.EFDAL.Entity.DomainEntities IEntityWithContext.Context
+		QualaRel.Domain.EFDAL.DomainEntities IEntityWithContext.Context
 		{
 			get
 			{

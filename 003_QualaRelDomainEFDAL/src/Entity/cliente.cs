@@ -1227,7 +1227,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Idocumento_anexo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Umento_anexo_fk2documento_anexoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Idocumento_anexo>)this.Umento_anexo_fk2documento_anexoList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Idocumento_anexo>)(object)this.Umento_anexo_fk2documento_anexoList; }
 		}
 
 		/// <summary>
@@ -1251,7 +1251,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Ancia_fk2estanciaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>)this.Ancia_fk2estanciaList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>)(object)this.Ancia_fk2estanciaList; }
 		}
 
 		/// <summary>
@@ -1277,7 +1277,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Cliente25estanciaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>)this.Cliente25estanciaList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>)(object)this.Cliente25estanciaList; }
 		}
 
 		/// <summary>
@@ -1301,7 +1301,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cliente> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Cliente17estancia_clienteList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cliente>)this.Cliente17estancia_clienteList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cliente>)(object)this.Cliente17estancia_clienteList; }
 		}
 
 		/// <summary>
@@ -1325,7 +1325,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Ancia_grupo_fkestancia_grupoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>)this.Ancia_grupo_fkestancia_grupoList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>)(object)this.Ancia_grupo_fkestancia_grupoList; }
 		}
 
 		/// <summary>
@@ -1349,7 +1349,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Ancia_grupo_fk2estancia_grupoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>)this.Ancia_grupo_fk2estancia_grupoList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>)(object)this.Ancia_grupo_fk2estancia_grupoList; }
 		}
 
 		/// <summary>
@@ -1373,7 +1373,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Tura_fkfacturaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura>)this.Tura_fkfacturaList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura>)(object)this.Tura_fkfacturaList; }
 		}
 
 		/// <summary>
@@ -1397,7 +1397,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.O_fkpagoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)this.O_fkpagoList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fkpagoList; }
 		}
 
 		/// <summary>
@@ -1421,7 +1421,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Cliente15reservaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)this.Cliente15reservaList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)(object)this.Cliente15reservaList; }
 		}
 
 		/// <summary>
@@ -1445,7 +1445,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Erva_fk1reservaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)this.Erva_fk1reservaList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)(object)this.Erva_fk1reservaList; }
 		}
 
 		/// <summary>
@@ -1469,7 +1469,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Erva_grupo_fkreserva_grupoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)this.Erva_grupo_fkreserva_grupoList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)(object)this.Erva_grupo_fkreserva_grupoList; }
 		}
 
 		/// <summary>
@@ -1493,7 +1493,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Erva_grupo_fk3reserva_grupoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)this.Erva_grupo_fk3reserva_grupoList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)(object)this.Erva_grupo_fk3reserva_grupoList; }
 		}
 
 		/// <summary>
@@ -1517,7 +1517,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Nta_fk2cuentaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>)this.Nta_fk2cuentaList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>)(object)this.Nta_fk2cuentaList; }
 		}
 
 		/// <summary>
@@ -1541,7 +1541,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Jeta_loyalty_fk1tarjeta_loyaltyList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>)this.Jeta_loyalty_fk1tarjeta_loyaltyList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>)(object)this.Jeta_loyalty_fk1tarjeta_loyaltyList; }
 		}
 
 		/// <summary>
@@ -1942,7 +1942,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Deletes a set of data from the database based on a where clause. Caution: If no where-clause is specified all records will be deleted.
 		/// </summary>
 		/// <returns>The number of rows affected</returns>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.clienteQuery, bool>> where)
 		{
 			// Uses a fresh QueryOptimizer and the connection string from DomainEntities.
 			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), DomainEntities.GetConnectionString());
@@ -1952,7 +1952,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Deletes a set of data from the database based on a where clause. Caution: If no where-clause is specified all records will be deleted.
 		/// </summary>
 		/// <returns>The number of rows affected</returns>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.clienteQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
 			return DeleteData(where, optimizer, DomainEntities.GetConnectionString());
 		}
@@ -1961,7 +1961,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Deletes a set of data from the database based on a where clause. Caution: If no where-clause is specified all records will be deleted.
 		/// </summary>
 		/// <returns>The number of rows affected</returns>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.clienteQuery, bool>> where, string connectionString)
 		{
 			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
@@ -1970,7 +1970,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Deletes a set of data from the database based on a where clause. Caution: If no where-clause is specified all records will be deleted.
 		/// </summary>
 		/// <returns>The number of rows affected</returns>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.clienteQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced so that NoLocking and TotalMilliseconds can be used
 			// below.
@@ -1984,7 +1984,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 				{
 					// The LINQ to SQL table is used only to translate the where expression into
 					// SQL text. No rows are loaded into memory.
-					var table = dataContext.GetTable<global::QualaRel.Domain.EFDAL.Entity.clienteQuery>();
+					var table = dataContext.GetTable<global::QualaRel.Domain.EFDAL.clienteQuery>();
 
 					using (var cmd = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(dataContext, table, where))
 					{
@@ -2039,7 +2039,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, int newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, int newValue)
 		{
 			// Every UpdateData overload forwards to BusinessObjectQuery with the table name
 			// "cliente" and GetDatabaseFieldName to turn the selected property into a column name.
@@ -2050,7 +2050,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, int? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, int? newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, int?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2058,7 +2058,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, int newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, int>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2066,7 +2066,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, int? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, int? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, int?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2074,7 +2074,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			// These overloads use the caller's connection and transaction, so the update commits
 			// or rolls back with the caller's other work.
@@ -2084,7 +2084,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, int? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, int? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, int?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2092,7 +2092,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, float newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, float newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, float>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2100,7 +2100,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, float? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, float? newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, float?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2108,7 +2108,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, float newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, float>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2116,7 +2116,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, float? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, float? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, float?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2124,7 +2124,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, float>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2132,7 +2132,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, float? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, float? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, float?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2140,7 +2140,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, decimal newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, decimal>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2148,7 +2148,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, decimal? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, decimal? newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, decimal?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2156,7 +2156,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, decimal newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, decimal>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2164,7 +2164,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, decimal? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, decimal? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, decimal?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2172,7 +2172,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, decimal>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2180,7 +2180,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, decimal? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, decimal? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, decimal?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2188,7 +2188,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, double newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, double>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2196,7 +2196,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, double? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, double? newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, double?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2204,7 +2204,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, double newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, double>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2212,7 +2212,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, double? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, double? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, double?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2220,7 +2220,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, double>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2228,7 +2228,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, double? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, double? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, double?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2236,7 +2236,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, short newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, short newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, short>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2244,7 +2244,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, short? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, short? newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, short?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2252,7 +2252,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, short newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, short>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2260,7 +2260,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, short? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, short? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, short?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2268,7 +2268,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, short>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2276,7 +2276,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, short? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, short? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, short?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2284,7 +2284,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, string newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, string newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, string>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2292,7 +2292,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, string newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, string>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2300,7 +2300,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, string>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2308,7 +2308,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, global::System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, global::System.DateTime newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, global::System.DateTime>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2316,7 +2316,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, global::System.DateTime? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, global::System.DateTime? newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, global::System.DateTime?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2324,7 +2324,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, global::System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, global::System.DateTime newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, global::System.DateTime>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2332,7 +2332,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, global::System.DateTime? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, global::System.DateTime? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, global::System.DateTime?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2340,7 +2340,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, global::System.DateTime>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2348,7 +2348,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, global::System.DateTime? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, global::System.DateTime? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, global::System.DateTime?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2356,7 +2356,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, bool newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, bool newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, bool>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2364,7 +2364,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, bool? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, bool? newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, bool?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2372,7 +2372,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, bool newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, bool>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2380,7 +2380,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, bool? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, bool? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, bool?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2388,7 +2388,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, bool>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2396,7 +2396,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, bool? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, bool? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, bool?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2404,7 +2404,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, System.Guid newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, System.Guid>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2412,7 +2412,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, System.Guid? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, System.Guid? newValue)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, System.Guid?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false);
 		}
@@ -2420,7 +2420,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, System.Guid newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, System.Guid>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2428,7 +2428,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, System.Guid? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, System.Guid? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, System.Guid?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connectionString);
 		}
@@ -2436,7 +2436,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, System.Guid>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2444,7 +2444,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a set of data in the database based on the where clause
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.clienteQuery, bool>> where, System.Guid? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.clienteQuery, bool>> where, System.Guid? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cliente, clienteQuery, System.Guid?>.UpdateData(select, where, newValue, "cliente", QualaRel.Domain.EFDAL.Entity.cliente.GetDatabaseFieldName, false, connection, transaction);
 		}

@@ -20,7 +20,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		, global::nHydrate.EFCore.DataAccess.INHEntityObject
         , global::System.ComponentModel.INotifyPropertyChanged 
         , global::System.ComponentModel.INotifyPropertyChanging 
-        , global::QualaRel.Domain.EFDAL.Entity.IEntityWithContext
+        , global::QualaRel.Domain.EFDAL.IEntityWithContext
         , global::System.ComponentModel.IDataErrorInfo
 		, global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta
 		, global::System.ICloneable
@@ -35,7 +35,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					
 		#endregion
 
-		private global::QualaRel.Domain.EFDAL.Entity.DomainEntities _internalContext;
+		private global::QualaRel.Domain.EFDAL.DomainEntities _internalContext;
 
 		#region Construction/Load/Save
 
@@ -62,7 +62,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"APELLIDOS")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string APELLIDOS
@@ -98,7 +97,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"BALANCE")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual decimal BALANCE
@@ -126,7 +124,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"CALLE")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string CALLE
@@ -159,7 +156,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"CIUDAD")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string CIUDAD
@@ -192,7 +188,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"COD_POSTAL")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string COD_POSTAL
@@ -225,7 +220,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"CORREO")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string CORREO
@@ -258,7 +252,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"DIRECCION")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string DIRECCION
@@ -291,7 +284,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"ESTADO")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string ESTADO
@@ -324,7 +316,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"ID_AGENCIA")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual global::System.Nullable<int> ID_AGENCIA
@@ -352,7 +343,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"ID_CLIENTE")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual global::System.Nullable<int> ID_CLIENTE
@@ -385,7 +375,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.ReadOnly(true)]
         [global::System.ComponentModel.DataAnnotations.Key()]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual int ID_CUENTA
@@ -411,7 +400,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"ID_PAIS")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual global::System.Nullable<int> ID_PAIS
@@ -439,7 +427,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"ID_TIPO_CUENTA")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual int ID_TIPO_CUENTA
@@ -470,7 +457,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"LIM_CREDITO")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual decimal LIM_CREDITO
@@ -498,7 +484,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"MOVIL")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string MOVIL
@@ -531,7 +516,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"MUNICIPIO")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string MUNICIPIO
@@ -564,7 +548,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"NOMBRE")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string NOMBRE
@@ -597,7 +580,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"NOMBRE_CUENTA")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string NOMBRE_CUENTA
@@ -630,7 +612,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"OBSERVACIONES")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string OBSERVACIONES
@@ -663,7 +644,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"REGISTRO_1")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string REGISTRO_1
@@ -696,7 +676,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"TELEFONO")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual string TELEFONO
@@ -729,7 +708,6 @@ namespace QualaRel.Domain.EFDAL.Entity
         [global::System.ComponentModel.Browsable(true)]
         [global::System.ComponentModel.DisplayName(@"TIMESPAN")]
         #if (DEBUG)
-        [global::System.Diagnostics.DebuggerStepThrough()]
         #endif
         [global::System.Runtime.Serialization.DataMember()]
         public virtual global::System.Nullable<System.DateTime> TIMESPAN
@@ -1510,23 +1488,23 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes entities given a filter using the built-in connection string.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where)
 		{
-			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
 		/// Deletes entities given a filter using the built-in connection string.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(where, optimizer, global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
 		/// Deletes entities given a filter.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, string connectionString)
 		{
 			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
@@ -1534,17 +1512,17 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes entities given a filter.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			if (optimizer == null)
 				optimizer = new global::nHydrate.EFCore.DataAccess.QueryOptimizer();
 
-			using (var connection = DBHelper.GetConnection(global::QualaRel.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+			using (var connection = DBHelper.GetConnection(global::QualaRel.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			using (var context = new global::System.Data.Linq.DataContext(connection))
 			{
-				var table = context.GetTable<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery>();
+				var table = context.GetTable<global::QualaRel.Domain.EFDAL.cuentaQuery>();
 
-				using (var command = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery>(context, table, where))
+				using (var command = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.cuentaQuery>(context, table, where))
 				{
 					command.CommandTimeout = 30;
 					var parser = LinqSQLParser.Create(command.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
@@ -1573,8 +1551,8 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		//BIT
 		public static int UpdateData(
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> select, 
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> select, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, 
 			bool newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, bool>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
@@ -1582,8 +1560,8 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		//BIT
 		public static int UpdateData(
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool?>> select, 
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool?>> select, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, 
 			bool? newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, bool?>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
@@ -1591,8 +1569,8 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		//BIT
 		public static int UpdateData(
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> select, 
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> select, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, 
 			bool newValue, 
 			string connectionString)
 		{
@@ -1601,8 +1579,8 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		//BIT
 		public static int UpdateData(
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool?>> select, 
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool?>> select, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, 
 			bool? newValue, 
 			string connectionString)
 		{
@@ -1611,8 +1589,8 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		//BIT
 		public static int UpdateData(
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> select, 
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> select, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, 
 			bool newValue, 
 			global::System.Data.IDbConnection connection, 
 			global::System.Data.Common.DbTransaction transaction)
@@ -1622,8 +1600,8 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		//BIT
 		public static int UpdateData(
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool?>> select, 
-			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool?>> select, 
+			global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, 
 			bool? newValue, 
 			global::System.Data.IDbConnection connection, 
 			global::System.Data.Common.DbTransaction transaction)
@@ -1632,271 +1610,271 @@ namespace QualaRel.Domain.EFDAL.Entity
 		}
 
 		//DATETIME
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.DateTime newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.DateTime>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//DATETIME
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<System.DateTime> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<System.DateTime> newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//DATETIME
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.DateTime>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//DATETIME
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<System.DateTime> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<System.DateTime> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//DATETIME
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.DateTime>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//DATETIME
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//DECIMAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, decimal newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, decimal>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//DECIMAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<decimal> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<decimal> newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<decimal>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//DECIMAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, decimal newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, decimal>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//DECIMAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<decimal> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<decimal> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<decimal>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//DECIMAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, decimal>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//DECIMAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<decimal>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//FLOAT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, double newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, double>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//FLOAT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<double> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<double> newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<double>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//FLOAT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, double newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, double>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//FLOAT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<double> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<double> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<double>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//FLOAT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, double>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//FLOAT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<double>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//REAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, float newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, float newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, float>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//REAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<float> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<float> newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<float>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//REAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, float newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, float>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//REAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<float> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<float> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<float>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//REAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, float>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//REAL
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<float>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//GUID
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Guid newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Guid>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//GUID
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<System.Guid> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<System.Guid> newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//GUID
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Guid newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Guid>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//GUID
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<System.Guid> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<System.Guid> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//GUID
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Guid>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//GUID
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//INT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, int newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, int newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, int>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//INT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<int> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<int> newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<int>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//INT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, int newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, int>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//INT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<int> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<int> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<int>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//INT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, int>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//INT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<int>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//SHORT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, short newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, short newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, short>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//SHORT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<short> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<short> newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<short>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//SHORT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, short newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, short>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//SHORT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<short> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<short> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<short>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//SHORT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, short>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//SHORT
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, System.Nullable<short>>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		//UNKNOWN
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, string newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, string newValue)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, string>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		//UNKNOWN
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, string newValue, string connectionString)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, string>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		//UNKNOWN
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.cuentaQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.cuentaQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<cuenta, cuentaQuery, string>.UpdateData(select, where, newValue, "cuenta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
@@ -1963,7 +1941,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Context object that was used to define this Model
 		/// </summary>
-		global::QualaRel.Domain.EFDAL.Entity.DomainEntities global::QualaRel.Domain.EFDAL.Entity.IEntityWithContext.Context
+		global::QualaRel.Domain.EFDAL.DomainEntities global::QualaRel.Domain.EFDAL.IEntityWithContext.Context
 		{
 			get { return _internalContext; }
 			set { _internalContext = value; }

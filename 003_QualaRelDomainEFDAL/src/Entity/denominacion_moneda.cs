@@ -495,30 +495,30 @@ using System.ComponentModel.DataAnnotations;
 
         #region Bulk Data Methods
 
-		public static int DeleteData(System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where)
+		public static int DeleteData(System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where)
 		{
 			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), DomainEntities.GetConnectionString());
 		}
 
-        public static int DeleteData(System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+        public static int DeleteData(System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
         {
 			return DeleteData(where, optimizer, DomainEntities.GetConnectionString());
 		}
 
-		public static int DeleteData(System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, string connectionString)
+		public static int DeleteData(System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, string connectionString)
 		{
 			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
 
-        public static int DeleteData(System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+        public static int DeleteData(System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
             if (optimizer == null) optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
-			using (var conn = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+			using (var conn = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			{
 				using (var context = new System.Data.Linq.DataContext(conn))
 				{
-					var table = context.GetTable<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery>();
-                    using (var cmd = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery>(context, table, where))
+					var table = context.GetTable<QualaRel.Domain.EFDAL.denominacion_monedaQuery>();
+                    using (var cmd = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<QualaRel.Domain.EFDAL.denominacion_monedaQuery>(context, table, where))
                     {
 						cmd.CommandTimeout = 30;
 
@@ -544,259 +544,259 @@ using System.ComponentModel.DataAnnotations;
 				}
 			}
 		}
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, int newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, int newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, int>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, int>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<int>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<int> newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<int>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<int> newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<int>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<int>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, int newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, int>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, int>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<int>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<int> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<int>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<int> newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<int>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<int>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, int>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, int>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<int>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<int> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<int>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<int> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<int>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<int>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, float newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, float newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, float>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, float>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<float>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<float> newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<float>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<float> newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<float>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<float>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, float newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, float>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, float>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<float>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<float> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<float>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<float> newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<float>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<float>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, float>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, float>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<float>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<float> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<float>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<float> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<float>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<float>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, decimal newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, decimal newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, decimal>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, decimal>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<decimal>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<decimal> newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<decimal>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<decimal> newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<decimal>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<decimal>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, decimal>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, decimal>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<decimal>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<decimal> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<decimal>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<decimal> newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<decimal>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<decimal>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, decimal>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, decimal>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<decimal>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<decimal>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<decimal>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<decimal>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, double newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, double newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, double>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, double>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<double>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<double> newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<double>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<double> newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<double>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<double>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, double newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, double>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, double>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<double>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<double> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<double>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<double> newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<double>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<double>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, double>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, double>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<double>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<double>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<double>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<double>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, short newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, short newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, short>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, short>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<short>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<short> newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<short>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<short> newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<short>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<short>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, short newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, short>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, short>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<short>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<short> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<short>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<short> newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<short>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<short>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, short>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, short>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<short>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<short> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<short>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<short> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<short>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<short>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, string newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, string newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, string>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, string>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, string newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, string>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, string>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, string>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, string>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, DateTime newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, DateTime newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, DateTime>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, DateTime>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<DateTime>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<DateTime> newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<DateTime>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<DateTime> newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, DateTime newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, DateTime newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, DateTime>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, DateTime>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<DateTime>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<DateTime> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<DateTime>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<DateTime> newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, DateTime>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, DateTime>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<DateTime>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<DateTime>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, bool newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, bool newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<bool>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<bool> newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<bool>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<bool> newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<bool>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<bool>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<bool>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<bool> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<bool>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<bool> newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<bool>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<bool>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<bool>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<bool> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<bool>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<bool> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<bool>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<bool>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Guid newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Guid newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Guid>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Guid>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
- 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<Guid>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<Guid> newValue)
+ 		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<Guid>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<Guid> newValue)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Guid newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Guid newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Guid>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Guid>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<Guid>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<Guid> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<Guid>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<Guid> newValue, string connectionString)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Guid>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Guid>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<Guid>>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, bool>> where, Nullable<Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<Guid>>> select, Expression<Func<QualaRel.Domain.EFDAL.denominacion_monedaQuery, bool>> where, Nullable<Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_monedaQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<denominacion_moneda, QualaRel.Domain.EFDAL.denominacion_monedaQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "denominacion_moneda", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		internal static string GetDatabaseFieldName(QualaRel.Domain.EFDAL.Entity.denominacion_moneda.FieldNameConstants field)

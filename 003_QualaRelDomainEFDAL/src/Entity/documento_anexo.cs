@@ -43,7 +43,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 			protected new global::nHydrate.EFCore.DataAccess.IPrimaryKey _primaryKey;
 
-			private global::QualaRel.Domain.EFDAL.Entity.DomainEntities _internalContext;
+			private global::QualaRel.Domain.EFDAL.DomainEntities _internalContext;
 
 			#endregion
 
@@ -354,7 +354,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						// DESCRIPCION or NOMBRE property, so that property's length check still
 						// applies. A newValue that is not a string throws InvalidCastException,
 						// while null passes the cast.
-						this.DESCRIPCION = global::QualaRel.Domain.EFDAL.Entity.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.DESCRIPCION = global::QualaRel.Domain.EFDAL.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 						break;
 					case global::QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.DOCUMENTO:
 						// The null check comes first because a cast of null to byte[] would
@@ -366,28 +366,28 @@ namespace QualaRel.Domain.EFDAL.Entity
 						// The message passed in is the text the helper uses for this non-nullable
 						// field. The result is still assigned through the FECHA setter and its
 						// range check.
-						this.FECHA = global::QualaRel.Domain.EFDAL.Entity.GlobalValues.SetValueHelperDateTimeNotNullableInternal(newValue, "Field 'FECHA' does not allow null values!");
+						this.FECHA = global::QualaRel.Domain.EFDAL.GlobalValues.SetValueHelperDateTimeNotNullableInternal(newValue, "Field 'FECHA' does not allow null values!");
 						break;
 					case global::QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.ID_CLIENTE:
 						// These nullable integer columns go through the same helper, and their
 						// setters have no range check.
-						this.ID_CLIENTE = global::QualaRel.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+						this.ID_CLIENTE = global::QualaRel.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 						break;
 					case global::QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.ID_DOCUMENTO_ANEXO:
 						// The key cannot be set through SetValue under any value, though the
 						// public property setter still accepts it.
 						throw new global::System.Exception("Field '" + field.ToString() + "' is a primary key and cannot be set!");
 					case global::QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.ID_ESTANCIA:
-						this.ID_ESTANCIA = global::QualaRel.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+						this.ID_ESTANCIA = global::QualaRel.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 						break;
 					case global::QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.ID_ESTANCIA_GRUPO:
-						this.ID_ESTANCIA_GRUPO = global::QualaRel.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+						this.ID_ESTANCIA_GRUPO = global::QualaRel.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 						break;
 					case global::QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.NOMBRE:
-						this.NOMBRE = global::QualaRel.Domain.EFDAL.Entity.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.NOMBRE = global::QualaRel.Domain.EFDAL.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 						break;
 					case global::QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.TIMESPAN:
-						this.TIMESPAN = global::QualaRel.Domain.EFDAL.Entity.GlobalValues.SetValueHelperDateTimeNullableInternal(newValue);
+						this.TIMESPAN = global::QualaRel.Domain.EFDAL.GlobalValues.SetValueHelperDateTimeNullableInternal(newValue);
 						break;
 					default:
 						throw new global::System.Exception("Field '" + field.ToString() + "' not found!");
@@ -821,7 +821,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 				}
 			}
 
-			global::QualaRel.Domain.EFDAL.Entity.DomainEntities IEntityWithContext.Context { get { return this._internalContext; } set { this._internalContext = value; } }
+			global::QualaRel.Domain.EFDAL.DomainEntities IEntityWithContext.Context { get { return this._internalContext; } set { this._internalContext = value; } }
 
 		#endregion
 
@@ -907,7 +907,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			
 			#endregion
 
-			internal static string GetRemappedLinqSql(string sql, string parentAlias, global::QualaRel.Domain.EFDAL.Entity.LinqSQLFromClauseCollection childTables)
+			internal static string GetRemappedLinqSql(string sql, string parentAlias, global::QualaRel.Domain.EFDAL.LinqSQLFromClauseCollection childTables)
 			{
 				// Every "[parentAlias].[column]" reference is rewritten to point at the alias that
 				// childTables reports as the base table for documento_anexo, and the match ignores
@@ -934,24 +934,24 @@ namespace QualaRel.Domain.EFDAL.Entity
 		
 			#region DeleteData - from query - uses optimized multipath
 
-			public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where)
+			public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where)
 			{
 				// The shortest overload uses a fresh QueryOptimizer and the connection string from
 				// DomainEntities. The result is the number of rows deleted.
-				return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+				return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 			}
 			
-			public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+			public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 			{
-				return DeleteData(where, optimizer, global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+				return DeleteData(where, optimizer, global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 			}
 
-			public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, string connectionString)
+			public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, string connectionString)
 			{
 				return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 			}
 			
-			public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+			public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 			{
 				// A null optimizer is replaced so that NoLocking and TotalMilliseconds below can
 				// be used without null checks. The caller then cannot read the timing back.
@@ -961,8 +961,8 @@ namespace QualaRel.Domain.EFDAL.Entity
 				using (var connection = DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
 				using (var context = new global::System.Data.Linq.DataContext(connection))
 				{
-					var table = context.GetTable<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery>();
-					using (var cmd = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery>(context, table, where))
+					var table = context.GetTable<global::QualaRel.Domain.EFDAL.documento_anexoQuery>();
+					using (var cmd = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.documento_anexoQuery>(context, table, where))
 					{
 						// The timeout is set here after GetCommand, so every bulk delete gets 30
 						// seconds whatever the generated command had.
@@ -1023,7 +1023,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 			#region UpdateData - using expressions
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, int newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, int newValue)
 			{
 				// Every UpdateData overload forwards to BusinessObjectQuery with the table name
 				// "documento_anexo" and GetDatabaseFieldName for turning the selected property
@@ -1031,275 +1031,275 @@ namespace QualaRel.Domain.EFDAL.Entity
 				// string, an explicit connection string, or the caller's open connection and
 				// transaction. The select expression must name a documento_anexoQuery property of
 				// exactly the overload's type.
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, int>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, int>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			 }
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<int> newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<int> newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, int newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, int newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, int>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, int>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, int>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, int>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, float newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, float newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, float>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, float>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			 }
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<float> newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<float> newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, float newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, float newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, float>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, float>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, float>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, float>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, decimal newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, decimal newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, decimal>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, decimal>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			 }
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<decimal> newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<decimal> newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, decimal newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, decimal newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, decimal>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, decimal>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, decimal>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, decimal>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, double newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, double newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, double>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, double>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			 }
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<double> newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<double> newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, double newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, double newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, double>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, double>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, double>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, double>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, short newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, short newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, short>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, short>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			 }
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<short> newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<short> newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, short newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, short newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, short>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, short>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, short>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, short>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, string newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, string newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, string>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
-			}
-			
-
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, string newValue, string connectionString)
-			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, string>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, string>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, string newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, string>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, string>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+			}
+			
+
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			{
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, string>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.DateTime newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.DateTime newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.DateTime>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.DateTime>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			 }
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.DateTime newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.DateTime newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.DateTime>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.DateTime>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.DateTime>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.DateTime>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, bool newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, bool newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			 }
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<bool> newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<bool> newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, bool newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, bool newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Guid newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Guid newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Guid>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Guid>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			 }
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Guid newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Guid newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Guid>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Guid>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connectionString);
 			}
 			
 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Guid>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Guid>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 			 
-			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.documento_anexoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.Entity.documento_anexoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.documento_anexo, global::QualaRel.Domain.EFDAL.documento_anexoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue,"documento_anexo", GetDatabaseFieldName, false, connection, transaction);
 			}
 
 			internal static string GetDatabaseFieldName(global::QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants field)

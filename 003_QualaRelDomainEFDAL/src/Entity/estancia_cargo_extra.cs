@@ -1106,257 +1106,257 @@ namespace QualaRel.Domain.EFDAL.Entity
 	
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, int>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, int newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, int>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, int>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, int?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, int? newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, int?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, int?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, int>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, int newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, int>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, int>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, int?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, int? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, int?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, int?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, int>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, int newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, int>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, int>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, int?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, int? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, int?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, int?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, float>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, float newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, float>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, float>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, float?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, float? newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, float?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, float?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, float>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, float>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, float>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, float?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, float? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, float?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, float?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, float>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, float newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, float>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, float>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, float?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, float? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, float?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, float?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, decimal>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, decimal newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, decimal>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, decimal>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, decimal?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, decimal? newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, decimal?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, decimal?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, decimal>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, decimal>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, decimal>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, decimal?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, decimal? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, decimal?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, decimal?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, decimal>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, decimal newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, decimal>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, decimal>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, decimal?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, decimal? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, decimal?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, decimal?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, double>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, double>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, double>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, double?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, double? newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, double?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, double?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, double>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, double>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, double>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, double?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, double? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, double?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, double?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, double>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, double newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, double>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, double>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, double?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, double? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, double?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, double?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, short>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, short>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, short>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, short?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, short? newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, short?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, short?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, short>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, short>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, short>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, short?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, short? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, short?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, short?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, short>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, short newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, short>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, short>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, short?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, short? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, short?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, short?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, string>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, string newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, string>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, string>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, string>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, string>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, string>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, string>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, string newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, string>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, string>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.DateTime>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.DateTime newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.DateTime?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.DateTime? newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.DateTime>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.DateTime?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.DateTime? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.DateTime>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.DateTime newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.DateTime?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.DateTime? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, bool>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, bool>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, bool>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, bool?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, bool? newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, bool?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, bool?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, bool>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, bool>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, bool>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, bool?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, bool? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, bool?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, bool?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, bool>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, bool newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, bool>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, bool>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, bool?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, bool? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, bool?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, bool?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.Guid>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.Guid newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.Guid?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.Guid? newValue)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.Guid>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.Guid?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.Guid? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connectionString) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.Guid>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.Guid newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		public static int UpdateData(Expression<Func<estancia_cargo_extraQuery, System.Guid?>> select, Expression<Func<estancia_cargo_extraQuery, bool>> where, System.Guid? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extraQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, QualaRel.Domain.EFDAL.estancia_cargo_extraQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_cargo_extra", GetDatabaseFieldName, false, connection, transaction) ;
 		}
 
 		internal static string GetDatabaseFieldName(FieldNameConstants field)

@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
 using nHydrate.EFCore.DataAccess;
-using Util = nHydrate.EFCore.DataAccess.Util;
+using Util = QualaRel.Domain.EFDAL.Util;
 
 namespace QualaRel.Domain.EFDAL.Entity
 #pragma warning restore 105
@@ -20,7 +20,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	[Serializable()]
 	[System.ComponentModel.DataAnnotations.MetadataType(typeof(QualaRel.Domain.EFDAL.Interfaces.Entity.Metadata.estancia_detalle_tarifaMetadata))]
-	public class estancia_detalle_tarifa : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging, QualaRel.Domain.EFDAL.Entity.IEntityWithContext, System.ComponentModel.IDataErrorInfo, QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa, System.ICloneable, System.IEquatable<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa>
+	public class estancia_detalle_tarifa : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging, QualaRel.Domain.EFDAL.IEntityWithContext, System.ComponentModel.IDataErrorInfo, QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa, System.ICloneable, System.IEquatable<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa>
 	{
 		#region Member Variables
 
@@ -1551,248 +1551,248 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, int>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, int newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, int>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, int>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, int?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, int? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, int?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, int?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, int>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, int newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, int>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, int>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, int?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, int? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, int?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, int?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, int>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, int>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, int>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, int?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, int?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, int?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, float>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, float newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, float>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, float>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, float?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, float? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, float?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, float?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, float>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, float newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, float>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, float>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, float?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, float? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, float?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, float?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, float>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, float>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, float>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, float?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, float?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, float?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, decimal>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, decimal newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, decimal>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, decimal>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, decimal?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, decimal? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, decimal?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, decimal?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, decimal>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, decimal>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, decimal>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, decimal?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, decimal? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, decimal?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, decimal?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, decimal>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, decimal>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, decimal>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, decimal?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, decimal?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, decimal?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, double>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, double newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, double>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, double>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, double?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, double? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, double?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, double?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, double>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, double newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, double>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, double>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, double?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, double? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, double?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, double?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, double>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, double>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, double>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, double?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, double?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, double?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, short>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, short newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, short>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, short>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, short?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, short? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, short?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, short?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, short>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, short newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, short>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, short>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, short?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, short? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, short?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, short?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, short>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, short>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, short>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, short?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, short?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, short?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, string>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, string newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, string>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, string>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, string>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, string newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, string>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, string>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, string>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, string>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, string>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.DateTime>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.DateTime newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.DateTime?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.DateTime? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.DateTime>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.DateTime?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.DateTime? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.DateTime>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.DateTime?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.DateTime?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, bool>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, bool newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, bool>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, bool>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, bool?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, bool? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, bool?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, bool?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, bool>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, bool>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, bool>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, bool?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, bool? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, bool?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, bool?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, bool>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, bool>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, bool>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, bool?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, bool?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, bool?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.Guid>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.Guid newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.Guid?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.Guid? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.Guid>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.Guid?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.Guid? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.Guid>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		public static int UpdateData(Expression<Func<estancia_detalle_tarifaQuery, System.Guid?>> select, Expression<Func<estancia_detalle_tarifaQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifaQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<estancia_detalle_tarifa, QualaRel.Domain.EFDAL.estancia_detalle_tarifaQuery, System.Guid?>.UpdateData(select, where, newValue, "estancia_detalle_tarifa", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		internal static string GetDatabaseFieldName(FieldNameConstants field)

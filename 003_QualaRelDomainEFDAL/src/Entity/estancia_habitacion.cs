@@ -633,7 +633,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			// With no connection string given, the one from DomainEntities.GetConnectionString is
 			// used, along with a default optimizer.
-			return DeleteData(where, null, global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());	
+			return DeleteData(where, null, global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());	
 		}
 		
 		/// <summary>
@@ -641,7 +641,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>		
 		public static int DeleteData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(where, optimizer, global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());	
+			return DeleteData(where, optimizer, global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());	
 		}
 
 		/// <summary>
@@ -665,7 +665,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			// The connection string is passed through Util.StripEFCS2Normal before a connection is
 			// opened. Both the connection and the DataContext are disposed by the using blocks
 			// even if the command throws.
-			using (var connection = global::QualaRel.Domain.EFDAL.Entity.DBHelper.GetConnection(global::QualaRel.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+			using (var connection = global::QualaRel.Domain.EFDAL.DBHelper.GetConnection(global::QualaRel.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			using (var context = new global::System.Data.Linq.DataContext(connection))
 			{
 				var _table = context.GetTable<estancia_habitacionQuery>();				
@@ -727,7 +727,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			// Every UpdateData overload delegates to BusinessObjectQuery with this table name and
 			// GetDatabaseFieldName as the column-name mapping. The overload is picked by the
 			// return type of select, and newValue must be of that same type.
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, int>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, int>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -735,7 +735,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<int> newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 
@@ -744,7 +744,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, int>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, int newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, int>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, int>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -753,7 +753,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -762,7 +762,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, int>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, int>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, int>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -771,7 +771,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -780,7 +780,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, float>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, float newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, float>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, float>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -788,7 +788,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<float> newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 
@@ -797,7 +797,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, float>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, float newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, float>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, float>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -806,7 +806,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -815,7 +815,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, float>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, float>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, float>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -824,7 +824,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -833,7 +833,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, decimal>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, decimal newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, decimal>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, decimal>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -841,7 +841,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<decimal> newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 
@@ -850,7 +850,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, decimal>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, decimal>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, decimal>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -859,7 +859,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -868,7 +868,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, decimal>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, decimal>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, decimal>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -877,7 +877,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -886,7 +886,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, double>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, double newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, double>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, double>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -894,7 +894,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<double> newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 
@@ -903,7 +903,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, double>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, double newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, double>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, double>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -912,7 +912,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -921,7 +921,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, double>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, double>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, double>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -930,7 +930,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -939,7 +939,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, short>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, short newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, short>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, short>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -947,7 +947,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<short> newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 
@@ -956,7 +956,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, short>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, short newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, short>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, short>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -965,7 +965,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -974,7 +974,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, short>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, short>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, short>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -983,7 +983,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -992,7 +992,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, string>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, string newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, string>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, string>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1000,7 +1000,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, string>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, string newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, string>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, string>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -1009,7 +1009,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, string>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, string>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, string>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -1020,7 +1020,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			// This entity's value columns are dates, so the DateTime and nullable DateTime
 			// overloads are the ones that match FECHA_FIN and TIMESPAN.
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1028,7 +1028,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<System.DateTime> newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 
@@ -1037,7 +1037,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -1046,7 +1046,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<System.DateTime> newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -1055,7 +1055,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, System.DateTime>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -1064,7 +1064,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -1073,7 +1073,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, bool newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, bool>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, bool>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1081,7 +1081,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<bool> newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 
@@ -1090,7 +1090,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, bool>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, bool>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -1099,7 +1099,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -1108,7 +1108,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, bool>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, bool>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -1117,7 +1117,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -1126,7 +1126,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, System.Guid newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1134,7 +1134,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<System.Guid> newValue)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false);
 		}
 
 
@@ -1143,7 +1143,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -1152,7 +1152,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<System.Guid> newValue, string connectionString)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connectionString);
 		}
 
 
@@ -1161,7 +1161,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, System.Guid>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 
@@ -1170,7 +1170,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int UpdateData(global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, global::System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<System.Func<estancia_habitacionQuery, bool>> where, global::System.Nullable<System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.Entity.estancia_habitacionQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
+			return global::QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.estancia_habitacion, global::QualaRel.Domain.EFDAL.estancia_habitacionQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "estancia_habitacion", estancia_habitacion.GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -1212,9 +1212,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		// The context is excluded from serialization, so a deserialized entity starts with a null
 		// Context until it is assigned again.
 		[global::System.NonSerialized]
-		private QualaRel.Domain.EFDAL.Entity.DomainEntities _internalContext;
+		private QualaRel.Domain.EFDAL.DomainEntities _internalContext;
 
-		global::QualaRel.Domain.EFDAL.Entity.DomainEntities IEntityWithContext.Context
+		global::QualaRel.Domain.EFDAL.DomainEntities IEntityWithContext.Context
 		{
 			get { return _internalContext; }
 			set { _internalContext = value; }

@@ -447,7 +447,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Ibloqueo_habitacion> Ihabitacion.Habitacion7bloqueo_habitacionList
 			{
-				get { return (ICollection<Ibloqueo_habitacion>)this.Habitacion7bloqueo_habitacionList; }
+				get { return (ICollection<Ibloqueo_habitacion>)(object)this.Habitacion7bloqueo_habitacionList; }
 			}	
 			
 			[XmlIgnore()]			
@@ -466,7 +466,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Iestancia_detalle_tarifa> Ihabitacion.Ancia_detalle_tarifa_fk1estancia_detalle_tarifaList
 			{
-				get { return (ICollection<Iestancia_detalle_tarifa>)this.Ancia_detalle_tarifa_fk1estancia_detalle_tarifaList; }
+				get { return (ICollection<Iestancia_detalle_tarifa>)(object)this.Ancia_detalle_tarifa_fk1estancia_detalle_tarifaList; }
 			}	
 			
 			[XmlIgnore()]			
@@ -485,7 +485,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Iestancia_habitacion> Ihabitacion.estancia_habitacionList
 			{
-				get { return (ICollection<Iestancia_habitacion>)this.estancia_habitacionList; }
+				get { return (ICollection<Iestancia_habitacion>)(object)this.estancia_habitacionList; }
 			}	
 			
 			[XmlIgnore()]			
@@ -504,7 +504,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Ireserva_detalle_tarifa> Ihabitacion.Erva_detalle_tarifa_fkreserva_detalle_tarifaList
 			{
-				get { return (ICollection<Ireserva_detalle_tarifa>)this.Erva_detalle_tarifa_fkreserva_detalle_tarifaList; }
+				get { return (ICollection<Ireserva_detalle_tarifa>)(object)this.Erva_detalle_tarifa_fkreserva_detalle_tarifaList; }
 			}	
 			
 			[XmlIgnore()]			
@@ -523,7 +523,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Ireserva_habitacion> Ihabitacion.reserva_habitacionList
 			{
-				get { return (ICollection<Ireserva_habitacion>)this.reserva_habitacionList; }
+				get { return (ICollection<Ireserva_habitacion>)(object)this.reserva_habitacionList; }
 			}	
 			#endregion
 			#region Clone Methods
@@ -1027,357 +1027,357 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Int32>> select, Expression<Func< habitacionQuery, Boolean>> where, Int32 newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Int32>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Int32>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Int32>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Int32> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Int32>> select, Expression<Func< habitacionQuery, Boolean>> where, Int32 newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Int32>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Int32>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Int32>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Int32> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Int32>> select, Expression<Func< habitacionQuery, Boolean>> where, Int32 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Int32>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Int32>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Int32>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Int32> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Single>> select, Expression<Func< habitacionQuery, Boolean>> where, Single newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Single>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Single>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Single>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Single> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Single>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Single>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Single>> select, Expression<Func< habitacionQuery, Boolean>> where, Single newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Single>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Single>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Single>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Single> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Single>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Single>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Single>> select, Expression<Func< habitacionQuery, Boolean>> where, Single newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Single>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Single>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Single>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Single> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Single>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Single>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Decimal>> select, Expression<Func< habitacionQuery, Boolean>> where, Decimal newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Decimal>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Decimal>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Decimal>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Decimal> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Decimal>> select, Expression<Func< habitacionQuery, Boolean>> where, Decimal newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Decimal>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Decimal>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Decimal>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Decimal> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Decimal>> select, Expression<Func< habitacionQuery, Boolean>> where, Decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Decimal>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Decimal>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Decimal>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Double>> select, Expression<Func< habitacionQuery, Boolean>> where, Double newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Double>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Double>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Double>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Double> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Double>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Double>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Double>> select, Expression<Func< habitacionQuery, Boolean>> where, Double newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Double>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Double>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Double>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Double> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Double>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Double>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Double>> select, Expression<Func< habitacionQuery, Boolean>> where, Double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Double>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Double>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Double>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Double>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Double>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Int16>> select, Expression<Func< habitacionQuery, Boolean>> where, Int16 newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Int16>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Int16>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Int16>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Int16> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Int16>> select, Expression<Func< habitacionQuery, Boolean>> where, Int16 newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Int16>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Int16>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Int16>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Int16> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Int16>> select, Expression<Func< habitacionQuery, Boolean>> where, Int16 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Int16>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Int16>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Int16>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Int16> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, String>> select, Expression<Func< habitacionQuery, Boolean>> where, String newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, String>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, String>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, String>> select, Expression<Func< habitacionQuery, Boolean>> where, String newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, String>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, String>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, String>> select, Expression<Func< habitacionQuery, Boolean>> where, String newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, String>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, String>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, DateTime>> select, Expression<Func< habitacionQuery, Boolean>> where, DateTime newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, DateTime>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, DateTime>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<DateTime>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<DateTime> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, DateTime>> select, Expression<Func< habitacionQuery, Boolean>> where, DateTime newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, DateTime>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, DateTime>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<DateTime>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<DateTime> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, DateTime>> select, Expression<Func< habitacionQuery, Boolean>> where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, DateTime>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, DateTime>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<DateTime>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Boolean>> select, Expression<Func< habitacionQuery, Boolean>> where, Boolean newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Boolean>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Boolean>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Boolean>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Boolean> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Boolean>> select, Expression<Func< habitacionQuery, Boolean>> where, Boolean newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Boolean>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Boolean>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Boolean>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Boolean> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Boolean>> select, Expression<Func< habitacionQuery, Boolean>> where, Boolean newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Boolean>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Boolean>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Boolean>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Boolean> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Guid>> select, Expression<Func< habitacionQuery, Boolean>> where, Guid newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Guid>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Guid>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Guid>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Guid> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Guid>> select, Expression<Func< habitacionQuery, Boolean>> where, Guid newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Guid>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Guid>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Guid>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Guid> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Guid>> select, Expression<Func< habitacionQuery, Boolean>> where, Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Guid>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Guid>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		/// <summary>
 		/// Updates a set of data after finding rows that match the 'WHERE' criteria
 		/// </summary>	
 		public static Int32 UpdateData(Expression<Func<habitacionQuery, Nullable<Guid>>> select, Expression<Func< habitacionQuery, Boolean>> where, Nullable<Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<habitacion, habitacionQuery, Nullable<Guid>>.UpdateData(select, where, newValue, "habitacion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		#endregion
 		

@@ -1337,7 +1337,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes data from the data context using default optimization
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where)
 		{
 			// Uses a default QueryOptimizer and the connection string from DomainEntities.
 			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
@@ -1346,7 +1346,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes data from the data context using the specified optimization
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
 			return DeleteData(where, optimizer, QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
@@ -1354,7 +1354,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, string connectionString)
 		{
 			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
@@ -1362,7 +1362,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes data from the data context using the specified optimization and connection override
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced with a default one, because NoLocking and
 			// TotalMilliseconds are read and written on it below.
@@ -1378,7 +1378,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				using (var context = new global::System.Data.Linq.DataContext(connection))
 				{
-					var table = context.GetTable<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery>();
+					var table = context.GetTable<global::QualaRel.Domain.EFDAL.impuestoQuery>();
 					using (var command = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(context, table, where))
 					{
 						// The whole batch (temp-table insert plus delete) must finish within 30
@@ -1431,51 +1431,51 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Updates data on the data context using default optimization
 		/// </summary>
 		#region UpdateData int int
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, int newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, int newValue)
 		{
 			// The lambda selects the column to set, and GetDatabaseFieldName maps field names to
 			// table column names for the shared update code.
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, int>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data on the data context using default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, int? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, int? newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, int?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, int newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, int>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, int? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, int? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, int?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, int>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, int? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, int? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, int?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, int?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region UpdateData float float
@@ -1483,356 +1483,356 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// There is one float overload per calling form. Which overload is picked follows the
 		/// selected column's CLR type.
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, float newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, float newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, float>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data on the data context using default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, float? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, float? newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, float?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, float>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, float? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, float? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, float?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, float>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, float? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, float? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, float?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, float?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region UpdateData decimal decimal
 		/// <summary>
 		/// The decimal overloads serve the VAL_IMP columns.
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, decimal newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, decimal>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data on the data context using default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, decimal? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, decimal? newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, decimal?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, decimal>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, decimal? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, decimal? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, decimal?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, decimal>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, decimal? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, decimal? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, decimal?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, decimal?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region UpdateData double double
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, double>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data on the data context using default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, double? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, double? newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, double?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, double>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, double? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, double? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, double?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, double>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, double? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, double? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, double?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, double?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region UpdateData short short
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, short newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, short>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data on the data context using default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, short? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, short? newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, short?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, short>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, short? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, short? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, short?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, short>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, short? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, short? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, short?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, short?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region UpdateData string string
 		/// <summary>
 		/// There is no nullable form for strings, since string already accepts null.
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, string newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, string newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, string>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, string>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, string>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, string>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, string>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, string>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region UpdateData DateTime DateTime
 		/// <summary>
 		/// The nullable DateTime? overloads are the ones that match TIMESPAN.
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, System.DateTime newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data on the data context using default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, System.DateTime? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, System.DateTime? newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, System.DateTime? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, System.DateTime? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, System.DateTime? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, System.DateTime? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, System.DateTime?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, System.DateTime?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region UpdateData bool boolean
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, bool newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, bool>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data on the data context using default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, bool? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, bool? newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, bool?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, bool>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, bool? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, bool? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, bool?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, bool>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, bool? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, bool? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, bool?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion		
 		#region UpdateData guid guid
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, global::System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, global::System.Guid newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data on the data context using default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, global::System.Guid? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, global::System.Guid? newValue)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, global::System.Guid newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, global::System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, global::System.Guid? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, global::System.Guid? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates data from the data context using the specified connection override and default optimization
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, bool>> where, global::System.Guid? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.impuestoQuery, bool>> where, global::System.Guid? newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.Entity.impuestoQuery, global::System.Guid?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.impuesto, global::QualaRel.Domain.EFDAL.impuestoQuery, global::System.Guid?>.UpdateData(select, where, newValue, "impuesto", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		#endregion

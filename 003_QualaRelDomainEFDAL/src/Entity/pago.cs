@@ -13,7 +13,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 	[nHydrate.EFCore.Attributes.EntityMetadata("pago", false, false, false, false, "", true, false, false, "dbo")]
 	[global::System.Runtime.Serialization.DataContract(IsReference=true)]
 	[System.ComponentModel.DataAnnotations.MetadataType(typeof(global::QualaRel.Domain.EFDAL.Interfaces.Entity.Metadata.pagoMetadata))]
-	public class pago : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, global::QualaRel.Domain.EFDAL.Entity.IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago, global::System.ICloneable, global::System.IEquatable<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>
+	public class pago : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, global::QualaRel.Domain.EFDAL.IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago, global::System.ICloneable, global::System.IEquatable<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>
 	{
 		/// <summary>
 		/// One constant per scalar column, in alphabetical order. GetMaxLength, GetFieldType,
@@ -2791,7 +2791,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// resolves for pago. For example, with parentAlias "t1" resolving to "t0", "[t1].[total]"
 		/// becomes "[t0].[total]".
 		/// </summary>
-		internal static string GetRemappedLinqSql(string sql, string parentAlias, QualaRel.Domain.EFDAL.Entity.LinqSQLFromClauseCollection childTables)
+		internal static string GetRemappedLinqSql(string sql, string parentAlias, QualaRel.Domain.EFDAL.LinqSQLFromClauseCollection childTables)
 		{
 			// Each pattern ends with the closing bracket, so "[fecha]" does not also match
 			// "[fecha_busqueda]", and "[total]" does not match "[total_base]". The order of these
@@ -2842,7 +2842,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         {
 			// A default optimizer, so no NOLOCK hint and the default settings apply.
 			var optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
-			return DeleteData(where, optimizer, QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
         /// <summary>
@@ -2851,7 +2851,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="optimizer">An option the allows the user to customize the SQL</param>
         public static int DeleteData(System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
         {
-			return DeleteData(where, optimizer, QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
         /// <summary>
@@ -2878,7 +2878,7 @@ namespace QualaRel.Domain.EFDAL.Entity
             global::System.Data.Linq.Table<pagoQuery> table;
             // The Entity Framework connection string is converted to a plain provider string,
             // because the LINQ to SQL DataContext below cannot use the metadata form.
-            using (var conn = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+            using (var conn = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
             {
                 using (var context = new global::System.Data.Linq.DataContext(conn))
                 {
@@ -2890,7 +2890,7 @@ namespace QualaRel.Domain.EFDAL.Entity
                         // A fixed 30-second timeout. Deletes that take longer are cancelled by the
                         // provider.
                         cmd.CommandTimeout = 30;
-                        var clause = QualaRel.Domain.EFDAL.Entity.LinqSQLParser.Create(cmd.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
+                        var clause = QualaRel.Domain.EFDAL.LinqSQLParser.Create(cmd.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
                         // Collects the matching keys into a session temp table first, so the
                         // delete joins on ID_PAGO alone and is not tied to the shape of the
                         // original FROM and WHERE.
@@ -2938,7 +2938,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			// Every UpdateData overload passes the table name "pago" and GetDatabaseFieldName, so
 			// the select expression must name a column that GetDatabaseFieldName knows. The false
 			// flag is forwarded unchanged in every overload.
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int32>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int32>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -2948,7 +2948,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         {
 			// The nullable overloads let newValue be null, which sets the selected column to NULL
 			// in every matching row.
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -2959,7 +2959,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         {
 			// The connection-string overloads run against the given database instead of the
 			// default one from DomainEntities.
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int32>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int32>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -2968,7 +2968,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, int? newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -2980,7 +2980,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         {
 			// The connection and transaction overloads let the update join a caller's transaction.
 			// Passing a null transaction runs it outside any transaction.
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int32>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int32>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -2990,7 +2990,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3001,7 +3001,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			// The float, double, short, bool and Guid overloads exist for every entity. pago has
 			// no column of those types, so these only apply to properties that pagoQuery exposes
 			// with those types.
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Single>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Single>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3009,7 +3009,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, float? newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3018,7 +3018,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, float>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, float newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Single>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Single>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3027,7 +3027,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, float? newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3037,7 +3037,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, float>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Single>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Single>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3047,7 +3047,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3056,7 +3056,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, decimal newValue)
         {
 			// Decimal overloads are the ones that fit TOTAL and TOTAL_BASE.
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Decimal>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Decimal>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3064,7 +3064,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, decimal? newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3073,7 +3073,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, decimal newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Decimal>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Decimal>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3082,7 +3082,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, decimal? newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3092,7 +3092,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Decimal>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Decimal>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3102,7 +3102,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3110,7 +3110,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, double>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, double newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Double>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Double>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3118,7 +3118,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, double? newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3127,7 +3127,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, double>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, double newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Double>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Double>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3136,7 +3136,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, double? newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3146,7 +3146,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, double>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Double>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Double>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3156,7 +3156,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3164,7 +3164,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, short>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, short newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int16>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int16>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3172,7 +3172,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, short? newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3181,7 +3181,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, short>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, short newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int16>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int16>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3190,7 +3190,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, short? newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3200,7 +3200,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, short>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int16>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Int16>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3210,7 +3210,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3220,7 +3220,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         {
 			// String overloads fit the text columns. Length limits are not checked here, because
 			// these calls bypass the property setters.
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.String>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.String>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3229,7 +3229,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, string>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, string newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.String>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.String>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3239,7 +3239,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, string>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.String>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.String>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3249,7 +3249,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         {
 			// DateTime overloads fit FECHA and, in their nullable form, FECHA_BUSQUEDA and
 			// TIMESPAN. The MIN/MAX date checks in the setters do not apply here.
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.DateTime>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.DateTime>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3257,7 +3257,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.DateTime? newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3266,7 +3266,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.DateTime newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.DateTime>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.DateTime>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3275,7 +3275,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.DateTime? newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3285,7 +3285,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.DateTime>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.DateTime>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3295,7 +3295,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3303,7 +3303,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, bool newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Boolean>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Boolean>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3311,7 +3311,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, bool? newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3320,7 +3320,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, bool newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Boolean>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Boolean>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3329,7 +3329,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, bool? newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3339,7 +3339,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Boolean>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Boolean>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3349,7 +3349,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3357,7 +3357,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.Guid newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Guid>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Guid>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3365,7 +3365,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// </summary>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.Guid? newValue)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false);
         }
 
         /// <summary>
@@ -3374,7 +3374,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.Guid newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Guid>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Guid>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3383,7 +3383,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="connectionString">The connection string to use to perform the execute</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.Guid? newValue, string connectionString)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -3393,7 +3393,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Guid>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Guid>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -3403,7 +3403,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         /// <param name="transaction">The transaction to use to perform the execute, if any</param>
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<pagoQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-			return QualaRel.Domain.EFDAL.Entity.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.pago, pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "pago", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>

@@ -1159,7 +1159,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 	[XmlInclude(typeof(plan_estancia))]
 	[GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public partial class plan_estanciaList
-		: BindingListCore<plan_estancia>
+		: BindingList<plan_estancia>
 	{
 	}
 	#endregion

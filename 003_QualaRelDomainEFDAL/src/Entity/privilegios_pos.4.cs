@@ -41,11 +41,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 				// even when it matches the stored one. Null skips the check entirely and is not
 				// rejected here. A value exactly at the maximum length is accepted; one character
 				// more throws.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.PROVEEDORES))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.PROVEEDORES))
 				{
 					// The message embeds the rejected value and the column limit, so the whole
 					// oversized text appears in any log that records it.
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.PROVEEDORES", this.GetMaxLength(FieldNameConstants.PROVEEDORES)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.PROVEEDORES", GetMaxLength(FieldNameConstants.PROVEEDORES)));
 				}
 
 				// String == compares content with ordinal rules, so assigning an equal string
@@ -90,9 +90,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				// Same rule as PROVEEDORES: the limit comes from GetMaxLength for this field's
 				// constant and is checked before the equality test. Null passes.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.PUN_VENTA))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.PUN_VENTA))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.PUN_VENTA", this.GetMaxLength(FieldNameConstants.PUN_VENTA)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.PUN_VENTA", GetMaxLength(FieldNameConstants.PUN_VENTA)));
 				}
 
 				// Equal content returns early, with no notifications.
@@ -124,9 +124,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// The limit is looked up per field on each assignment. Null passes unchecked.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.RECIBOS))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.RECIBOS))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.RECIBOS", this.GetMaxLength(FieldNameConstants.RECIBOS)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.RECIBOS", GetMaxLength(FieldNameConstants.RECIBOS)));
 				}
 
 				if (value == _rECIBOS)
@@ -158,9 +158,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				// Oversized values throw before any state changes, so the stored value stays as it
 				// was.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.RECUPERAR_VEN))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.RECUPERAR_VEN))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.RECUPERAR_VEN", this.GetMaxLength(FieldNameConstants.RECUPERAR_VEN)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.RECUPERAR_VEN", GetMaxLength(FieldNameConstants.RECUPERAR_VEN)));
 				}
 
 				if (value == _rECUPERAR_VEN)
@@ -190,9 +190,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same length-then-equality order: an oversized duplicate still throws.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.RESERVAS))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.RESERVAS))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.RESERVAS", this.GetMaxLength(FieldNameConstants.RESERVAS)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.RESERVAS", GetMaxLength(FieldNameConstants.RESERVAS)));
 				}
 
 				if (value == _rESERVAS)
@@ -222,9 +222,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Null bypasses the length check here as well.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.ROTURA))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.ROTURA))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.ROTURA", this.GetMaxLength(FieldNameConstants.ROTURA)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.ROTURA", GetMaxLength(FieldNameConstants.ROTURA)));
 				}
 
 				if (value == _rOTURA)
@@ -255,9 +255,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				// The limit is read through the FieldNameConstants entry. Changing the constant or
 				// the column length changes what is accepted here.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.SELECC_TARJ))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.SELECC_TARJ))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.SELECC_TARJ", this.GetMaxLength(FieldNameConstants.SELECC_TARJ)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.SELECC_TARJ", GetMaxLength(FieldNameConstants.SELECC_TARJ)));
 				}
 
 				if (value == _sELECC_TARJ)
@@ -287,9 +287,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Null passes; anything longer than the limit throws before tracking starts.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TARJETAS))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TARJETAS))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TARJETAS", this.GetMaxLength(FieldNameConstants.TARJETAS)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TARJETAS", GetMaxLength(FieldNameConstants.TARJETAS)));
 				}
 
 				if (value == _tARJETAS)
@@ -319,9 +319,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TERM_VENTAS))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TERM_VENTAS))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TERM_VENTAS", this.GetMaxLength(FieldNameConstants.TERM_VENTAS)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TERM_VENTAS", GetMaxLength(FieldNameConstants.TERM_VENTAS)));
 				}
 
 				if (value == _tERM_VENTAS)
@@ -351,9 +351,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TIP_CLIENTE))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TIP_CLIENTE))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_CLIENTE", this.GetMaxLength(FieldNameConstants.TIP_CLIENTE)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_CLIENTE", GetMaxLength(FieldNameConstants.TIP_CLIENTE)));
 				}
 
 				if (value == _tIP_CLIENTE)
@@ -383,9 +383,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TIP_CUENTA))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TIP_CUENTA))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_CUENTA", this.GetMaxLength(FieldNameConstants.TIP_CUENTA)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_CUENTA", GetMaxLength(FieldNameConstants.TIP_CUENTA)));
 				}
 
 				if (value == _tIP_CUENTA)
@@ -415,9 +415,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TIP_DESCUENTO))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TIP_DESCUENTO))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_DESCUENTO", this.GetMaxLength(FieldNameConstants.TIP_DESCUENTO)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_DESCUENTO", GetMaxLength(FieldNameConstants.TIP_DESCUENTO)));
 				}
 
 				if (value == _tIP_DESCUENTO)
@@ -447,9 +447,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TIP_DOCUMENTO))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TIP_DOCUMENTO))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_DOCUMENTO", this.GetMaxLength(FieldNameConstants.TIP_DOCUMENTO)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_DOCUMENTO", GetMaxLength(FieldNameConstants.TIP_DOCUMENTO)));
 				}
 
 				if (value == _tIP_DOCUMENTO)
@@ -479,9 +479,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TIP_FUENTE))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TIP_FUENTE))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_FUENTE", this.GetMaxLength(FieldNameConstants.TIP_FUENTE)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_FUENTE", GetMaxLength(FieldNameConstants.TIP_FUENTE)));
 				}
 
 				if (value == _tIP_FUENTE)
@@ -511,9 +511,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TIP_PAGO))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TIP_PAGO))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_PAGO", this.GetMaxLength(FieldNameConstants.TIP_PAGO)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TIP_PAGO", GetMaxLength(FieldNameConstants.TIP_PAGO)));
 				}
 
 				if (value == _tIP_PAGO)
@@ -543,9 +543,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TITULO_CLIE))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TITULO_CLIE))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TITULO_CLIE", this.GetMaxLength(FieldNameConstants.TITULO_CLIE)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TITULO_CLIE", GetMaxLength(FieldNameConstants.TITULO_CLIE)));
 				}
 
 				if (value == _tITULO_CLIE)
@@ -575,9 +575,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TRANS_VENTAS))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TRANS_VENTAS))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TRANS_VENTAS", this.GetMaxLength(FieldNameConstants.TRANS_VENTAS)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TRANS_VENTAS", GetMaxLength(FieldNameConstants.TRANS_VENTAS)));
 				}
 
 				if (value == _tRANS_VENTAS)
@@ -607,9 +607,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.TRANSF_PRODUCTOS))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.TRANSF_PRODUCTOS))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TRANSF_PRODUCTOS", this.GetMaxLength(FieldNameConstants.TRANSF_PRODUCTOS)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.TRANSF_PRODUCTOS", GetMaxLength(FieldNameConstants.TRANSF_PRODUCTOS)));
 				}
 
 				if (value == _tRANSF_PRODUCTOS)
@@ -639,9 +639,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.UNIDAD_MEDIDA))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.UNIDAD_MEDIDA))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.UNIDAD_MEDIDA", this.GetMaxLength(FieldNameConstants.UNIDAD_MEDIDA)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.UNIDAD_MEDIDA", GetMaxLength(FieldNameConstants.UNIDAD_MEDIDA)));
 				}
 
 				if (value == _uNIDAD_MEDIDA)
@@ -671,9 +671,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			set
 			{
 				// Same validation and tracking order as PROVEEDORES.
-				if (value != null && value.Length > this.GetMaxLength(FieldNameConstants.USUARIOS))
+				if (value != null && value.Length > GetMaxLength(FieldNameConstants.USUARIOS))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.USUARIOS", this.GetMaxLength(FieldNameConstants.USUARIOS)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.USUARIOS", GetMaxLength(FieldNameConstants.USUARIOS)));
 				}
 
 				if (value == _uSUARIOS)

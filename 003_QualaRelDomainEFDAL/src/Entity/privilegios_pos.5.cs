@@ -16,13 +16,6 @@ namespace QualaRel.Domain.EFDAL.Entity
     /// <summary>
     /// privilegios_pos is a privilegios_pos entity object.
     /// </summary>
-    [Serializable]
-    [DataContract(IsReference = true)]
-    [EdmEntityType(NamespaceName = "QualaRel.Domain.EFDAL.Entity", Name = "privilegios_pos")]
-    [System.ComponentModel.DataAnnotations.MetadataType(typeof(privilegios_posMetadata))]
-    [FieldNameConstants(typeof(privilegios_pos.FieldNameConstants))]
-    [GeneratedCode("nHydrateModelGenerator", "5.1.2")]
-    [EntityMetadata("privilegios_pos", false, false, false, false, "", true, false, false, "dbo")]
     public partial class privilegios_pos : nHydrate.EFCore.DataAccess.NHEntityObject, global::System.ComponentModel.INotifyPropertyChanging, global::System.ComponentModel.INotifyPropertyChanged, IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iprivilegios_pos, global::System.ICloneable, global::System.IEquatable<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iprivilegios_pos>, global::nHydrate.EFCore.DataAccess.IBusinessObject, global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, global::nHydrate.EFCore.DataAccess.INHEntityObject
     {
         /// <summary>

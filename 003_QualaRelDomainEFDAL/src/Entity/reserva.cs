@@ -1968,7 +1968,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<reservaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			if (optimizer == null) optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
-			using (var conn = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+			using (var conn = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			{
 				using (var ctx = new System.Data.Linq.DataContext(conn))
 				{
@@ -1976,7 +1976,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					using (var command = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<reservaQuery>(ctx, table, where))
 					{
 						command.CommandTimeout = 30;
-						var parser = QualaRel.Domain.EFDAL.Entity.LinqSQLParser.Create(command.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
+						var parser = QualaRel.Domain.EFDAL.LinqSQLParser.Create(command.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
 
 						string sql = "SELECT [t0].[ID_RESERVA] INTO #t" + "\r\n";
 						sql += parser.GetFromClause(optimizer) + "\r\n";

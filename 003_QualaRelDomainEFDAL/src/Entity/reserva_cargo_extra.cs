@@ -1370,7 +1370,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		/// <param name="where">The LINQ expression used to query the records for deletion</param>
 		/// <returns>The number of records deleted</returns>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where)
 		{
 			// Uses a fresh optimizer and the connection string from
 			// DomainEntities.GetConnectionString(). The elapsed time recorded on that optimizer
@@ -1384,7 +1384,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for deletion</param>
 		/// <param name="optimizer">The query optimizer to use when building the query</param>
 		/// <returns>The number of records deleted</returns>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
 			// Keeps the caller's optimizer, so its NoLocking setting applies and its
 			// TotalMilliseconds holds the timing afterwards; the connection comes from
@@ -1398,7 +1398,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for deletion</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records deleted</returns>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, string connectionString)
 		{
 			// The given connection string replaces the configured one; a fresh default optimizer
 			// is used.
@@ -1412,7 +1412,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="optimizer">The query optimizer to use when building the query</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records deleted</returns>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced by a default one, so NoLocking and TotalMilliseconds
 			// can be used below without null checks.
@@ -1422,13 +1422,13 @@ namespace QualaRel.Domain.EFDAL.Entity
 			// The connection string passes through Util.StripEFCS2Normal before
 			// DBHelper.GetConnection. The DataContext is built on that same connection, so both
 			// using blocks release one connection.
-			using (var conn = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+			using (var conn = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			using (var context = new System.Data.Linq.DataContext(conn))
 			{
 				// The table object is needed only so LINQ to SQL can translate where into SQL
 				// text; no rows are read through it.
-				var table = context.GetTable<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery>();
-				using (global::System.Data.Common.DbCommand cmd = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery>(context, table, where))
+				var table = context.GetTable<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery>();
+				using (global::System.Data.Common.DbCommand cmd = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery>(context, table, where))
 				{
 					// CommandTimeout is in seconds, so the whole batch (copying keys, deleting and
 					// counting) must finish within 30 seconds or ExecuteScalar throws.
@@ -1509,7 +1509,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Int32>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Int32 newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Int32>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Int32 newValue)
 		{
 			// Every UpdateData overload hands off to BusinessObjectQuery with the table name
 			// "reserva_cargo_extra" and GetDatabaseFieldName, which turns the column chosen by
@@ -1527,7 +1527,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Int32>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int32> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Int32>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int32> newValue)
 		{
 			// The Nullable<Int32> overloads fit ID_CARGO_EXTRA, the only nullable integer column.
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
@@ -1543,7 +1543,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Int32>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Int32 newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Int32>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Int32 newValue, string connectionString)
 		{
 			// Overloads taking a connectionString use it in place of the configured connection;
 			// otherwise they behave like the two-argument form.
@@ -1560,7 +1560,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Int32>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int32> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Int32>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int32> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1576,7 +1576,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Int32>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Int32 newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Int32>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Int32 newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			// Overloads taking a connection and a transaction pass both through, so the update
 			// runs on the caller's connection under the caller's transaction.
@@ -1594,7 +1594,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Int32>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int32> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Int32>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int32> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1608,7 +1608,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Single>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Single newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Single>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Single newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Single>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -1622,7 +1622,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Single>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Single> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Single>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Single> newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -1637,7 +1637,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Single>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Single newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Single>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Single newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Single>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1652,7 +1652,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Single>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Single> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Single>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Single> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1668,7 +1668,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Single>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Single newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Single>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Single newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Single>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1684,7 +1684,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Single>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Single> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Single>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Single> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1698,7 +1698,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Decimal newValue)
 		{
 			// The Decimal overloads cover CANTIDAD, IMPORTE, IMPUESTO, PROPINA, SUBTOTAL, TOTAL
 			// and TOTAL_IMPUESTO.
@@ -1714,7 +1714,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Decimal> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Decimal> newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -1729,7 +1729,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Decimal newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Decimal newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Decimal>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1744,7 +1744,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Decimal> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Decimal> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1760,7 +1760,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Decimal>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1776,7 +1776,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1790,7 +1790,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Double newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Double>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -1804,7 +1804,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Double> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Double> newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -1819,7 +1819,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Double newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Double newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Double>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1834,7 +1834,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Double> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Double> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1850,7 +1850,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Double>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1866,7 +1866,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1880,7 +1880,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Int16>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Int16 newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Int16>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Int16 newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Int16>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -1894,7 +1894,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Int16>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int16> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Int16>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int16> newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -1909,7 +1909,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Int16>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Int16 newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Int16>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Int16 newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Int16>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1924,7 +1924,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Int16>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int16> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Int16>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int16> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1940,7 +1940,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Int16>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Int16 newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Int16>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Int16 newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Int16>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1956,7 +1956,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Int16>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int16> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Int16>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Int16> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1970,7 +1970,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.String>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.String newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.String>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.String newValue)
 		{
 			// The String overloads fit OBSERVACIONES, the only text column.
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.String>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
@@ -1986,7 +1986,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.String>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.String newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.String>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.String newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.String>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -2002,7 +2002,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.String>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.String newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.String>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.String newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.String>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2016,7 +2016,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.DateTime newValue)
 		{
 			// The DateTime overloads fit FECHA. The range checks in the FECHA setter run on the
 			// entity and are not part of this call.
@@ -2032,7 +2032,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.DateTime> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.DateTime> newValue)
 		{
 			// The Nullable<DateTime> overloads fit TIMESPAN.
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
@@ -2048,7 +2048,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.DateTime>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -2063,7 +2063,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.DateTime> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.DateTime> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -2079,7 +2079,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.DateTime>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2095,7 +2095,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2109,7 +2109,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Boolean>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Boolean newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Boolean>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Boolean newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Boolean>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -2123,7 +2123,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Boolean>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Boolean> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Boolean>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Boolean> newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -2138,7 +2138,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Boolean>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Boolean newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Boolean>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Boolean newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Boolean>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -2153,7 +2153,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Boolean>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Boolean> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Boolean>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Boolean> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -2169,7 +2169,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Boolean>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Boolean newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Boolean>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Boolean newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Boolean>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2185,7 +2185,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Boolean>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Boolean> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Boolean>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Boolean> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2199,7 +2199,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Guid newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Guid>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -2213,7 +2213,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ expression used to query the records for updating</param>
 		/// <param name="newValue">The new value to set</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Guid> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Guid> newValue)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false);
 		}
@@ -2228,7 +2228,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Guid newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Guid>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -2243,7 +2243,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value to set</param>
 		/// <param name="connectionString">The connection string used to override the configuration</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Guid> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Guid> newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connectionString);
 		}
@@ -2259,7 +2259,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Guid>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -2275,7 +2275,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="connection">The database connection</param>
 		/// <param name="transaction">The database transaction</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.Entity.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::QualaRel.Domain.EFDAL.reserva_cargo_extraQuery, bool>> where, System.Nullable<System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_cargo_extra, reserva_cargo_extraQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "reserva_cargo_extra", GetDatabaseFieldName, false, connection, transaction);
 		}

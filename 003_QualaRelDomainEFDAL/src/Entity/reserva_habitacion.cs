@@ -634,7 +634,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Deletes data based on a LINQ expression.
 		/// </summary>
 		///<remarks>This will not delete any dependant data.</remarks>
-		public static int DeleteData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where)
+		public static int DeleteData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where)
 		{
 			return DeleteData(where, new QueryOptimizer(), DomainEntities.GetConnectionString());
 		}
@@ -643,7 +643,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Deletes data based on a LINQ expression.
 		/// </summary>
 		///<remarks>This will not delete any dependant data.</remarks>
-		public static int DeleteData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, QueryOptimizer optimizer)
+		public static int DeleteData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, QueryOptimizer optimizer)
 		{
 			return DeleteData(where, optimizer, DomainEntities.GetConnectionString());
 		}
@@ -652,7 +652,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Deletes data based on a LINQ expression.
 		/// </summary>
 		///<remarks>This will not delete any dependant data.</remarks>
-		public static int DeleteData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, string connectionString)
+		public static int DeleteData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, string connectionString)
 		{
 			return DeleteData(where, new QueryOptimizer(), connectionString);
 		}
@@ -661,15 +661,15 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Deletes data based on a LINQ expression.
 		/// </summary>
 		///<remarks>This will not delete any dependant data.</remarks>
-		public static int DeleteData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, QueryOptimizer optimizer, string connectionString)
 		{
 			if (optimizer == null) optimizer = new QueryOptimizer();
 			using (var cn = DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
 			{
 				using (var context = new System.Data.Linq.DataContext(cn))
 				{
-					var table = context.GetTable<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery>();
-					using (var cmd = BusinessEntityQuery.GetCommand<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery>(context, table, where))
+					var table = context.GetTable<QualaRel.Domain.EFDAL.reserva_habitacionQuery>();
+					using (var cmd = BusinessEntityQuery.GetCommand<QualaRel.Domain.EFDAL.reserva_habitacionQuery>(context, table, where))
 					{ 
 						//Force 30 second timeout
 						cmd.CommandTimeout = 30;
@@ -701,7 +701,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, int newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, int newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, int>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -712,7 +712,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, int?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, int? newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, int?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, int? newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, int?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -723,7 +723,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, int newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, int>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -734,7 +734,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, int?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, int? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, int?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, int? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, int?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -745,7 +745,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, int>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, int>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -756,7 +756,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, int?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, int?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, int?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -767,7 +767,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, float newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, float newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, float>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -778,7 +778,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, float?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, float? newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, float?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, float? newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, float?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -789,7 +789,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, float newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, float>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -800,7 +800,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, float?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, float? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, float?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, float? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, float?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -811,7 +811,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, float>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, float>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -822,7 +822,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, float?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, float?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, float?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -833,7 +833,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, decimal newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, decimal newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, decimal>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -844,7 +844,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, decimal?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, decimal? newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, decimal?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, decimal? newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, decimal?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -855,7 +855,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, decimal newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, decimal>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -866,7 +866,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, decimal?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, decimal? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, decimal?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, decimal? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, decimal?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -877,7 +877,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, decimal>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, decimal>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -888,7 +888,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, decimal?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, decimal?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, decimal?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -899,7 +899,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, double newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, double newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, double>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -910,7 +910,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, double?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, double? newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, double?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, double? newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, double?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -921,7 +921,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, double newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, double>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -932,7 +932,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, double?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, double? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, double?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, double? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, double?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -943,7 +943,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, double>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, double>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -954,7 +954,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, double?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, double?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, double?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -965,7 +965,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, short newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, short newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, short>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -976,7 +976,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, short?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, short? newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, short?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, short? newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, short?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -987,7 +987,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, short newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, short>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -998,7 +998,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, short?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, short? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, short?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, short? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, short?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1009,7 +1009,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, short>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, short>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1020,7 +1020,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, short?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, short?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, short?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1031,7 +1031,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, string newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, string newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, string>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -1042,7 +1042,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, string newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, string>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1053,7 +1053,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, string>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, string>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1064,7 +1064,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.DateTime newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.DateTime newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.DateTime>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -1075,7 +1075,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.DateTime?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.DateTime? newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.DateTime?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.DateTime? newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.DateTime?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -1086,7 +1086,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.DateTime>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1097,7 +1097,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.DateTime?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.DateTime? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.DateTime?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.DateTime? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.DateTime?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1108,7 +1108,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.DateTime>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.DateTime>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1119,7 +1119,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.DateTime?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.DateTime?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.DateTime?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1130,7 +1130,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, bool newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, bool newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, bool>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -1141,7 +1141,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, bool? newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, bool? newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, bool?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -1152,7 +1152,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, bool newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, bool>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1163,7 +1163,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, bool? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, bool? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, bool?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1174,7 +1174,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, bool>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1185,7 +1185,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, bool?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1196,7 +1196,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.Guid newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.Guid newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.Guid>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -1207,7 +1207,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.Guid?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.Guid? newValue)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.Guid?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.Guid? newValue)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.Guid?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false);
 		}
@@ -1218,7 +1218,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.Guid newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.Guid>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1229,7 +1229,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.Guid?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.Guid? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.Guid?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.Guid? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.Guid?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connectionString);
 		}
@@ -1240,7 +1240,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.Guid>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.Guid>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1251,7 +1251,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field based on LINQ selector and 'Where' criteria
 		/// </summary>
-		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, System.Guid?>> select, Expression<Func<QualaRel.Domain.EFDAL.Entity.reserva_habitacionQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, System.Guid?>> select, Expression<Func<QualaRel.Domain.EFDAL.reserva_habitacionQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<reserva_habitacion, reserva_habitacionQuery, System.Guid?>.UpdateData(select, where, newValue, "reserva_habitacion", GetDatabaseFieldName, false, connection, transaction);
 		}

@@ -426,7 +426,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
         /// <param name="where">The query predicate</param>
         /// <returns>Number of deleted records</returns>
         /// <remarks></remarks>
-        public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.sexoQuery, bool>> where)
+        public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.sexoQuery, bool>> where)
         {
             return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), DomainEntities.GetConnectionString());
         }
@@ -436,7 +436,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
         /// </summary>
         /// <returns>Number of deleted records</returns>
         /// <remarks></remarks>
-        public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.sexoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+        public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.sexoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
         {
             return DeleteData(where, optimizer, DomainEntities.GetConnectionString());
         }
@@ -448,7 +448,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
         /// <param name="connectionString">The connection string to use (EF style)</param>
         /// <returns>Number of deleted records</returns>
         /// <remarks></remarks>
-        public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.sexoQuery, bool>> where, string connectionString)
+        public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.sexoQuery, bool>> where, string connectionString)
         {
             return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
         }
@@ -460,7 +460,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
         /// <param name="connectionString">The connection string to use (EF style)</param>
         /// <returns>Number of deleted records</returns>
         /// <remarks></remarks>
-        public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.sexoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+        public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.sexoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
         {
             if (optimizer == null)
                 optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
@@ -469,7 +469,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
             {
                 using (var context = new System.Data.Linq.DataContext(dbConnection))
                 {
-					var parentQuery = context.GetTable<QualaRel.Domain.EFDAL.Entity.sexoQuery>();
+					var parentQuery = context.GetTable<QualaRel.Domain.EFDAL.sexoQuery>();
 
 					using (var command = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(context, parentQuery, where))
 					{
@@ -512,7 +512,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 int newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, int>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, int>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -525,7 +525,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 int? newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, int?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, int?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -539,7 +539,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 int newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, int>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, int>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
         /// <summary>
@@ -553,7 +553,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 int? newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, int?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, int?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
 
@@ -569,7 +569,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, int>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, int>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
         /// <summary>
@@ -584,7 +584,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, int?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, int?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
 
@@ -598,7 +598,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 float newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, float>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, float>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -611,7 +611,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 float? newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, float?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, float?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -625,7 +625,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 float newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, float>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, float>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
         /// <summary>
@@ -639,7 +639,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 float? newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, float?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, float?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
 
@@ -655,7 +655,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, float>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, float>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
         /// <summary>
@@ -670,7 +670,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, float?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, float?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
 
@@ -684,7 +684,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 decimal newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, decimal>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, decimal>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -697,7 +697,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 decimal? newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, decimal?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, decimal?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -711,7 +711,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 decimal newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, decimal>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, decimal>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
         /// <summary>
@@ -725,7 +725,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 decimal? newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, decimal?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, decimal?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
 
@@ -741,7 +741,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, decimal>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, decimal>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
         /// <summary>
@@ -756,7 +756,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, decimal?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, decimal?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
 
@@ -770,7 +770,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 double newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, double>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, double>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -783,7 +783,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 double? newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, double?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, double?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -797,7 +797,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 double newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, double>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, double>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
         /// <summary>
@@ -811,7 +811,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 double? newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, double?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, double?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
 
@@ -827,7 +827,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, double>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, double>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
         /// <summary>
@@ -842,7 +842,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, double?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, double?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
 
@@ -856,7 +856,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 short newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, short>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, short>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -869,7 +869,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 short? newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, short?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, short?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -883,7 +883,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 short newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, short>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, short>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
         /// <summary>
@@ -897,7 +897,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 short? newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, short?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, short?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
 
@@ -913,7 +913,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, short>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, short>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
         /// <summary>
@@ -928,7 +928,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, short?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, short?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
 
@@ -942,7 +942,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 string newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, string>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, string>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
 
@@ -957,7 +957,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 string newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, string>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, string>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
 
@@ -973,7 +973,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, string>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, string>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
 
@@ -987,7 +987,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 System.DateTime newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.DateTime>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.DateTime>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -1000,7 +1000,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 System.DateTime? newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.DateTime?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.DateTime?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -1014,7 +1014,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 System.DateTime newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.DateTime>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.DateTime>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
         /// <summary>
@@ -1028,7 +1028,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 System.DateTime? newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.DateTime?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.DateTime?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
 
@@ -1044,7 +1044,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.DateTime>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.DateTime>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
         /// <summary>
@@ -1059,7 +1059,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.DateTime?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.DateTime?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
 
@@ -1073,7 +1073,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 bool newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, bool>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, bool>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -1086,7 +1086,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 bool? newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, bool?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, bool?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -1100,7 +1100,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 bool newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, bool>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, bool>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
         /// <summary>
@@ -1114,7 +1114,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 bool? newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, bool?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, bool?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
 
@@ -1130,7 +1130,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, bool>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, bool>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
         /// <summary>
@@ -1145,7 +1145,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, bool?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, bool?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
 
@@ -1159,7 +1159,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 System.Guid newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.Guid>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.Guid>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -1172,7 +1172,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 				System.Linq.Expressions.Expression<System.Func<sexoQuery, bool>> where, 
                 System.Guid? newValue)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.Guid?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.Guid?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
         }
 
         /// <summary>
@@ -1186,7 +1186,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 System.Guid newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.Guid>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.Guid>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
         /// <summary>
@@ -1200,7 +1200,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                 System.Guid? newValue,
                 string connectionString)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.Guid?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.Guid?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
         }
 
 
@@ -1216,7 +1216,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.Guid>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.Guid>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
         /// <summary>
@@ -1231,7 +1231,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 			    System.Data.IDbConnection connection, 
 			    System.Data.Common.DbTransaction transaction)
         {
-			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.Entity.sexoQuery, System.Guid?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.sexo, QualaRel.Domain.EFDAL.sexoQuery, System.Guid?>.UpdateData(select, where, newValue, "sexo", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
         }
 
 

@@ -11,7 +11,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	[nHydrate.EFCore.Attributes.FieldNameConstants(typeof(QualaRel.Domain.EFDAL.Entity.tipo_cliente.FieldNameConstants))]
 	[System.ComponentModel.DataAnnotations.MetadataType(typeof(QualaRel.Domain.EFDAL.Interfaces.Entity.Metadata.tipo_clienteMetadata))]
-	public class tipo_cliente : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging, QualaRel.Domain.EFDAL.Entity.IEntityWithContext, System.ComponentModel.IDataErrorInfo, QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cliente, System.ICloneable, System.IEquatable<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cliente>
+	public class tipo_cliente : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging, QualaRel.Domain.EFDAL.IEntityWithContext, System.ComponentModel.IDataErrorInfo, QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cliente, System.ICloneable, System.IEquatable<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cliente>
 	{
 
 		/// <summary>
@@ -434,7 +434,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// of the base table that the child FROM clauses give for tipo_cliente. For example,
 		/// "[t1].[tipo]" becomes "[x].[tipo]" when x is the alias returned for t1.
 		/// </summary>
-		internal static string GetRemappedLinqSql(string sql, string parentAlias, nHydrate.EFCore.DataAccess.LinqSQLFromClauseCollection childTables)
+		internal static string GetRemappedLinqSql(string sql, string parentAlias, QualaRel.Domain.EFDAL.LinqSQLFromClauseCollection childTables)
 		{
 			sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[id_tipo_cliente\]", "[" + childTables.GetBaseAliasTable(parentAlias, @"tipo_cliente") + "].[id_tipo_cliente]", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 			sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[timespan\]", "[" + childTables.GetBaseAliasTable(parentAlias, @"tipo_cliente") + "].[timespan]", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -446,17 +446,17 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		#region Bulk DML Methods
 		
-		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where)
+		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where)
 		{
-			return DeleteData(@where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(@where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
-		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(@where, optimizer, global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(@where, optimizer, global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 		
-		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, string connectionString)
+		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, string connectionString)
 		{
 			return DeleteData(@where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
@@ -466,7 +466,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// filter are copied into the temp table #t, then tipo_cliente rows are deleted by joining
 		/// on that key. Returns the number of rows deleted, which is 0 when nothing matches.
 		/// </summary>
-		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is accepted and replaced, so callers may pass null to get default
 			// query options.
@@ -475,11 +475,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 			// Entity Framework connection strings carry model metadata that a plain ADO.NET
 			// connection cannot parse, so that part is stripped off before connecting.
-			using (var conn = nHydrate.EFCore.DataAccess.DBHelper.GetConnection(nHydrate.EFCore.DataAccess.Util.StripEFCS2Normal(connectionString)))
+			using (var conn = QualaRel.Domain.EFDAL.DBHelper.GetConnection(QualaRel.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			{
 				using (var dataContext = new System.Data.Linq.DataContext(conn))
 				{					
-					var set = dataContext.GetTable<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery>();
+					var set = dataContext.GetTable<QualaRel.Domain.EFDAL.tipo_clienteQuery>();
 					// The command is built from the where expression, so its parameters carry the
 					// filter values. Only CommandText is replaced below, and the parameters still
 					// bind to the rewritten SQL.
@@ -487,7 +487,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					{
 						// Thirty seconds, whatever the connection string says.
 						cmd.CommandTimeout = 30;
-						var parser = nHydrate.EFCore.DataAccess.LinqSQLParser.Create(cmd.CommandText, nHydrate.EFCore.DataAccess.LinqSQLParser.ObjectTypeConstants.Table);
+						var parser = QualaRel.Domain.EFDAL.LinqSQLParser.Create(cmd.CommandText, QualaRel.Domain.EFDAL.LinqSQLParser.ObjectTypeConstants.Table);
 						// The key is read from alias [t0], so the FROM and WHERE text supplied by
 						// the parser must use that alias for this SELECT to compile.
 						var sql = @"SELECT [t0].[ID_TIPO_CLIENTE] INTO #t" + "\r\n";
@@ -531,14 +531,14 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// which one applies. Every overload passes the table name, GetDatabaseFieldName to resolve
 		/// the selected column, and false to the shared bulk update, and returns its count.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, int>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, int newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, int>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, int newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, int>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, int>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<int> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<int> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
 		
@@ -546,263 +546,263 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// Same as the overload without a connection string, but against the database named by
 		/// connectionString.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, int>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, int newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, int>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, int newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, int>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, int>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<int> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<int> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Runs on the caller's connection inside the caller's transaction, so the update commits
 		/// or rolls back with it.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, int>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, int>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, int>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, int>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<int> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<int> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 			
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, float>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, float newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, float>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, float newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, float>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, float>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<float> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<float> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, float>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, float newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, float>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, float newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, float>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, float>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<float> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<float> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, float>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, float>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, float>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, float>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<float> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<float> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 			
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, decimal newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, decimal newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, decimal>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, decimal>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<decimal> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<decimal> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, decimal newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, decimal newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, decimal>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, decimal>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<decimal> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<decimal> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, decimal>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, decimal>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 			
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, double>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, double newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, double>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, double newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, double>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, double>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<double> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<double> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, double>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, double newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, double>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, double newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, double>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, double>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<double> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<double> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, double>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, double>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, double>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, double>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 			
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, short>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, short newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, short>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, short newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, short>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, short>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<short> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<short> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, short>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, short newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, short>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, short newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, short>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, short>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<short> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<short> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, short>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, short>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, short>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, short>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<short> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<short> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 			
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, string>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, string newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, string>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, string newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, string>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, string>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, string>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, string newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, string>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, string newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, string>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, string>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, string>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, string>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, string>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, string>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.DateTime newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.DateTime newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.DateTime>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.DateTime>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<System.DateTime> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<System.DateTime> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.DateTime newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.DateTime>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.DateTime>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<System.DateTime> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<System.DateTime> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.DateTime>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.DateTime>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<System.DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<System.DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 			
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, bool newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, bool newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<bool> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<bool> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, bool newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, bool newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<bool> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<bool> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<bool> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<bool> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 			
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Guid newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Guid newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Guid>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Guid>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<System.Guid> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<System.Guid> newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false);
 		}
 
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Guid newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Guid newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Guid>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Guid>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<System.Guid> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<System.Guid> newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Guid>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Guid>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, bool>> @where, System.Nullable<System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.tipo_clienteQuery, bool>> @where, System.Nullable<System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_clienteQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<QualaRel.Domain.EFDAL.Entity.tipo_cliente, QualaRel.Domain.EFDAL.tipo_clienteQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, @"tipo_cliente", GetDatabaseFieldName, false, connection, transaction);
 		}
 			
 		#endregion
@@ -842,7 +842,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Holds the context that was assigned. Nothing in this class sets it.
 		/// </summary>
-		DomainEntities QualaRel.Domain.EFDAL.Entity.IEntityWithContext.Context
+		DomainEntities QualaRel.Domain.EFDAL.IEntityWithContext.Context
 		{
 			get {return _internalContext;}
 			set {_internalContext = value;}

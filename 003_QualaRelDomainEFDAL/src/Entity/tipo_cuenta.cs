@@ -231,7 +231,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
         
         System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cuenta.Nta_fkcuentaList {
             get {
-                return ((System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>)(this.Nta_fkcuentaList));
+                return ((System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>)(object)(this.Nta_fkcuentaList));
             }
         }
         
@@ -319,7 +319,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
             }
             using (System.Data.IDbConnection connection = DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString))) {
                 using (System.Data.Linq.DataContext dataContext = new System.Data.Linq.DataContext(connection)) {
-                    System.Data.Linq.Table<QualaRel.Domain.EFDAL.Entity.tipo_cuentaQuery> entityTable = dataContext.GetTable<tipo_cuentaQuery>();
+                    System.Data.Linq.Table<QualaRel.Domain.EFDAL.tipo_cuentaQuery> entityTable = dataContext.GetTable<tipo_cuentaQuery>();
                     using (System.Data.Common.DbCommand dbCommand = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(dataContext, entityTable, where)) {
                         dbCommand.CommandTimeout = 30;
                         LinqSQLParser sqlParser = LinqSQLParser.Create(dbCommand.CommandText, LinqSQLParser.ObjectTypeConstants.Table);

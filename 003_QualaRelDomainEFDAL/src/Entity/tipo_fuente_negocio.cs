@@ -569,28 +569,28 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// This function will delete records in the database table based on the criteria specified.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where)
 		{
 			// This overload and the two below supply a new QueryOptimizer and/or
 			// DomainEntities.GetConnectionString(). Timing is written to that internal optimizer
 			// and lost, so callers who want TotalMilliseconds must pass their own optimizer.
-			return tipo_fuente_negocio.DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return tipo_fuente_negocio.DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
 		/// This function will delete records in the database table based on the criteria specified.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
 			// The connection string comes from DomainEntities.GetConnectionString() and is passed
 			// through Util.StripEFCS2Normal in the full overload.
-			return tipo_fuente_negocio.DeleteData(where, optimizer, QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return tipo_fuente_negocio.DeleteData(where, optimizer, QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
 		/// This function will delete records in the database table based on the criteria specified.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, string connectionString)
 		{
 			// A new QueryOptimizer means NoLocking keeps that object's own default.
 			return tipo_fuente_negocio.DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
@@ -599,7 +599,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// This function will delete records in the database table based on the criteria specified.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced here so that the NoLocking check and the write of
 			// TotalMilliseconds below never dereference null.
@@ -616,8 +616,8 @@ namespace QualaRel.Domain.EFDAL.Entity
 					// The table and the where expression serve only to produce command text for
 					// LinqSQLParser. No rows are loaded into objects, and the where expression is
 					// never run in memory.
-					var table = qe.GetTable<global::QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery>();
-					using (var command = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery>(qe, table, where))
+					var table = qe.GetTable<global::QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery>();
+					using (var command = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery>(qe, table, where))
 					{
 						// The timeout is in seconds and covers the whole batch: the select into
 						// #t, the delete and the row count.
@@ -685,12 +685,12 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, int newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, int newValue)
 		{
 			// The overload is chosen by the type of the property the select expression returns.
 			// Every overload passes the table name "tipo_fuente_negocio" and GetDatabaseFieldName
 			// to BusinessObjectQuery, which resolves the column from the selected property.
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, int>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, int>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -700,10 +700,10 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<int> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<int> newValue)
 		{
 			// A null newValue is passed on unchanged.
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -714,11 +714,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, int newValue, string connectionString)
 		{
 			// The given connection string is passed on in place of the default the shorter
 			// overload relies on.
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, int>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, int>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -729,9 +729,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -745,11 +745,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			// The connection and transaction are handed on as given. This method neither opens,
 			// commits nor disposes them.
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, int>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, int>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -763,9 +763,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -779,11 +779,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, float newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, float newValue)
 		{
 			// The same forwarding pattern as the Int32 group, chosen when the selected property is
 			// a float.
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, float>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, float>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -793,22 +793,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<float> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<float> newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
-		}
-
-		/// <summary>
-		/// This is a generic function to update records for this table.
-		/// </summary>
-		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
-		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
-		/// <param name="newValue">This is the new value used in the update.</param>
-		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
-		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, float newValue, string connectionString)
-		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, float>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -819,9 +806,22 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, float>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+		}
+
+		/// <summary>
+		/// This is a generic function to update records for this table.
+		/// </summary>
+		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
+		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
+		/// <param name="newValue">This is the new value used in the update.</param>
+		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
+		/// <returns>The number of records updated</returns>
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
+		{
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -835,9 +835,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, float>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, float>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -851,9 +851,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -867,9 +867,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, decimal newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, decimal>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, decimal>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -879,22 +879,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<decimal> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<decimal> newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
-		}
-
-		/// <summary>
-		/// This is a generic function to update records for this table.
-		/// </summary>
-		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
-		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
-		/// <param name="newValue">This is the new value used in the update.</param>
-		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
-		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, decimal newValue, string connectionString)
-		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, decimal>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -905,9 +892,22 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, decimal>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+		}
+
+		/// <summary>
+		/// This is a generic function to update records for this table.
+		/// </summary>
+		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
+		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
+		/// <param name="newValue">This is the new value used in the update.</param>
+		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
+		/// <returns>The number of records updated</returns>
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
+		{
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -921,9 +921,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, decimal>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, decimal>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -937,9 +937,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -953,9 +953,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, double>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, double>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -965,22 +965,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<double> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<double> newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
-		}
-
-		/// <summary>
-		/// This is a generic function to update records for this table.
-		/// </summary>
-		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
-		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
-		/// <param name="newValue">This is the new value used in the update.</param>
-		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
-		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, double newValue, string connectionString)
-		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, double>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -991,9 +978,22 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, double>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+		}
+
+		/// <summary>
+		/// This is a generic function to update records for this table.
+		/// </summary>
+		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
+		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
+		/// <param name="newValue">This is the new value used in the update.</param>
+		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
+		/// <returns>The number of records updated</returns>
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
+		{
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1007,9 +1007,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, double>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, double>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1023,9 +1023,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -1039,9 +1039,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, short newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, short>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, short>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1051,22 +1051,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<short> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<short> newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
-		}
-
-		/// <summary>
-		/// This is a generic function to update records for this table.
-		/// </summary>
-		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
-		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
-		/// <param name="newValue">This is the new value used in the update.</param>
-		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
-		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, short newValue, string connectionString)
-		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, short>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1077,9 +1064,22 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, short>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+		}
+
+		/// <summary>
+		/// This is a generic function to update records for this table.
+		/// </summary>
+		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
+		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
+		/// <param name="newValue">This is the new value used in the update.</param>
+		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
+		/// <returns>The number of records updated</returns>
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
+		{
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1093,9 +1093,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, short>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, short>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1109,9 +1109,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -1125,11 +1125,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, string newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, string newValue)
 		{
 			// This method checks nothing itself, so the 50-character TIPO limit of the property
 			// setter is not applied on this path.
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, string>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, string>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1140,9 +1140,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, string>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, string>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1156,9 +1156,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, string>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, string>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -1172,11 +1172,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.DateTime newValue)
 		{
 			// This method checks nothing itself, so the GlobalValues range check of the TIMESPAN
 			// setter is not applied on this path.
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1186,11 +1186,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue)
 		{
 			// A null newValue is passed on unchanged, and nothing here checks the GlobalValues
 			// range.
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1201,9 +1201,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1214,9 +1214,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1230,9 +1230,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1246,9 +1246,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -1262,9 +1262,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, bool newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1274,22 +1274,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<bool> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<bool> newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
-		}
-
-		/// <summary>
-		/// This is a generic function to update records for this table.
-		/// </summary>
-		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
-		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
-		/// <param name="newValue">This is the new value used in the update.</param>
-		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
-		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, bool newValue, string connectionString)
-		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1300,9 +1287,22 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+		}
+
+		/// <summary>
+		/// This is a generic function to update records for this table.
+		/// </summary>
+		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
+		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
+		/// <param name="newValue">This is the new value used in the update.</param>
+		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
+		/// <returns>The number of records updated</returns>
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
+		{
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1316,9 +1316,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1332,9 +1332,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -1348,9 +1348,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Guid newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1360,22 +1360,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
-		}
-
-		/// <summary>
-		/// This is a generic function to update records for this table.
-		/// </summary>
-		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
-		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
-		/// <param name="newValue">This is the new value used in the update.</param>
-		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
-		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Guid newValue, string connectionString)
-		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1386,9 +1373,22 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <param name="newValue">This is the new value used in the update.</param>
 		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
+		}
+
+		/// <summary>
+		/// This is a generic function to update records for this table.
+		/// </summary>
+		/// <param name="select">Describes the fields to be updated. (Linq expression)</param>
+		/// <param name="where">Describes the where clause for the update. (Linq expression)</param>
+		/// <param name="newValue">This is the new value used in the update.</param>
+		/// <param name="connectionString">Use this optional parameter to set the connection string manually.</param>
+		/// <returns>The number of records updated</returns>
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
+		{
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1402,9 +1402,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1418,9 +1418,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <returns>The number of records updated</returns>
 		/// <remarks>Using the connection and transaction parameters overrides the classes built-in
 		/// connection string and creates its own connection.</remarks>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_fuente_negocio, QualaRel.Domain.EFDAL.tipo_fuente_negocioQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "tipo_fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion
@@ -1467,7 +1467,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// This gets or sets the object data context
 		/// </summary>
-		global::QualaRel.Domain.EFDAL.Entity.DomainEntities IEntityWithContext.Context
+		global::QualaRel.Domain.EFDAL.DomainEntities IEntityWithContext.Context
 		{
 			// A plain holder. Setting it neither attaches the entity nor changes EntityState.
 			get { return this._internalContext; }
@@ -1476,7 +1476,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// <summary>
 		/// Tracks the data context reference
 		/// </summary>
-		private QualaRel.Domain.EFDAL.Entity.DomainEntities _internalContext = null;
+		private QualaRel.Domain.EFDAL.DomainEntities _internalContext = null;
 
 		/// <summary>
 		/// This gets an instance of the metadata associated with this class.

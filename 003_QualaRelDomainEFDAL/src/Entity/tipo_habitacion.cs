@@ -553,7 +553,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			}
 		}
 
-		internal static string GetRemappedLinqSql(string sql, string parentAlias, nHydrate.EFCore.DataAccess.LinqSQLFromClauseCollection childTables)
+		internal static string GetRemappedLinqSql(string sql, string parentAlias, QualaRel.Domain.EFDAL.LinqSQLFromClauseCollection childTables)
 		{
 			sql = global::System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[base_adultos\]", "[" + childTables.GetBaseAliasTable(parentAlias, "tipo_habitacion") + "].[base_adultos]", global::System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 			sql = global::System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[base_ninos\]", "[" + childTables.GetBaseAliasTable(parentAlias, "tipo_habitacion") + "].[base_ninos]", global::System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -571,32 +571,32 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		#region Constructors
 
-		public static int	 DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where)
+		public static int	 DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where)
 		{
 			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
-		public static int	 DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int	 DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
 			return DeleteData(where, optimizer, QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
-		public static int	 DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, string connectionString)
+		public static int	 DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, string connectionString)
 		{
 			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
 
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			optimizer ??= new nHydrate.EFCore.DataAccess.QueryOptimizer();
-			using (var cn = global::nHydrate.EFCore.DataAccess.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
+			using (var cn = global::QualaRel.Domain.EFDAL.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
 			using (var dc = new global::System.Data.Linq.DataContext(cn))
 			{
-				var table = dc.GetTable<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery>();
+				var table = dc.GetTable<QualaRel.Domain.EFDAL.tipo_habitacionQuery>();
 				using (var cmd = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(dc, table, where))
 				{
 					cmd.CommandTimeout = 30;
-					var parser = nHydrate.EFCore.DataAccess.LinqSQLParser.Create(cmd.CommandText, nHydrate.EFCore.DataAccess.LinqSQLParser.ObjectTypeConstants.Table);
+					var parser = QualaRel.Domain.EFDAL.LinqSQLParser.Create(cmd.CommandText, QualaRel.Domain.EFDAL.LinqSQLParser.ObjectTypeConstants.Table);
 					cmd.CommandText = "SELECT [t0].[ID_TIPO_HAB] INTO #t\r\n" +
 					parser.GetFromClause(optimizer) + "\r\n" +
 					parser.GetWhereClause() + "\r\n" +
@@ -616,209 +616,209 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		#region Update Where 
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, int newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, int newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, int>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, int? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, int? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, int?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, int newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, int>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, int? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, int? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, int?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, int>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, int?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, int?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, float newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, float newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, float>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, float? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, float? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, float?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, float newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, float>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, float? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, float? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, float?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, float>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, float?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, float?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, decimal newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, decimal? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, decimal? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, decimal? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, decimal? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, decimal?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, decimal?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, double newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, double>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, double? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, double? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, double?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, double newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, double>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, double? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, double? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, double?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, double>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, double?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, double?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, short newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, short newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, short>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, short? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, short? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, short?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, short newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, short>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, short? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, short? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, short?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, short>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, short?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, short?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, string newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, string newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, string>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, string>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, string newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, string>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, string>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, string>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, string>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.DateTime newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.DateTime? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.DateTime? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.DateTime newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.DateTime? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.DateTime? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.DateTime?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.DateTime?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, bool newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, bool newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, bool? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, bool? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, bool? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, bool? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.Guid newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.Guid? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.Guid? newValue)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.Guid newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.Guid newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.Guid? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.Guid? newValue, string connectionString)
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connectionString);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, bool>> where, global::System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<QualaRel.Domain.EFDAL.tipo_habitacionQuery, bool>> where, global::System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)	
 		{
-			return nHydrate.EFCore.DataAccess.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.Entity.tipo_habitacionQuery, global::System.Guid?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
+			return QualaRel.Domain.EFDAL.BusinessObjectQuery<global::QualaRel.Domain.EFDAL.Entity.tipo_habitacion, global::QualaRel.Domain.EFDAL.tipo_habitacionQuery, global::System.Guid?>.UpdateData(select, where, newValue, "tipo_habitacion", (f) => GetDatabaseFieldName(f), false, connection, transaction);
 		}
 		#endregion
 

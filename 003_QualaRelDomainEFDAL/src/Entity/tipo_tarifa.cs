@@ -81,7 +81,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		protected string _nOMBRE;
 		protected System.Nullable<DateTime> _tIMESPAN;
 		protected IPrimaryKey _primaryKey;
-		private QualaRel.Domain.EFDAL.Entity.DomainEntities _internalContext;
+		private QualaRel.Domain.EFDAL.DomainEntities _internalContext;
 		#endregion
 
 		#region Constructors
@@ -555,7 +555,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </returns>
 		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<tipo_tarifaQuery, bool>> @where)
 		{
-			return DeleteData(@where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(@where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 		
 		/// <summary>
@@ -573,7 +573,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </returns>
 		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<tipo_tarifaQuery, bool>> @where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(@where, optimizer, QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(@where, optimizer, QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 		
 		/// <summary>
@@ -614,7 +614,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			if (optimizer == null)
 				optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
-			using (System.Data.IDbConnection connection = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+			using (System.Data.IDbConnection connection = DBHelper.GetConnection(QualaRel.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			{
 				using (var context = new System.Data.Linq.DataContext(connection))
 				{

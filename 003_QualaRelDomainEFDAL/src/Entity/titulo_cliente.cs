@@ -412,7 +412,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ititulo_cliente.Ente_fk1_tituloclienteList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>)this.Ente_fk1_tituloclienteList; }
+			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>)(object)this.Ente_fk1_tituloclienteList; }
 		}
 
 		#endregion
@@ -496,7 +496,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			// With no connection string given, the one from DomainEntities.GetConnectionString is
 			// used. Every overload passes it through Util.StripEFCS2Normal before DBHelper opens a
 			// connection.
-			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
@@ -504,7 +504,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		public static int DeleteData(Expression<Func<titulo_clienteQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(where, optimizer, global::QualaRel.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, global::QualaRel.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
