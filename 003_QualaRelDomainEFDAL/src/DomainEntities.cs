@@ -1846,247 +1846,247 @@ namespace QualaRel.Domain.EFDAL
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iapertura_caja> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.apertura_caja
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iapertura_caja>)this.apertura_caja; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iapertura_caja, QualaRel.Domain.EFDAL.Entity.apertura_caja>(this.apertura_caja); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iaviso> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.aviso
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iaviso>)this.aviso; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iaviso, QualaRel.Domain.EFDAL.Entity.aviso>(this.aviso); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ibloqueo_habitacion> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.bloqueo_habitacion
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ibloqueo_habitacion>)this.bloqueo_habitacion; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ibloqueo_habitacion, QualaRel.Domain.EFDAL.Entity.bloqueo_habitacion>(this.bloqueo_habitacion); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icaja> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.caja
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icaja>)this.caja; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Icaja, QualaRel.Domain.EFDAL.Entity.caja>(this.caja); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icargo_extra> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.cargo_extra
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icargo_extra>)this.cargo_extra; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Icargo_extra, QualaRel.Domain.EFDAL.Entity.cargo_extra>(this.cargo_extra); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icierre_caja> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.cierre_caja
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icierre_caja>)this.cierre_caja; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Icierre_caja, QualaRel.Domain.EFDAL.Entity.cierre_caja>(this.cierre_caja); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.cliente
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>)this.cliente; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente, QualaRel.Domain.EFDAL.Entity.cliente>(this.cliente); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iconfiguracion> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.configuracion
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iconfiguracion>)this.configuracion; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iconfiguracion, QualaRel.Domain.EFDAL.Entity.configuracion>(this.configuracion); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.cuenta
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>)this.cuenta; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta, QualaRel.Domain.EFDAL.Entity.cuenta>(this.cuenta); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Idenominacion_moneda> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.denominacion_moneda
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Idenominacion_moneda>)this.denominacion_moneda; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Idenominacion_moneda, QualaRel.Domain.EFDAL.Entity.denominacion_moneda>(this.denominacion_moneda); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.detalle_tarifa
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa>)this.detalle_tarifa; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa, QualaRel.Domain.EFDAL.Entity.detalle_tarifa>(this.detalle_tarifa); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Idocumento_anexo> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.documento_anexo
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Idocumento_anexo>)this.documento_anexo; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Idocumento_anexo, QualaRel.Domain.EFDAL.Entity.documento_anexo>(this.documento_anexo); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_habitacion> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.estado_habitacion
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_habitacion>)this.estado_habitacion; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_habitacion, QualaRel.Domain.EFDAL.Entity.estado_habitacion>(this.estado_habitacion); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_reserva> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.estado_reserva
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_reserva>)this.estado_reserva; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_reserva, QualaRel.Domain.EFDAL.Entity.estado_reserva>(this.estado_reserva); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.estancia
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>)this.estancia; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia, QualaRel.Domain.EFDAL.Entity.estancia>(this.estancia); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.estancia_cargo_extra
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra>)this.estancia_cargo_extra; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra, QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra>(this.estancia_cargo_extra); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cliente> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.estancia_cliente
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cliente>)this.estancia_cliente; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cliente, QualaRel.Domain.EFDAL.Entity.estancia_cliente>(this.estancia_cliente); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.estancia_detalle_tarifa
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa>)this.estancia_detalle_tarifa; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.estancia_detalle_tarifa>(this.estancia_detalle_tarifa); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.estancia_grupo
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>)this.estancia_grupo; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo, QualaRel.Domain.EFDAL.Entity.estancia_grupo>(this.estancia_grupo); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_habitacion> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.estancia_habitacion
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_habitacion>)this.estancia_habitacion; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_habitacion, QualaRel.Domain.EFDAL.Entity.estancia_habitacion>(this.estancia_habitacion); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.factura
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura>)this.factura; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura, QualaRel.Domain.EFDAL.Entity.factura>(this.factura); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.fuente_negocio
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio>)this.fuente_negocio; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio, QualaRel.Domain.EFDAL.Entity.fuente_negocio>(this.fuente_negocio); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.habitacion
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion>)this.habitacion; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion, QualaRel.Domain.EFDAL.Entity.habitacion>(this.habitacion); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iimpuesto> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.impuesto
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iimpuesto>)this.impuesto; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iimpuesto, QualaRel.Domain.EFDAL.Entity.impuesto>(this.impuesto); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iinfo_hotel> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.info_hotel
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iinfo_hotel>)this.info_hotel; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iinfo_hotel, QualaRel.Domain.EFDAL.Entity.info_hotel>(this.info_hotel); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ilicencia> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.licencia
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ilicencia>)this.licencia; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ilicencia, QualaRel.Domain.EFDAL.Entity.licencia>(this.licencia); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.pago
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)this.pago; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago, QualaRel.Domain.EFDAL.Entity.pago>(this.pago); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipais> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.pais
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipais>)this.pais; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipais, QualaRel.Domain.EFDAL.Entity.pais>(this.pais); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iprivilegios_pos> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.privilegios_pos
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iprivilegios_pos>)this.privilegios_pos; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iprivilegios_pos, QualaRel.Domain.EFDAL.Entity.privilegios_pos>(this.privilegios_pos); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.reserva
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)this.reserva; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva, QualaRel.Domain.EFDAL.Entity.reserva>(this.reserva); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.reserva_cargo_extra
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra>)this.reserva_cargo_extra; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra, QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra>(this.reserva_cargo_extra); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_detalle_tarifa> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.reserva_detalle_tarifa
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_detalle_tarifa>)this.reserva_detalle_tarifa; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_detalle_tarifa, QualaRel.Domain.EFDAL.Entity.reserva_detalle_tarifa>(this.reserva_detalle_tarifa); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.reserva_grupo
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)this.reserva_grupo; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo, QualaRel.Domain.EFDAL.Entity.reserva_grupo>(this.reserva_grupo); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_habitacion> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.reserva_habitacion
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_habitacion>)this.reserva_habitacion; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_habitacion, QualaRel.Domain.EFDAL.Entity.reserva_habitacion>(this.reserva_habitacion); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Isexo> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.sexo
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Isexo>)this.sexo; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Isexo, QualaRel.Domain.EFDAL.Entity.sexo>(this.sexo); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tarjeta_loyalty
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>)this.tarjeta_loyalty; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty, QualaRel.Domain.EFDAL.Entity.tarjeta_loyalty>(this.tarjeta_loyalty); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itasa_cambio> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tasa_cambio
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itasa_cambio>)this.tasa_cambio; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itasa_cambio, QualaRel.Domain.EFDAL.Entity.tasa_cambio>(this.tasa_cambio); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itemporada> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.temporada
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itemporada>)this.temporada; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itemporada, QualaRel.Domain.EFDAL.Entity.temporada>(this.temporada); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cargo_extra> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tipo_cargo_extra
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cargo_extra>)this.tipo_cargo_extra; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cargo_extra, QualaRel.Domain.EFDAL.Entity.tipo_cargo_extra>(this.tipo_cargo_extra); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cliente> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tipo_cliente
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cliente>)this.tipo_cliente; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cliente, QualaRel.Domain.EFDAL.Entity.tipo_cliente>(this.tipo_cliente); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cuenta> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tipo_cuenta
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cuenta>)this.tipo_cuenta; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cuenta, QualaRel.Domain.EFDAL.Entity.tipo_cuenta>(this.tipo_cuenta); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_documento> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tipo_documento
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_documento>)this.tipo_documento; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_documento, QualaRel.Domain.EFDAL.Entity.tipo_documento>(this.tipo_documento); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_fuente_negocio> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tipo_fuente_negocio
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_fuente_negocio>)this.tipo_fuente_negocio; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_fuente_negocio, QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocio>(this.tipo_fuente_negocio); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_habitacion> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tipo_habitacion
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_habitacion>)this.tipo_habitacion; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_habitacion, QualaRel.Domain.EFDAL.Entity.tipo_habitacion>(this.tipo_habitacion); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_pago> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tipo_pago
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_pago>)this.tipo_pago; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_pago, QualaRel.Domain.EFDAL.Entity.tipo_pago>(this.tipo_pago); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_tarifa> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.tipo_tarifa
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_tarifa>)this.tipo_tarifa; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_tarifa, QualaRel.Domain.EFDAL.Entity.tipo_tarifa>(this.tipo_tarifa); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ititulo_cliente> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.titulo_cliente
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ititulo_cliente>)this.titulo_cliente; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ititulo_cliente, QualaRel.Domain.EFDAL.Entity.titulo_cliente>(this.titulo_cliente); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iusuario> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.usuario
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Iusuario>)this.usuario; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Iusuario, QualaRel.Domain.EFDAL.Entity.usuario>(this.usuario); }
 		}
 		
 		System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta> QualaRel.Domain.EFDAL.Interfaces.IDomainEntities.vinc_pago_cuenta
 		{
-			get{ return (System.Data.Objects.IObjectSet<QualaRel.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta>)this.vinc_pago_cuenta; }
+			get{ return new ObjectSetWrapper<QualaRel.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta, QualaRel.Domain.EFDAL.Entity.vinc_pago_cuenta>(this.vinc_pago_cuenta); }
 		}
 		
 		#endregion
