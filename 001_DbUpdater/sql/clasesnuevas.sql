@@ -1,0 +1,120 @@
+-- Schema of model qualarelModel1 (context ClasesNuevas): tables, keys, foreign keys. MySQL/MariaDB.
+
+CREATE TABLE `cargo_extra` (
+  `ID_CARGO_EXTRA` int NOT NULL,
+  `NOMBRE` varchar(255) NOT NULL,
+  `IMPUESTO` decimal(18,4) NOT NULL,
+  `ID_TIPO_CARGO_EXTRA` int NULL,
+  `ES_HOSPEDAJE` varchar(255) NOT NULL,
+  `PRECIO` decimal(18,4) NULL,
+  `IMP_INCLUIDO` varchar(255) NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `PRECIO_FINAL` decimal(18,4) NOT NULL,
+  `DESCRIPCION` varchar(255) NULL,
+  PRIMARY KEY (`ID_CARGO_EXTRA`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `detalle_tarifa` (
+  `ID_DETALLE_TARIFA` int NOT NULL,
+  `ID_TIPO_TARIFA` int NULL,
+  `ID_TIPO_HAB` int NULL,
+  `ID_SERVICIO` int NULL,
+  `FECHA_INI` datetime NULL,
+  `FECHA_FIN` datetime NULL,
+  `PRECIO` decimal(18,4) NOT NULL,
+  `POR_NOCHE` varchar(255) NOT NULL,
+  `IMP_INCLUIDO` varchar(255) NOT NULL,
+  `TIPO` int NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `ID_TEMPORADA` int NULL,
+  `PRECIO_ADULTO` decimal(18,4) NOT NULL,
+  `PRECIO_NINO` decimal(18,4) NOT NULL,
+  PRIMARY KEY (`ID_DETALLE_TARIFA`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `estancia_detalle_tarifa` (
+  `ID_ESTANCIA_DETALLE_TARIFA` int NOT NULL,
+  `FECHA_SERVICIO` datetime NOT NULL,
+  `ID_ESTANCIA` int NOT NULL,
+  `PRECIO_DET_TARIFA` decimal(18,4) NOT NULL,
+  `NOMBRE_SERVICIO_SERVICIO` varchar(255) NOT NULL,
+  `PAGADO` varchar(255) NOT NULL,
+  `IMP1` decimal(18,4) NOT NULL,
+  `CANT_ADULT` int NOT NULL,
+  `IMPORTE` decimal(18,4) NOT NULL,
+  `ID_FACTURA` int NULL,
+  `ID_HAB` int NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `IMP2` decimal(18,4) NOT NULL,
+  `IMP3` decimal(18,4) NOT NULL,
+  `TOTAL_IMPUESTO` decimal(18,4) NOT NULL,
+  `SUBTOTAL` decimal(18,4) NOT NULL,
+  `CANT_NIN` int NOT NULL,
+  PRIMARY KEY (`ID_ESTANCIA_DETALLE_TARIFA`, `FECHA_SERVICIO`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `reserva_detalle_tarifa` (
+  `ID_RESERVA_DETALLE_TARIFA` int NOT NULL,
+  `FECHA_SERVICIO` datetime NOT NULL,
+  `ID_RESERVA` int NOT NULL,
+  `NOMBRE_SERVICIO` varchar(255) NOT NULL,
+  `PRECIO_DET_TARIFA` decimal(18,4) NOT NULL,
+  `IMP1` decimal(18,4) NOT NULL,
+  `CANT_ADULT` int NOT NULL,
+  `IMPORTE` decimal(18,4) NOT NULL,
+  `ID_HAB` int NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `IMP2` decimal(18,4) NOT NULL,
+  `IMP3` decimal(18,4) NOT NULL,
+  `TOTAL_IMPUESTO` decimal(18,4) NOT NULL,
+  `SUBTOTAL` decimal(18,4) NOT NULL,
+  `CANT_NIN` int NOT NULL,
+  PRIMARY KEY (`ID_RESERVA_DETALLE_TARIFA`, `FECHA_SERVICIO`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `temporada` (
+  `ID_TEMPORADA` int NOT NULL,
+  `NOMBRE` varchar(255) NOT NULL,
+  `FECHA_INI` datetime NULL,
+  `FECHA_FIN` datetime NULL,
+  `MES_DESDE` int NOT NULL,
+  `DIA_DESDE` int NOT NULL,
+  `MES_HASTA` int NOT NULL,
+  `DIA_HASTA` int NOT NULL,
+  `TIMESPAN` datetime NULL,
+  PRIMARY KEY (`ID_TEMPORADA`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `tipo_habitacion` (
+  `ID_TIPO_HAB` int NOT NULL,
+  `TIPO` varchar(255) NOT NULL,
+  `BASE_ADULTOS` int NOT NULL,
+  `MAX_ADULTOS` int NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `BASE_NINOS` int NOT NULL,
+  `MAX_NINOS` int NOT NULL,
+  `DESCRIPCION` varchar(255) NULL,
+  PRIMARY KEY (`ID_TIPO_HAB`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `tipo_pago` (
+  `ID_TIPO_PAGO` int NOT NULL,
+  `NOMBRE` varchar(255) NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `TIPO` int NOT NULL,
+  PRIMARY KEY (`ID_TIPO_PAGO`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `tipo_tarifa` (
+  `ID_TIPO_TARIFA` int NOT NULL,
+  `NOMBRE` varchar(255) NOT NULL,
+  `FECHA_INI` datetime NULL,
+  `FECHA_FIN` datetime NULL,
+  `TIMESPAN` datetime NULL,
+  PRIMARY KEY (`ID_TIPO_TARIFA`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+ALTER TABLE `detalle_tarifa` ADD CONSTRAINT `RefSERVICIO4` FOREIGN KEY (`ID_SERVICIO`) REFERENCES `cargo_extra` (`ID_CARGO_EXTRA`);
+ALTER TABLE `detalle_tarifa` ADD CONSTRAINT `RefTIPO_HABITACION2` FOREIGN KEY (`ID_TIPO_HAB`) REFERENCES `tipo_habitacion` (`ID_TIPO_HAB`);
+ALTER TABLE `detalle_tarifa` ADD CONSTRAINT `RefTIPO_TARIFA3` FOREIGN KEY (`ID_TIPO_TARIFA`) REFERENCES `tipo_tarifa` (`ID_TIPO_TARIFA`);
+ALTER TABLE `detalle_tarifa` ADD CONSTRAINT `detalle_tarifa_fk` FOREIGN KEY (`ID_TEMPORADA`) REFERENCES `temporada` (`ID_TEMPORADA`);

@@ -1,0 +1,53 @@
+-- Schema of model qualarelModel2 (context ClasesNuevas2): tables, keys, foreign keys. MySQL/MariaDB.
+
+CREATE TABLE `detalle_tarifa` (
+  `ID_DETALLE_TARIFA` int NOT NULL,
+  `ID_TIPO_TARIFA` int NOT NULL,
+  `ID_TIPO_HAB` int NOT NULL,
+  `PRECIO` decimal(18,4) NOT NULL,
+  `POR_NOCHE` varchar(255) NOT NULL,
+  `IMP_INCLUIDO` varchar(255) NOT NULL,
+  `TIPO` int NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `ID_TEMPORADA` int NULL,
+  `PRECIO_ADULTO` decimal(18,4) NOT NULL,
+  `PRECIO_NINO` decimal(18,4) NOT NULL,
+  PRIMARY KEY (`ID_DETALLE_TARIFA`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `temporada` (
+  `ID_TEMPORADA` int NOT NULL,
+  `NOMBRE` varchar(255) NOT NULL,
+  `FECHA_INI` datetime NULL,
+  `FECHA_FIN` datetime NULL,
+  `MES_DESDE` int NOT NULL,
+  `DIA_DESDE` int NOT NULL,
+  `MES_HASTA` int NOT NULL,
+  `DIA_HASTA` int NOT NULL,
+  `TIMESPAN` datetime NULL,
+  PRIMARY KEY (`ID_TEMPORADA`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `tipo_habitacion` (
+  `ID_TIPO_HAB` int NOT NULL,
+  `TIPO` varchar(255) NOT NULL,
+  `BASE_ADULTOS` int NOT NULL,
+  `MAX_ADULTOS` int NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `BASE_NINOS` int NOT NULL,
+  `MAX_NINOS` int NOT NULL,
+  `DESCRIPCION` varchar(255) NULL,
+  PRIMARY KEY (`ID_TIPO_HAB`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `tipo_tarifa` (
+  `ID_TIPO_TARIFA` int NOT NULL,
+  `NOMBRE` varchar(255) NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `DESCRIPCION` varchar(255) NULL,
+  PRIMARY KEY (`ID_TIPO_TARIFA`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+ALTER TABLE `detalle_tarifa` ADD CONSTRAINT `RefTIPO_HABITACION2` FOREIGN KEY (`ID_TIPO_HAB`) REFERENCES `tipo_habitacion` (`ID_TIPO_HAB`);
+ALTER TABLE `detalle_tarifa` ADD CONSTRAINT `RefTIPO_TARIFA3` FOREIGN KEY (`ID_TIPO_TARIFA`) REFERENCES `tipo_tarifa` (`ID_TIPO_TARIFA`);
+ALTER TABLE `detalle_tarifa` ADD CONSTRAINT `detalle_tarifa_fk` FOREIGN KEY (`ID_TEMPORADA`) REFERENCES `temporada` (`ID_TEMPORADA`);

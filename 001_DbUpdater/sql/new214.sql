@@ -1,0 +1,49 @@
+-- Schema of model qualarelModel5 (context new214): tables, keys, foreign keys. MySQL/MariaDB.
+
+CREATE TABLE `estancia` (
+  `ID_ESTANCIA` int NOT NULL,
+  `FECHA_INI` datetime NOT NULL,
+  `FECHA_FIN` datetime NOT NULL,
+  `CANT_PERSONAS` int NOT NULL,
+  `OBSERVACIONES` varchar(1000) NULL,
+  `IMPORTE_ESTANCIA` decimal(18,4) NOT NULL,
+  `CHECK_OUT` varchar(255) NOT NULL,
+  `ID_AGENCIA` int NULL,
+  `ID_TIPO_HAB` int NOT NULL,
+  `ID_CLIENTE` int NOT NULL,
+  `COBRADO` decimal(18,4) NOT NULL,
+  `POR_COBRAR` decimal(18,4) NOT NULL,
+  `ID_ESTANCIA_GRUPO` int NULL,
+  `TIMESPAN` datetime NULL,
+  `CANT_NINOS` int NOT NULL,
+  `TIPO_PLAN` int NOT NULL,
+  `VALOR_PLAN` decimal(18,4) NOT NULL,
+  `TOTAL_PLAN` decimal(18,4) NOT NULL,
+  `ID_TIPO_TARIFA` int NULL,
+  `PAGADA_AGENCIA` varchar(255) NULL,
+  `EXEN_IMP1` varchar(255) NOT NULL,
+  `EXEN_IMP2` varchar(255) NOT NULL,
+  `EXEN_IMP3` varchar(255) NOT NULL,
+  `ID_CLIE_FAC` int NULL,
+  `TOTAL_PAGADO` decimal(18,4) NOT NULL,
+  PRIMARY KEY (`ID_ESTANCIA`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `factura` (
+  `ID_FACTURA` int NOT NULL,
+  `ID_CLIENTE` int NOT NULL,
+  `FECHA` datetime NOT NULL,
+  `OBSERVACIONES` varchar(1000) NULL,
+  `TIMESPAN` datetime NULL,
+  `SERV_HABITACION` decimal(18,4) NOT NULL,
+  `SERV_ADIC` decimal(18,4) NOT NULL,
+  `TOTAL_PAGOS` decimal(18,4) NOT NULL,
+  `BALANCE` decimal(18,4) NOT NULL,
+  `ID_ESTANCIA` int NULL,
+  `ID_ESTANCIA_GRUPO` int NULL,
+  `ID_FACTURA_2` int NULL,
+  PRIMARY KEY (`ID_FACTURA`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+ALTER TABLE `factura` ADD CONSTRAINT `factura_fk1` FOREIGN KEY (`ID_ESTANCIA`) REFERENCES `estancia` (`ID_ESTANCIA`);
+ALTER TABLE `factura` ADD CONSTRAINT `factura_fk3` FOREIGN KEY (`ID_FACTURA_2`) REFERENCES `factura` (`ID_FACTURA`);

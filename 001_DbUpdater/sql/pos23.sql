@@ -1,0 +1,101 @@
+-- Schema of model qualarelModel4 (context pos23): tables, keys, foreign keys. MySQL/MariaDB.
+
+CREATE TABLE `factura_pos` (
+  `ID_FACTURA_POS` int NOT NULL,
+  `ID_CLIENTE` int NOT NULL,
+  `FECHA` datetime NOT NULL,
+  `PAGADA` varchar(255) NOT NULL,
+  `IMPORTE` decimal(18,4) NOT NULL,
+  `TOTAL` decimal(18,4) NOT NULL,
+  `OBSERVACIONES` varchar(1000) NULL,
+  `ID_TIPO_PAGO` int NULL,
+  `DESCUENTO` decimal(18,4) NOT NULL,
+  `ID_USUARIO` int NULL,
+  `TIMESPAN` datetime NULL,
+  `LIQUIDADA` varchar(255) NOT NULL,
+  `ID_APERTURA_CAJA` int NOT NULL,
+  `TOTAL_IMPUESTO` decimal(18,4) NOT NULL,
+  `ID_VENTA` int NOT NULL,
+  `ID_CAJA` int NOT NULL,
+  `FECHA_BUSQUEDA` datetime NOT NULL,
+  `HORA` time NOT NULL,
+  `ESTADO` varchar(255) NOT NULL,
+  `TOTAL_PAGOS` decimal(18,4) NOT NULL,
+  `BALANCE` decimal(18,4) NOT NULL,
+  PRIMARY KEY (`ID_FACTURA_POS`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `pago_pos` (
+  `ID_PAGO_POS` int NOT NULL,
+  `FECHA` datetime NOT NULL,
+  `TOTAL` decimal(18,4) NOT NULL,
+  `TOTAL_BASE` decimal(18,4) NOT NULL,
+  `ID_TIPO_PAGO` int NOT NULL,
+  `ID_TASA_CAMBIO` int NOT NULL,
+  `OBSERVACIONES` varchar(1000) NULL,
+  `LIQUIDADO` varchar(255) NOT NULL,
+  `ID_APERTURA_CAJA` int NOT NULL,
+  `ID_FACTURA_POS` int NULL,
+  `ID_CAJA` int NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `NUM_TARJ_CHEQ` varchar(255) NULL,
+  `CVV` varchar(255) NULL,
+  `AUTORIZACION` varchar(255) NULL,
+  `NOMB_TITULAR` varchar(255) NULL,
+  `VALIDO_HASTA` varchar(255) NULL,
+  `INFO_BANCO` varchar(255) NULL,
+  `ID_VENTA` int NOT NULL,
+  `ID_TICKET` int NULL,
+  `CANCELADO` varchar(255) NOT NULL,
+  `ID_MOTIVO_CANCEL` int NULL,
+  `ID_CLIENTE` int NULL,
+  `HORA` time NOT NULL,
+  `ID_USUARIO` int NULL,
+  `FECHA_BUSQUEDA` datetime NOT NULL,
+  PRIMARY KEY (`ID_PAGO_POS`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `tasa_cambio` (
+  `ID_TASA_CAMBIO` int NOT NULL,
+  `ID_PAIS` int NULL,
+  `NOMBRE` varchar(255) NULL,
+  `SIMBOLO` varchar(255) NOT NULL,
+  `SIGLAS` varchar(255) NOT NULL,
+  `PRINCIPAL` int NOT NULL,
+  `CAMBIO` decimal(18,4) NOT NULL,
+  `TIMESPAN` datetime NULL,
+  `DECIMALES` int NOT NULL,
+  PRIMARY KEY (`ID_TASA_CAMBIO`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `ticket` (
+  `ID_TICKET` int NOT NULL,
+  `ID_APERTURA_CAJA` int NOT NULL,
+  `LIQUIDADA` varchar(255) NOT NULL,
+  `ID_CAJA` int NOT NULL,
+  `ID_TIPO_PAGO` int NOT NULL,
+  `FECHA` datetime NOT NULL,
+  `HORA` time NOT NULL,
+  `SUBTOTAL` decimal(18,4) NOT NULL,
+  `TOTAL` decimal(18,4) NOT NULL,
+  `OBSERVACIONES` varchar(1000) NULL,
+  `ID_USUARIO` int NULL,
+  `VALOR_DESCUENTO` decimal(18,4) NOT NULL,
+  `PAGADO` decimal(18,4) NOT NULL,
+  `A_DEVOLVER` decimal(18,4) NOT NULL,
+  `ID_CLIENTE` int NULL,
+  `ANULADO` varchar(255) NOT NULL,
+  `ID_VENTA` int NOT NULL,
+  `VENTA_CERRADA` varchar(255) NOT NULL,
+  `ID_MESA` int NULL,
+  `CANT_PER` int NULL,
+  `TIMESPAN` datetime NULL,
+  `TOTAL_IMPUESTO` decimal(18,4) NOT NULL,
+  `FECHA_BUSQUEDA` datetime NOT NULL,
+  `ESTADO` varchar(255) NOT NULL,
+  PRIMARY KEY (`ID_TICKET`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+ALTER TABLE `pago_pos` ADD CONSTRAINT `pago_pos_fk1` FOREIGN KEY (`ID_TASA_CAMBIO`) REFERENCES `tasa_cambio` (`ID_TASA_CAMBIO`);
+ALTER TABLE `pago_pos` ADD CONSTRAINT `pago_pos_fk3` FOREIGN KEY (`ID_FACTURA_POS`) REFERENCES `factura_pos` (`ID_FACTURA_POS`);
+ALTER TABLE `pago_pos` ADD CONSTRAINT `pago_pos_fk6` FOREIGN KEY (`ID_TICKET`) REFERENCES `ticket` (`ID_TICKET`);
