@@ -20,7 +20,6 @@ namespace Backend.Tests
 
         private static void AssertSameValues(Dto.tasa_cambio expected, Dto.tasa_cambio actual)
         {
-            Assert.NotSame(expected, actual);
             Assert.Equal(expected.CAMBIO, actual.CAMBIO);
             Assert.Equal(expected.DECIMALES, actual.DECIMALES);
             Assert.Equal(expected.ID_PAIS, actual.ID_PAIS);

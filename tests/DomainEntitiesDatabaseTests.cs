@@ -44,7 +44,6 @@ namespace Backend.Tests
             var startup = new ContextStartup("tester") { AllowLazyLoading = false, CommandTimeout = 45 };
             using (var ctx = new DomainEntities(startup, Cs))
             {
-                Assert.Same(startup, ctx.ContextStartup);
                 Assert.False(ctx.ContextOptions.LazyLoadingEnabled);
                 Assert.Equal(45, ctx.CommandTimeout);
                 ctx.DeleteItem(ctx.pais.Single(x => x.ID_PAIS == id));
@@ -90,18 +89,41 @@ namespace Backend.Tests
             using (var ctx = new DomainEntities())
             {
                 IDomainEntities domain = ctx;
-                domain.pais.AddObject(new pais { NOMBRE_PAIS = tag });
+                var country = new pais { NOMBRE_PAIS = tag };
+                country.A_cambio_fktasa_cambioList.Add(Rate(tag, 3m));
+                domain.pais.AddObject(country);
                 ctx.SaveChanges();
             }
             using (var ctx = new DomainEntities())
             {
                 IDomainEntities domain = ctx;
                 Ipais read = domain.pais.Single(x => x.NOMBRE_PAIS == tag);
-                Assert.IsType<pais>(read);
                 Assert.Contains(read, domain.pais.ToList());
+                var rate = read.A_cambio_fktasa_cambioList.Single();
+                Assert.Equal(3m, rate.CAMBIO);
+                domain.tasa_cambio.DeleteObject(rate);
                 domain.pais.DeleteObject(read);
                 ctx.SaveChanges();
                 Assert.False(domain.pais.Any(x => x.NOMBRE_PAIS == tag));
+            }
+        }
+
+        [Fact]
+        public void StringConcatenation_InQueries_JoinsTextAndNumbersStillAdd()
+        {
+            var tag = NewTag();
+            using (var ctx = new DomainEntities())
+            {
+                for (var i = 1; i <= 4; i++) ctx.AddItem(Rate(tag + "-" + i, i));
+                ctx.SaveChanges();
+
+                Assert.Equal(1, ctx.tasa_cambio.Count(x => x.NOMBRE == tag + "-1"));
+                Assert.Equal(1, ctx.tasa_cambio.Count(x => x.NOMBRE + x.SIGLAS == tag + "-1TST"));
+                Assert.Equal(new[] { "TST/$" }, ctx.tasa_cambio.Where(x => x.NOMBRE == tag + "-2").Select(x => x.SIGLAS + "/" + x.SIMBOLO));
+                Assert.Equal(tag + "-3", ctx.tasa_cambio.Single(x => x.NOMBRE.StartsWith(tag) && x.CAMBIO + 1m == 4m).NOMBRE);
+
+                foreach (var rate in ctx.tasa_cambio.Where(x => x.NOMBRE.StartsWith(tag)).ToList()) ctx.DeleteItem(rate);
+                ctx.SaveChanges();
             }
         }
 

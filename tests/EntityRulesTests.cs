@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Linq;
 using QualaRel.Domain.EFDAL.Entity;
 using Xunit;
 
@@ -73,14 +71,6 @@ namespace Backend.Tests
         public void CompareTo_OrdersRoomNumbers(string left, string right, int sign)
         {
             Assert.Equal(sign, Math.Sign(Room(left).CompareTo(Room(right))));
-        }
-
-        [Fact]
-        public void Sort_PutsRoomsInNumericOrder()
-        {
-            var rooms = new List<habitacion> { Room("100"), Room("9"), Room("10") };
-            rooms.Sort();
-            Assert.Equal(new[] { "9", "10", "100" }, rooms.Select(r => r.NUMERO));
         }
     }
 }

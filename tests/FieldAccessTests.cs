@@ -28,9 +28,11 @@ namespace Backend.Tests
             var room = new habitacion();
             room.SetValue(x => x.NOMBRE, "Suite");
             room.SetValue(x => x.ORDEN, 7);
+            room.SetValue(x => x.NUMERO, new string('9', 60), true);
 
             Assert.Equal("Suite", room.GetValue<string>(x => x.NOMBRE));
             Assert.Equal(7L, room.GetValue<long>(Field.ORDEN));
+            Assert.Equal(new string('9', 50), room.NUMERO);
             Assert.Equal("n/a", room.GetValue(x => x.SUCIA, "n/a"));
         }
 

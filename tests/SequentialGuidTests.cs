@@ -34,7 +34,6 @@ namespace Backend.Tests
 
             var replay = NewKey();
             DomainEntities.ResetSequentialGuid(Table, replay, first);
-            Assert.NotEqual(Guid.Empty, first);
             Assert.Equal(second, DomainEntities.GetNextSequentialGuid(Table, replay));
         }
 

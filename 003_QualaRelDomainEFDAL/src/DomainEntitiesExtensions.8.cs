@@ -30,7 +30,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (bloqueo_habitacion.FieldNameConstants)System.Enum.Parse(typeof(bloqueo_habitacion.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -55,7 +55,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (caja.FieldNameConstants)System.Enum.Parse(typeof(caja.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -80,7 +80,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (cargo_extra.FieldNameConstants)System.Enum.Parse(typeof(cargo_extra.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -105,7 +105,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (cierre_caja.FieldNameConstants)System.Enum.Parse(typeof(cierre_caja.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -130,7 +130,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (cliente.FieldNameConstants)System.Enum.Parse(typeof(cliente.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -155,7 +155,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (configuracion.FieldNameConstants)System.Enum.Parse(typeof(configuracion.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -180,7 +180,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (cuenta.FieldNameConstants)System.Enum.Parse(typeof(cuenta.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -205,7 +205,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (denominacion_moneda.FieldNameConstants)System.Enum.Parse(typeof(denominacion_moneda.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -230,7 +230,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (detalle_tarifa.FieldNameConstants)System.Enum.Parse(typeof(detalle_tarifa.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -255,7 +255,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (documento_anexo.FieldNameConstants)System.Enum.Parse(typeof(documento_anexo.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -280,7 +280,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (estado_habitacion.FieldNameConstants)System.Enum.Parse(typeof(estado_habitacion.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -305,7 +305,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (estado_reserva.FieldNameConstants)System.Enum.Parse(typeof(estado_reserva.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -330,7 +330,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (estancia.FieldNameConstants)System.Enum.Parse(typeof(estancia.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -355,7 +355,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (estancia_cargo_extra.FieldNameConstants)System.Enum.Parse(typeof(estancia_cargo_extra.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -380,7 +380,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (estancia_cliente.FieldNameConstants)System.Enum.Parse(typeof(estancia_cliente.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -405,7 +405,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (estancia_detalle_tarifa.FieldNameConstants)System.Enum.Parse(typeof(estancia_detalle_tarifa.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -430,7 +430,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (estancia_grupo.FieldNameConstants)System.Enum.Parse(typeof(estancia_grupo.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -455,7 +455,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (estancia_habitacion.FieldNameConstants)System.Enum.Parse(typeof(estancia_habitacion.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -480,7 +480,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (factura.FieldNameConstants)System.Enum.Parse(typeof(factura.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -505,7 +505,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (fuente_negocio.FieldNameConstants)System.Enum.Parse(typeof(fuente_negocio.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -530,7 +530,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (habitacion.FieldNameConstants)System.Enum.Parse(typeof(habitacion.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -555,7 +555,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (impuesto.FieldNameConstants)System.Enum.Parse(typeof(impuesto.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -580,7 +580,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (info_hotel.FieldNameConstants)System.Enum.Parse(typeof(info_hotel.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -605,7 +605,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (licencia.FieldNameConstants)System.Enum.Parse(typeof(licencia.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}
@@ -630,7 +630,7 @@ namespace QualaRel.Domain.EFDAL
 			var s = x.Last();
 
 			var item_Id = (pago.FieldNameConstants)System.Enum.Parse(typeof(pago.FieldNameConstants), s, true);
-			item.SetValue(item_Id, newValue);
+			item.SetValue(item_Id, newValue, fixLength);
 			//END CODE BLOCK
 
 		}

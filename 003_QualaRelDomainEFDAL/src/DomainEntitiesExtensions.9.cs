@@ -45,7 +45,7 @@ namespace QualaRel.Domain.EFDAL
 			var field = (pais.FieldNameConstants)Enum.Parse(typeof(pais.FieldNameConstants), tempValue, true);
 			// This resolves to the entity's own SetValue that takes a field constant, not to this
 			// extension method. The extension takes an expression, so there is no recursion here.
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -74,7 +74,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (privilegios_pos.FieldNameConstants)Enum.Parse(typeof(privilegios_pos.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -98,7 +98,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (reserva.FieldNameConstants)Enum.Parse(typeof(reserva.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -121,7 +121,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (reserva_cargo_extra.FieldNameConstants)Enum.Parse(typeof(reserva_cargo_extra.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -144,7 +144,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (reserva_detalle_tarifa.FieldNameConstants)Enum.Parse(typeof(reserva_detalle_tarifa.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -166,7 +166,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (reserva_grupo.FieldNameConstants)Enum.Parse(typeof(reserva_grupo.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -188,7 +188,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (reserva_habitacion.FieldNameConstants)Enum.Parse(typeof(reserva_habitacion.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -210,7 +210,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (sexo.FieldNameConstants)Enum.Parse(typeof(sexo.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -232,7 +232,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tarjeta_loyalty.FieldNameConstants)Enum.Parse(typeof(tarjeta_loyalty.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -255,7 +255,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tasa_cambio.FieldNameConstants)Enum.Parse(typeof(tasa_cambio.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -277,7 +277,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (temporada.FieldNameConstants)Enum.Parse(typeof(temporada.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -299,7 +299,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tipo_cargo_extra.FieldNameConstants)Enum.Parse(typeof(tipo_cargo_extra.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -321,7 +321,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tipo_cliente.FieldNameConstants)Enum.Parse(typeof(tipo_cliente.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -343,7 +343,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tipo_cuenta.FieldNameConstants)Enum.Parse(typeof(tipo_cuenta.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -365,7 +365,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tipo_documento.FieldNameConstants)Enum.Parse(typeof(tipo_documento.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -387,7 +387,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tipo_fuente_negocio.FieldNameConstants)Enum.Parse(typeof(tipo_fuente_negocio.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -409,7 +409,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tipo_habitacion.FieldNameConstants)Enum.Parse(typeof(tipo_habitacion.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -431,7 +431,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tipo_pago.FieldNameConstants)Enum.Parse(typeof(tipo_pago.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -453,7 +453,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (tipo_tarifa.FieldNameConstants)Enum.Parse(typeof(tipo_tarifa.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -475,7 +475,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (titulo_cliente.FieldNameConstants)Enum.Parse(typeof(titulo_cliente.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -498,7 +498,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (usuario.FieldNameConstants)Enum.Parse(typeof(usuario.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion
@@ -520,7 +520,7 @@ namespace QualaRel.Domain.EFDAL
 			if (tempList.Length != 2) throw new Exception("Invalid selector");
 			var tempValue = tempList.Last();
 			var field = (vinc_pago_cuenta.FieldNameConstants)Enum.Parse(typeof(vinc_pago_cuenta.FieldNameConstants), tempValue, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		#endregion

@@ -4,7 +4,6 @@
 // (RewritingConnection); its EF4 provider services are MySqlEfProviderServices.
 using System;
 using System.Data.Common;
-using MySql.Data.MySqlClient;
 
 namespace MySqlEf
 {
@@ -23,8 +22,6 @@ namespace MySqlEf
 
 		public override DbConnection CreateConnection() { return new RewritingConnection(); }
 		public override DbCommand CreateCommand() { return new RewritingCommand(); }
-		public override DbParameter CreateParameter() { return new MySqlParameter(); }
-		public override DbConnectionStringBuilder CreateConnectionStringBuilder() { return new MySqlConnectionStringBuilder(); }
 
 		public object GetService(Type serviceType)
 		{

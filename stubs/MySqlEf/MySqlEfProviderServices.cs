@@ -1,7 +1,9 @@
 // Stands in for MySQL's EF4 provider services (MySql.Data.Entity's MySqlProviderServices): the manifest and
 // the SQL generation are EF4's own for SQL Server (its internal System.Data.SqlClient.SqlProviderServices,
-// 2008 dialect); the commands it generates run on MariaDB through RewritingCommand.
+// 2008 dialect, string concatenation written as CONCAT); the commands it generates run on MariaDB through
+// RewritingCommand.
 using System;
+using System.Collections;
 using System.Data.Common;
 using System.Data.Common.CommandTrees;
 using System.Reflection;
@@ -24,6 +26,17 @@ namespace MySqlEf
 
 		private DbProviderManifest manifest;
 
+		static MySqlEfProviderServices()
+		{
+			// the SQL Server generation writes the canonical Concat as "a + b", arithmetic on MariaDB; without its
+			// special handler it writes the function by name, CONCAT(a, b), whatever the operands
+			var canonicalHandlers = (IDictionary)typeof(DbProviderServices).Assembly
+				.GetType("System.Data.SqlClient.SqlGen.SqlFunctionCallHandler", true)
+				.GetField("_canonicalFunctionHandlers", BindingFlags.Static | BindingFlags.NonPublic)
+				.GetValue(null);
+			canonicalHandlers.Remove("Concat");
+		}
+
 		private MySqlEfProviderServices()
 		{
 		}
@@ -35,7 +48,6 @@ namespace MySqlEf
 
 		protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
 		{
-			EfResources.Install();
 			return this.manifest ?? (this.manifest = SqlServer.GetProviderManifest("2008"));
 		}
 

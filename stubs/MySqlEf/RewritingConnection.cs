@@ -127,9 +127,7 @@ namespace MySqlEf
 		public override int ExecuteNonQuery()
 		{
 			bool int32Scalar;
-			var result = this.Ready(out int32Scalar).ExecuteNonQuery();
-			this.CopyOutputs();
-			return result;
+			return this.Ready(out int32Scalar).ExecuteNonQuery();
 		}
 
 		/// <summary>
@@ -139,7 +137,6 @@ namespace MySqlEf
 		{
 			bool int32Scalar;
 			var result = this.Ready(out int32Scalar).ExecuteScalar();
-			this.CopyOutputs();
 			return int32Scalar && result is long ? checked((int)(long)result) : result;
 		}
 
@@ -183,13 +180,6 @@ namespace MySqlEf
 			foreach (DbParameter p in this.parameters)
 				this.inner.Parameters.Add(ToMySql(p));
 			return this.inner;
-		}
-
-		private void CopyOutputs()
-		{
-			for (var i = 0; i < this.parameters.Count; i++)
-				if (this.parameters[i].Direction != ParameterDirection.Input)
-					this.parameters[i].Value = this.inner.Parameters[i].Value;
 		}
 
 		private static MySqlParameter ToMySql(DbParameter p)

@@ -15,15 +15,19 @@ namespace MySqlEf
 	/// </summary>
 	public static class TSqlToMySql
 	{
-		private enum K { Space, Word, Ident, Temp, Raw, Str, Param, Num, Sym }
+		private enum TokenKind { Space, Word, Ident, Temp, Raw, Str, Param, Num, Sym }
 
-		private sealed class T
+		private sealed class Token
 		{
-			public readonly K Kind;
-			public readonly string S;
-			public T(K kind, string s) { Kind = kind; S = s; }
-			public bool Is(params string[] words) { return Kind == K.Word && words.Any(w => string.Equals(S, w, StringComparison.OrdinalIgnoreCase)); }
-			public bool IsSym(string s) { return Kind == K.Sym && S == s; }
+			public readonly TokenKind Kind;
+			public readonly string Text;
+			public Token(TokenKind kind, string text)
+			{
+				Kind = kind;
+				Text = text;
+			}
+			public bool Is(params string[] words) { return Kind == TokenKind.Word && words.Any(w => string.Equals(Text, w, StringComparison.OrdinalIgnoreCase)); }
+			public bool IsSym(string symbol) { return Kind == TokenKind.Sym && Text == symbol; }
 		}
 
 		private static readonly Dictionary<string, string> Functions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -64,84 +68,130 @@ namespace MySqlEf
 
 		#region Lexer and helpers
 
-		private static List<T> Lex(string s)
+		private static List<Token> Lex(string sql)
 		{
-			var r = new List<T>();
-			int i = 0, n = s.Length;
-			while (i < n)
+			var tokens = new List<Token>();
+			int start = 0, length = sql.Length;
+			while (start < length)
 			{
-				char c = s[i];
-				int j = i + 1;
-				if (char.IsWhiteSpace(c)) { while (j < n && char.IsWhiteSpace(s[j])) j++; r.Add(new T(K.Space, s.Substring(i, j - i))); }
-				else if (c == '[' || c == '\'' || ((c == 'N' || c == 'n') && j < n && s[j] == '\''))
+				char first = sql[start];
+				int end = start + 1;
+				if (char.IsWhiteSpace(first))
 				{
-					char close = c == '[' ? ']' : '\'';
-					if (c != '[' && c != '\'') j++;
-					var sb = new StringBuilder();
-					while (j < n)
+					while (end < length && char.IsWhiteSpace(sql[end])) end++;
+					tokens.Add(new Token(TokenKind.Space, sql.Substring(start, end - start)));
+				}
+				else if (first == '[' || first == '\'' || ((first == 'N' || first == 'n') && end < length && sql[end] == '\''))
+				{
+					char close = first == '[' ? ']' : '\'';
+					if (first != '[' && first != '\'') end++;
+					var content = new StringBuilder();
+					while (end < length)
 					{
-						if (s[j] == close)
+						if (sql[end] == close)
 						{
-							if (j + 1 < n && s[j + 1] == close) { sb.Append(close); j += 2; continue; }
-							j++;
+							if (end + 1 < length && sql[end + 1] == close)
+							{
+								content.Append(close);
+								end += 2;
+								continue;
+							}
+							end++;
 							break;
 						}
-						sb.Append(s[j++]);
+						content.Append(sql[end++]);
 					}
-					r.Add(new T(c == '[' ? K.Ident : K.Str, sb.ToString()));
+					tokens.Add(new Token(first == '[' ? TokenKind.Ident : TokenKind.Str, content.ToString()));
 				}
-				else if (c == '`') { while (j < n && s[j] != '`') j++; j = Math.Min(n, j + 1); r.Add(new T(K.Raw, s.Substring(i, j - i))); }
-				else if (c == '#' && j < n && (char.IsLetter(s[j]) || s[j] == '_' || s[j] == '#')) { while (j < n && (char.IsLetterOrDigit(s[j]) || s[j] == '_' || s[j] == '#')) j++; r.Add(new T(K.Temp, s.Substring(i, j - i))); }
-				else if (c == '@') { while (j < n && (char.IsLetterOrDigit(s[j]) || s[j] == '_' || s[j] == '@')) j++; r.Add(new T(K.Param, s.Substring(i, j - i))); }
-				else if (char.IsDigit(c)) { while (j < n && (char.IsLetterOrDigit(s[j]) || s[j] == '.')) j++; r.Add(new T(K.Num, s.Substring(i, j - i))); }
-				else if (char.IsLetter(c) || c == '_') { while (j < n && (char.IsLetterOrDigit(s[j]) || s[j] == '_')) j++; r.Add(new T(K.Word, s.Substring(i, j - i))); }
-				else r.Add(new T(K.Sym, c.ToString()));
-				i = j;
+				else if (first == '`')
+				{
+					while (end < length && sql[end] != '`') end++;
+					end = Math.Min(length, end + 1);
+					tokens.Add(new Token(TokenKind.Raw, sql.Substring(start, end - start)));
+				}
+				else if (first == '#' && end < length && (char.IsLetter(sql[end]) || sql[end] == '_' || sql[end] == '#'))
+				{
+					while (end < length && (char.IsLetterOrDigit(sql[end]) || sql[end] == '_' || sql[end] == '#')) end++;
+					tokens.Add(new Token(TokenKind.Temp, sql.Substring(start, end - start)));
+				}
+				else if (first == '@')
+				{
+					while (end < length && (char.IsLetterOrDigit(sql[end]) || sql[end] == '_' || sql[end] == '@')) end++;
+					tokens.Add(new Token(TokenKind.Param, sql.Substring(start, end - start)));
+				}
+				else if (char.IsDigit(first))
+				{
+					while (end < length && (char.IsLetterOrDigit(sql[end]) || sql[end] == '.')) end++;
+					tokens.Add(new Token(TokenKind.Num, sql.Substring(start, end - start)));
+				}
+				else if (char.IsLetter(first) || first == '_')
+				{
+					while (end < length && (char.IsLetterOrDigit(sql[end]) || sql[end] == '_')) end++;
+					tokens.Add(new Token(TokenKind.Word, sql.Substring(start, end - start)));
+				}
+				else tokens.Add(new Token(TokenKind.Sym, first.ToString()));
+				start = end;
 			}
-			return r;
+			return tokens;
 		}
 
-		private static int Next(List<T> t, int i) { i++; while (i < t.Count && t[i].Kind == K.Space) i++; return i; }
-		private static int Prev(List<T> t, int i) { i--; while (i >= 0 && t[i].Kind == K.Space) i--; return i; }
-		private static T At(List<T> t, int i) { return i >= 0 && i < t.Count ? t[i] : new T(K.Space, ""); }
-		private static bool IsName(T t) { return t.Kind == K.Ident || t.Kind == K.Word; }
-
-		private static int Close(List<T> t, int open)
+		private static int Next(List<Token> tokens, int index)
 		{
-			var d = 0;
-			for (var i = open; i < t.Count; i++)
+			index++;
+			while (index < tokens.Count && tokens[index].Kind == TokenKind.Space) index++;
+			return index;
+		}
+
+		private static int Prev(List<Token> tokens, int index)
+		{
+			index--;
+			while (index >= 0 && tokens[index].Kind == TokenKind.Space) index--;
+			return index;
+		}
+
+		private static Token At(List<Token> tokens, int index) { return index >= 0 && index < tokens.Count ? tokens[index] : new Token(TokenKind.Space, ""); }
+		private static bool IsName(Token token) { return token.Kind == TokenKind.Ident || token.Kind == TokenKind.Word; }
+
+		private static int Close(List<Token> tokens, int open)
+		{
+			var depth = 0;
+			for (var i = open; i < tokens.Count; i++)
 			{
-				if (t[i].IsSym("(")) d++;
-				else if (t[i].IsSym(")") && --d == 0) return i;
+				if (tokens[i].IsSym("(")) depth++;
+				else if (tokens[i].IsSym(")") && --depth == 0) return i;
 			}
-			return t.Count - 1;
+			return tokens.Count - 1;
 		}
 
 		/// <summary>Index of the first of the words outside parentheses, from start on; -1 when none.</summary>
-		private static int FindTop(List<T> t, int start, params string[] words)
+		private static int FindTop(List<Token> tokens, int start, params string[] words)
 		{
-			var d = 0;
-			for (var i = start; i < t.Count; i++)
+			var depth = 0;
+			for (var i = start; i < tokens.Count; i++)
 			{
-				if (t[i].IsSym("(")) d++;
-				else if (t[i].IsSym(")")) d--;
-				else if (d == 0 && t[i].Is(words)) return i;
+				if (tokens[i].IsSym("(")) depth++;
+				else if (tokens[i].IsSym(")")) depth--;
+				else if (depth == 0 && tokens[i].Is(words)) return i;
 			}
 			return -1;
 		}
 
-		private static List<List<T>> Args(List<T> t, int open, int close)
+		private static List<List<Token>> Args(List<Token> tokens, int open, int close)
 		{
-			var r = new List<List<T>> { new List<T>() };
-			var d = 0;
+			var args = new List<List<Token>> { new List<Token>() };
+			var depth = 0;
 			for (var j = open + 1; j < close; j++)
 			{
-				if (t[j].IsSym("(")) d++;
-				else if (t[j].IsSym(")")) d--;
-				if (d == 0 && t[j].IsSym(",")) { r.Add(new List<T>()); continue; }
-				r[r.Count - 1].Add(t[j]);
+				if (tokens[j].IsSym("(")) depth++;
+				else if (tokens[j].IsSym(")")) depth--;
+				if (depth == 0 && tokens[j].IsSym(","))
+				{
+					args.Add(new List<Token>());
+					continue;
+				}
+				args[args.Count - 1].Add(tokens[j]);
 			}
-			return r;
+			return args;
 		}
 
 		/// <summary>
@@ -149,66 +199,75 @@ namespace MySqlEf
 		/// a SELECT/INSERT/UPDATE/DELETE outside parentheses starts a new statement, except after UNION and the
 		/// like, and the SELECT of an INSERT ... SELECT.
 		/// </summary>
-		private static List<List<T>> Split(List<T> tokens)
+		private static List<List<Token>> Split(List<Token> tokens)
 		{
-			var r = new List<List<T>>();
-			var cur = new List<T>();
+			var statements = new List<List<Token>>();
+			var current = new List<Token>();
 			var depth = 0;
 			var values = false;
 			Action flush = () =>
 			{
-				while (cur.Count > 0 && cur[cur.Count - 1].Kind == K.Space) cur.RemoveAt(cur.Count - 1);
-				if (cur.Count > 0) r.Add(cur);
-				cur = new List<T>();
+				while (current.Count > 0 && current[current.Count - 1].Kind == TokenKind.Space) current.RemoveAt(current.Count - 1);
+				if (current.Count > 0) statements.Add(current);
+				current = new List<Token>();
 				values = false;
 			};
-			foreach (var tk in tokens)
+			foreach (var token in tokens)
 			{
-				if (tk.IsSym("(")) depth++;
-				else if (tk.IsSym(")")) depth--;
-				else if (depth <= 0 && tk.IsSym(";")) { flush(); depth = 0; continue; }
-				else if (depth <= 0 && tk.Is("SELECT", "INSERT", "UPDATE", "DELETE") && cur.Count > 0)
+				if (token.IsSym("(")) depth++;
+				else if (token.IsSym(")")) depth--;
+				else if (depth <= 0 && token.IsSym(";"))
 				{
-					var prev = At(cur, Prev(cur, cur.Count));
-					var insertSelect = At(cur, 0).Is("INSERT") && !values && tk.Is("SELECT");
-					if (!prev.Is("UNION", "ALL", "EXCEPT", "INTERSECT") && !insertSelect) { flush(); depth = 0; }
+					flush();
+					depth = 0;
+					continue;
 				}
-				if (tk.Is("VALUES")) values = true;
-				if (cur.Count > 0 || tk.Kind != K.Space) cur.Add(tk);
+				else if (depth <= 0 && token.Is("SELECT", "INSERT", "UPDATE", "DELETE") && current.Count > 0)
+				{
+					var prev = At(current, Prev(current, current.Count));
+					var insertSelect = At(current, 0).Is("INSERT") && !values && token.Is("SELECT");
+					if (!prev.Is("UNION", "ALL", "EXCEPT", "INTERSECT") && !insertSelect)
+					{
+						flush();
+						depth = 0;
+					}
+				}
+				if (token.Is("VALUES")) values = true;
+				if (current.Count > 0 || token.Kind != TokenKind.Space) current.Add(token);
 			}
 			flush();
-			return r;
+			return statements;
 		}
 
 		/// <summary>SELECT COUNT(...) or SELECT @@ROWCOUNT, with an alias and a FROM or not.</summary>
-		private static bool IsInt32Count(List<T> t)
+		private static bool IsInt32Count(List<Token> tokens)
 		{
-			var i = Next(t, 0);
-			if (At(t, i).Is("COUNT") && At(t, Next(t, i)).IsSym("(")) i = Close(t, Next(t, i));
-			else if (!(At(t, i).Kind == K.Param && At(t, i).S.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase))) return false;
-			var after = Next(t, i);
-			return after >= t.Count || At(t, after).Is("AS", "FROM");
+			var position = Next(tokens, 0);
+			if (At(tokens, position).Is("COUNT") && At(tokens, Next(tokens, position)).IsSym("(")) position = Close(tokens, Next(tokens, position));
+			else if (!(At(tokens, position).Kind == TokenKind.Param && At(tokens, position).Text.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase))) return false;
+			var after = Next(tokens, position);
+			return after >= tokens.Count || At(tokens, after).Is("AS", "FROM");
 		}
 
 		#endregion
 
 		#region Statement rewriting
 
-		private static IEnumerable<string> RewriteStatement(List<T> t)
+		private static IEnumerable<string> RewriteStatement(List<Token> tokens)
 		{
-			var head = At(t, 0);
+			var head = At(tokens, 0);
 			string before = null;
 			if (head.Is("SELECT"))
 			{
 				// SELECT cols INTO #t FROM ... -> CREATE TEMPORARY TABLE `#t` AS SELECT cols FROM ...
-				var into = FindTop(t, 1, "INTO");
-				var target = Next(t, into);
-				if (into > 0 && target < t.Count)
+				var into = FindTop(tokens, 1, "INTO");
+				var target = Next(tokens, into);
+				if (into > 0 && target < tokens.Count)
 				{
-					var table = t[target];
-					var temp = table.Kind == K.Temp;
-					t.RemoveRange(into, target - into + 1);
-					t.InsertRange(0, new[] { new T(K.Word, temp ? "CREATE TEMPORARY TABLE " : "CREATE TABLE "), table, new T(K.Word, " AS ") });
+					var table = tokens[target];
+					var temp = table.Kind == TokenKind.Temp;
+					tokens.RemoveRange(into, target - into + 1);
+					tokens.InsertRange(0, new[] { new Token(TokenKind.Word, temp ? "CREATE TEMPORARY TABLE " : "CREATE TABLE "), table, new Token(TokenKind.Word, " AS ") });
 					// a #table lives as long as its batch in SQL Server; here a pooled session may still hold it
 					if (temp) before = "DROP TEMPORARY TABLE IF EXISTS " + Emit(table);
 				}
@@ -216,162 +275,184 @@ namespace MySqlEf
 			else if (head.Is("UPDATE"))
 			{
 				// UPDATE alias SET ... FROM tables [WHERE ...] -> UPDATE tables SET ... [WHERE ...]
-				var set = FindTop(t, 1, "SET");
-				var from = set < 0 ? -1 : FindTop(t, set + 1, "FROM");
+				var set = FindTop(tokens, 1, "SET");
+				var from = set < 0 ? -1 : FindTop(tokens, set + 1, "FROM");
 				if (from > 0)
 				{
-					var where = FindTop(t, from + 1, "WHERE");
-					if (where < 0) where = t.Count;
-					var tables = t.GetRange(from + 1, where - from - 1);
-					var assignments = t.GetRange(set, from - set);
-					var rest = t.GetRange(where, t.Count - where);
-					t = new List<T> { head, new T(K.Space, " ") };
-					t.AddRange(tables);
-					t.Add(new T(K.Space, " "));
-					t.AddRange(assignments);
-					t.AddRange(rest);
+					var where = FindTop(tokens, from + 1, "WHERE");
+					if (where < 0) where = tokens.Count;
+					var tables = tokens.GetRange(from + 1, where - from - 1);
+					var assignments = tokens.GetRange(set, from - set);
+					var rest = tokens.GetRange(where, tokens.Count - where);
+					tokens = new List<Token> { head, new Token(TokenKind.Space, " ") };
+					tokens.AddRange(tables);
+					tokens.Add(new Token(TokenKind.Space, " "));
+					tokens.AddRange(assignments);
+					tokens.AddRange(rest);
 				}
 			}
-			else if (head.Is("DELETE") && !At(t, Next(t, 0)).Is("FROM") && FindTop(t, 1, "FROM") < 0)
+			else if (head.Is("DELETE") && !At(tokens, Next(tokens, 0)).Is("FROM") && FindTop(tokens, 1, "FROM") < 0)
 			{
 				// DELETE [t] WHERE ... -> DELETE FROM `t` WHERE ...; DELETE x FROM x JOIN ... stays (MariaDB has it)
-				t.InsertRange(1, new[] { new T(K.Space, " "), new T(K.Word, "FROM") });
+				tokens.InsertRange(1, new[] { new Token(TokenKind.Space, " "), new Token(TokenKind.Word, "FROM") });
 			}
 			if (before != null) yield return before;
-			yield return RewriteTokens(t);
+			yield return RewriteTokens(tokens);
 		}
 
-		private static string RewriteTokens(List<T> t)
+		private static string RewriteTokens(List<Token> tokens)
 		{
-			var dml = At(t, 0).Is("INSERT", "UPDATE", "DELETE");
-			for (var i = 0; i < t.Count; i++)
+			var dml = At(tokens, 0).Is("INSERT", "UPDATE", "DELETE");
+			for (var i = 0; i < tokens.Count; i++)
 			{
-				var k = t[i];
-				var nx = Next(t, i);
+				var token = tokens[i];
+				var next = Next(tokens, i);
 				// MariaDB parses "FUNC (" as an identifier unless IGNORE_SPACE: glue every word to a following "("
-				if (k.Kind == K.Word && nx == i + 2 && At(t, nx).IsSym("(")) { t.RemoveAt(i + 1); nx = i + 1; }
-				// [db].[schema].[table] / [schema].[table].[column] -> the last two parts
-				if (IsName(k) && At(t, nx).IsSym(".") && IsName(At(t, Next(t, nx))) && At(t, Next(t, Next(t, nx))).IsSym(".") && IsName(At(t, Next(t, Next(t, Next(t, nx))))))
+				if (token.Kind == TokenKind.Word && next == i + 2 && At(tokens, next).IsSym("("))
 				{
-					t.RemoveRange(i, Next(t, nx) - i);
+					tokens.RemoveAt(i + 1);
+					next = i + 1;
+				}
+				// [db].[schema].[table] / [schema].[table].[column] -> the last two parts
+				if (IsName(token) && At(tokens, next).IsSym(".") && IsName(At(tokens, Next(tokens, next))) && At(tokens, Next(tokens, Next(tokens, next))).IsSym(".") && IsName(At(tokens, Next(tokens, Next(tokens, Next(tokens, next))))))
+				{
+					tokens.RemoveRange(i, Next(tokens, next) - i);
 					i--;
 					continue;
 				}
 				// [schema].[table] after FROM/JOIN/INSERT/UPDATE/DELETE/INTO -> `table` (EF and the bulk code schema-qualify tables)
-				if (k.Kind == K.Ident && At(t, Prev(t, i)).Is("FROM", "JOIN", "INSERT", "UPDATE", "DELETE", "INTO") && At(t, nx).IsSym(".") && At(t, Next(t, nx)).Kind == K.Ident)
+				if (token.Kind == TokenKind.Ident && At(tokens, Prev(tokens, i)).Is("FROM", "JOIN", "INSERT", "UPDATE", "DELETE", "INTO") && At(tokens, next).IsSym(".") && At(tokens, Next(tokens, next)).Kind == TokenKind.Ident)
 				{
-					t.RemoveRange(i, Next(t, nx) - i);
+					tokens.RemoveRange(i, Next(tokens, next) - i);
 					i--;
 					continue;
 				}
 				// table hints: WITH (NOLOCK) and the like -> nothing
-				if (k.Is("WITH") && At(t, nx).IsSym("(") && At(t, Next(t, nx)).Is(TableHints))
+				if (token.Is("WITH") && At(tokens, next).IsSym("(") && At(tokens, Next(tokens, next)).Is(TableHints))
 				{
-					t.RemoveRange(i, Close(t, nx) - i + 1);
+					tokens.RemoveRange(i, Close(tokens, next) - i + 1);
 					i--;
 					continue;
 				}
 				// INSERT [t] DEFAULT VALUES -> INSERT `t` () VALUES ()
-				if (k.Is("DEFAULT") && At(t, nx).Is("VALUES") && dml)
+				if (token.Is("DEFAULT") && At(tokens, next).Is("VALUES") && dml)
 				{
-					t.RemoveRange(i, nx - i + 1);
-					t.Insert(i, new T(K.Word, "() VALUES ()"));
+					tokens.RemoveRange(i, next - i + 1);
+					tokens.Insert(i, new Token(TokenKind.Word, "() VALUES ()"));
 					continue;
 				}
 				// @@ROWCOUNT -> ROW_COUNT()
-				if (k.Kind == K.Param && k.S.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase)) { t[i] = new T(K.Word, "ROW_COUNT()"); continue; }
-				// function renames
-				string fn;
-				if (k.Kind == K.Word && At(t, nx).IsSym("(") && Functions.TryGetValue(k.S, out fn)) { t[i] = new T(K.Word, fn); continue; }
-				// DATEPART(unit, x) -> EXTRACT(unit FROM x)
-				if (k.Is("DATEPART") && At(t, nx).IsSym("("))
+				if (token.Kind == TokenKind.Param && token.Text.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase))
 				{
-					int unit = Next(t, nx), comma = Next(t, unit);
-					t[i] = new T(K.Word, "EXTRACT");
-					t[comma] = new T(K.Word, " FROM");
+					tokens[i] = new Token(TokenKind.Word, "ROW_COUNT()");
+					continue;
+				}
+				// function renames
+				string renamed;
+				if (token.Kind == TokenKind.Word && At(tokens, next).IsSym("(") && Functions.TryGetValue(token.Text, out renamed))
+				{
+					tokens[i] = new Token(TokenKind.Word, renamed);
+					continue;
+				}
+				// DATEPART(unit, x) -> EXTRACT(unit FROM x)
+				if (token.Is("DATEPART") && At(tokens, next).IsSym("("))
+				{
+					int unit = Next(tokens, next), comma = Next(tokens, unit);
+					tokens[i] = new Token(TokenKind.Word, "EXTRACT");
+					tokens[comma] = new Token(TokenKind.Word, " FROM");
 					continue;
 				}
 				// DATEADD(unit, n, x) -> DATE_ADD(x, INTERVAL (n) unit); DATEDIFF(day, a, b) -> DATEDIFF(b, a); other units -> TIMESTAMPDIFF(unit, a, b)
-				if (k.Is("DATEADD", "DATEDIFF") && At(t, nx).IsSym("("))
+				if (token.Is("DATEADD", "DATEDIFF") && At(tokens, next).IsSym("("))
 				{
-					var end = Close(t, nx);
-					var args = Args(t, nx, end);
+					var end = Close(tokens, next);
+					var args = Args(tokens, next, end);
 					if (args.Count != 3) continue;
-					var unit = string.Concat(args[0].Select(x => x.S)).Trim().ToUpperInvariant();
-					string a1 = Rewrite(string.Concat(args[1].Select(Source))), a2 = Rewrite(string.Concat(args[2].Select(Source)));
-					var mul = unit == "MILLISECOND" ? "1000 * " : "";
-					if (mul != "") unit = "MICROSECOND";
-					var text = k.Is("DATEADD") ? "DATE_ADD(" + a2 + ", INTERVAL " + mul + "(" + a1 + ") " + unit + ")"
-						: unit == "DAY" ? "DATEDIFF(" + a2 + ", " + a1 + ")" : "TIMESTAMPDIFF(" + unit + ", " + a1 + ", " + a2 + ")";
-					t.RemoveRange(i, end - i + 1);
-					t.Insert(i, new T(K.Raw, text));
+					var unit = string.Concat(args[0].Select(x => x.Text)).Trim().ToUpperInvariant();
+					string numberOrStart = Rewrite(string.Concat(args[1].Select(Source))), dateOrEnd = Rewrite(string.Concat(args[2].Select(Source)));
+					var multiplier = unit == "MILLISECOND" ? "1000 * " : "";
+					if (multiplier != "") unit = "MICROSECOND";
+					var text = token.Is("DATEADD") ? "DATE_ADD(" + dateOrEnd + ", INTERVAL " + multiplier + "(" + numberOrStart + ") " + unit + ")"
+						: unit == "DAY" ? "DATEDIFF(" + dateOrEnd + ", " + numberOrStart + ")" : "TIMESTAMPDIFF(" + unit + ", " + numberOrStart + ", " + dateOrEnd + ")";
+					tokens.RemoveRange(i, end - i + 1);
+					tokens.Insert(i, new Token(TokenKind.Raw, text));
 					continue;
 				}
 				// CAST(x AS type[(args)]) -> MySQL cast target
-				if (k.Is("CAST") && At(t, nx).IsSym("("))
+				if (token.Is("CAST") && At(tokens, next).IsSym("("))
 				{
-					int end = Close(t, nx), depth = 0;
-					for (var j = nx + 1; j < end; j++)
+					int end = Close(tokens, next), depth = 0;
+					for (var j = next + 1; j < end; j++)
 					{
-						if (t[j].IsSym("(")) depth++;
-						else if (t[j].IsSym(")")) depth--;
-						else if (depth == 0 && t[j].Is("AS"))
+						if (tokens[j].IsSym("(")) depth++;
+						else if (tokens[j].IsSym(")")) depth--;
+						else if (depth == 0 && tokens[j].Is("AS"))
 						{
-							int ty = Next(t, j), after = Next(t, ty);
+							int type = Next(tokens, j), after = Next(tokens, type);
 							var args = "";
-							if (At(t, after).IsSym("(")) { var c2 = Close(t, after); args = string.Concat(t.Skip(after).Take(c2 - after + 1).Select(x => x.S)); after = c2 + 1; }
-							else after = ty + 1;
-							var mapped = CastType(t[ty].S, args);
-							t.RemoveRange(ty, after - ty);
-							t.Insert(ty, new T(K.Word, mapped));
+							if (At(tokens, after).IsSym("("))
+							{
+								var argsClose = Close(tokens, after);
+								args = string.Concat(tokens.Skip(after).Take(argsClose - after + 1).Select(x => x.Text));
+								after = argsClose + 1;
+							}
+							else after = type + 1;
+							var mapped = CastType(tokens[type].Text, args);
+							tokens.RemoveRange(type, after - type);
+							tokens.Insert(type, new Token(TokenKind.Word, mapped));
 							break;
 						}
 					}
 					continue;
 				}
 				// CONVERT(type[(n)], expr[, style]) -> CAST(expr AS mysqltype)   (EF: datetime2 literals; LINQ to SQL: CONVERT(Int,SCOPE_IDENTITY()))
-				if (k.Is("CONVERT") && At(t, nx).IsSym("("))
+				if (token.Is("CONVERT") && At(tokens, next).IsSym("("))
 				{
-					int ty = Next(t, nx), after = Next(t, ty), end = Close(t, nx);
+					int type = Next(tokens, next), after = Next(tokens, type), end = Close(tokens, next);
 					var args = "";
-					if (At(t, after).IsSym("(")) { var c2 = Close(t, after); args = string.Concat(t.Skip(after).Take(c2 - after + 1).Select(x => x.S)); after = Next(t, c2); }
-					if (!At(t, after).IsSym(",")) continue;
-					int e0 = after + 1, e1 = e0, d = 0;
-					for (; e1 < end; e1++)
+					if (At(tokens, after).IsSym("("))
 					{
-						if (t[e1].IsSym("(")) d++;
-						else if (t[e1].IsSym(")")) d--;
-						else if (d == 0 && t[e1].IsSym(",")) break;
+						var argsClose = Close(tokens, after);
+						args = string.Concat(tokens.Skip(after).Take(argsClose - after + 1).Select(x => x.Text));
+						after = Next(tokens, argsClose);
 					}
-					var expr = t.Skip(e0).Take(e1 - e0).ToList();
-					var mapped = CastType(t[ty].S, args);
-					t.RemoveRange(nx + 1, end - nx - 1);
-					t.InsertRange(nx + 1, expr.Concat(new[] { new T(K.Word, " AS " + mapped) }));
-					t[i] = new T(K.Word, "CAST");
+					if (!At(tokens, after).IsSym(",")) continue;
+					int exprStart = after + 1, exprEnd = exprStart, depth = 0;
+					for (; exprEnd < end; exprEnd++)
+					{
+						if (tokens[exprEnd].IsSym("(")) depth++;
+						else if (tokens[exprEnd].IsSym(")")) depth--;
+						else if (depth == 0 && tokens[exprEnd].IsSym(",")) break;
+					}
+					var expr = tokens.Skip(exprStart).Take(exprEnd - exprStart).ToList();
+					var mapped = CastType(tokens[type].Text, args);
+					tokens.RemoveRange(next + 1, end - next - 1);
+					tokens.InsertRange(next + 1, expr.Concat(new[] { new Token(TokenKind.Word, " AS " + mapped) }));
+					tokens[i] = new Token(TokenKind.Word, "CAST");
 					continue;
 				}
 				// SELECT [DISTINCT] TOP (n) ... -> SELECT [DISTINCT] ... LIMIT n  (at the end of that SELECT)
-				if (k.Is("SELECT"))
+				if (token.Is("SELECT"))
 				{
-					var top = At(t, nx).Is("DISTINCT") ? Next(t, nx) : nx;
-					if (At(t, top).Is("TOP") && At(t, Next(t, top)).IsSym("("))
+					var top = At(tokens, next).Is("DISTINCT") ? Next(tokens, next) : next;
+					if (At(tokens, top).Is("TOP") && At(tokens, Next(tokens, top)).IsSym("("))
 					{
-						int open = Next(t, top), close = Close(t, open);
-						var n = t.Skip(open + 1).Take(close - open - 1).Where(x => x.Kind != K.Space).ToList();
-						t.RemoveRange(top, Next(t, close) - top);
+						int open = Next(tokens, top), close = Close(tokens, open);
+						var limit = tokens.Skip(open + 1).Take(close - open - 1).Where(x => x.Kind != TokenKind.Space).ToList();
+						tokens.RemoveRange(top, Next(tokens, close) - top);
 						int depth = 0, end = i + 1;
-						for (; end < t.Count; end++)
+						for (; end < tokens.Count; end++)
 						{
-							if (t[end].IsSym("(")) depth++;
-							else if (t[end].IsSym(")") && --depth < 0) break;
-							else if (depth == 0 && t[end].Is("UNION", "EXCEPT", "INTERSECT")) break;
+							if (tokens[end].IsSym("(")) depth++;
+							else if (tokens[end].IsSym(")") && --depth < 0) break;
+							else if (depth == 0 && tokens[end].Is("UNION", "EXCEPT", "INTERSECT")) break;
 						}
-						while (end > 0 && t[end - 1].Kind == K.Space) end--;
-						t.Insert(end, new T(K.Word, " LIMIT " + string.Concat(n.Select(Emit))));
+						while (end > 0 && tokens[end - 1].Kind == TokenKind.Space) end--;
+						tokens.Insert(end, new Token(TokenKind.Word, " LIMIT " + string.Concat(limit.Select(Emit))));
 					}
 				}
 			}
-			return string.Concat(t.Select(Emit));
+			return string.Concat(tokens.Select(Emit));
 		}
 
 		private static string CastType(string type, string args)
@@ -394,22 +475,22 @@ namespace MySqlEf
 		}
 
 		/// <summary>A token as T-SQL (for the nested rewrite of DATEADD/DATEDIFF arguments).</summary>
-		private static string Source(T t)
+		private static string Source(Token token)
 		{
-			return t.Kind == K.Ident ? "[" + t.S.Replace("]", "]]") + "]" : t.Kind == K.Str ? "N'" + t.S.Replace("'", "''") + "'" : t.S;
+			return token.Kind == TokenKind.Ident ? "[" + token.Text.Replace("]", "]]") + "]" : token.Kind == TokenKind.Str ? "N'" + token.Text.Replace("'", "''") + "'" : token.Text;
 		}
 
-		private static string Emit(T t)
+		private static string Emit(Token token)
 		{
-			switch (t.Kind)
+			switch (token.Kind)
 			{
-				case K.Ident:
-				case K.Temp:
-					return "`" + t.S.Replace("`", "``") + "`";
-				case K.Str:
-					return "'" + t.S.Replace("\\", "\\\\").Replace("'", "''") + "'";
+				case TokenKind.Ident:
+				case TokenKind.Temp:
+					return "`" + token.Text.Replace("`", "``") + "`";
+				case TokenKind.Str:
+					return "'" + token.Text.Replace("\\", "\\\\").Replace("'", "''") + "'";
 				default:
-					return t.S;
+					return token.Text;
 			}
 		}
 

@@ -1131,7 +1131,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				// The cast through object relies on the runtime collection also implementing the
 				// interface collection type. If it does not, the cast throws.
-				return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>)(object)this.Ancia_fk3estanciaList;
+				return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>(this.Ancia_fk3estanciaList);
 			}
 		}
 
@@ -1155,7 +1155,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>)(object)this.Ancia_grupo_fk1estancia_grupoList;
+				return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>(this.Ancia_grupo_fk1estancia_grupoList);
 			}
 		}
 
@@ -1179,7 +1179,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)(object)this.Erva_fk2reservaList;
+				return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>(this.Erva_fk2reservaList);
 			}
 		}
 
@@ -1203,7 +1203,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)(object)this.Erva_grupo_fk1reserva_grupoList;
+				return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>(this.Erva_grupo_fk1reserva_grupoList);
 			}
 		}
 
@@ -1227,7 +1227,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>)(object)this.Nta_fk30cuentaList;
+				return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>(this.Nta_fk30cuentaList);
 			}
 		}
 

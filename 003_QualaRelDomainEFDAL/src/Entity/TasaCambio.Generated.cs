@@ -656,7 +656,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		ICollection<Ipago> QualaRel.Domain.EFDAL.Interfaces.Entity.Itasa_cambio.O_fk2pagoList
 		{
-			get { return (ICollection<Ipago>)(object)this.O_fk2pagoList;}
+			get { return new List<Ipago>(this.O_fk2pagoList);}
 		}
 
 
@@ -742,7 +742,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		ICollection<Idenominacion_moneda> QualaRel.Domain.EFDAL.Interfaces.Entity.Itasa_cambio.Ominacion_moneda_fkdenominacion_monedaList
 		{
-			get { return (ICollection<Idenominacion_moneda>)(object)this.Ominacion_moneda_fkdenominacion_monedaList;}
+			get { return new List<Idenominacion_moneda>(this.Ominacion_moneda_fkdenominacion_monedaList);}
 		}
 
 

@@ -1007,7 +1007,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icierre_caja> QualaRel.Domain.EFDAL.Interfaces.Entity.Iapertura_caja.Rre_caja_detalles_fkcierre_cajaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icierre_caja>)(object)this.Rre_caja_detalles_fkcierre_cajaList; }
+			get { return new global::System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Icierre_caja>(this.Rre_caja_detalles_fkcierre_cajaList); }
 		}
 
 		/// <summary>
@@ -1036,7 +1036,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago> QualaRel.Domain.EFDAL.Interfaces.Entity.Iapertura_caja.O_fk5pagoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fk5pagoList; }
+			get { return new global::System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk5pagoList); }
 		}
 
 		/// <summary>

@@ -159,7 +159,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 				// mapped as not nullable; the IDataErrorInfo rule below reports it as missing.
 				if (value != null && value.Length > caja.GetMaxLength(caja.FieldNameConstants.NOMBRE))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.","NOMBRE", "caja.NOMBRE", GetMaxLength(caja.FieldNameConstants.NOMBRE)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "caja.NOMBRE", GetMaxLength(caja.FieldNameConstants.NOMBRE)));
 				}
 				if (value == this._nOMBRE)
 				{
@@ -549,7 +549,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Ipago>)(object)this.O_fk9pagoList;
+				return new List<Ipago>(this.O_fk9pagoList);
 			}
 		}
 		
@@ -582,7 +582,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Iapertura_caja>)(object)this.Rtura_cajaa_fk1apertura_cajaList;
+				return new List<Iapertura_caja>(this.Rtura_cajaa_fk1apertura_cajaList);
 			}
 		}
 		

@@ -474,7 +474,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 				return item;
 			}
 		}	
-		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra> Interfaces.Entity.Icargo_extra.Ancia_cargo_extra_fk1estancia_cargo_extraList { get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra>)(object)this.Ancia_cargo_extra_fk1estancia_cargo_extraList; } }
+		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra> Interfaces.Entity.Icargo_extra.Ancia_cargo_extra_fk1estancia_cargo_extraList { get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra>(this.Ancia_cargo_extra_fk1estancia_cargo_extraList); } }
 		
 		/// <summary>
 		/// Represents the child relationship 'FK_Ancia_cargo_extra_fk1_new_reserva_cargo_extra_cargo_extra'
@@ -491,7 +491,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 				return item;
 			}
 		}	
-		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra> Interfaces.Entity.Icargo_extra.Ancia_cargo_extra_fk1_newreserva_cargo_extraList { get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra>)(object)this.Ancia_cargo_extra_fk1_newreserva_cargo_extraList; } }
+		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra> Interfaces.Entity.Icargo_extra.Ancia_cargo_extra_fk1_newreserva_cargo_extraList { get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra>(this.Ancia_cargo_extra_fk1_newreserva_cargo_extraList); } }
 		
 		/// <summary>
 		/// Represents the parent relationship 'FK_Go_extra_fk_cargo_extra_tipo_cargo_extra'

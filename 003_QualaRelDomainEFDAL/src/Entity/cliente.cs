@@ -1227,7 +1227,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// </summary>
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Idocumento_anexo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Umento_anexo_fk2documento_anexoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Idocumento_anexo>)(object)this.Umento_anexo_fk2documento_anexoList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Idocumento_anexo>(this.Umento_anexo_fk2documento_anexoList); }
 		}
 
 		/// <summary>
@@ -1251,7 +1251,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Ancia_fk2estanciaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>)(object)this.Ancia_fk2estanciaList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>(this.Ancia_fk2estanciaList); }
 		}
 
 		/// <summary>
@@ -1277,7 +1277,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Cliente25estanciaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>)(object)this.Cliente25estanciaList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>(this.Cliente25estanciaList); }
 		}
 
 		/// <summary>
@@ -1301,7 +1301,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cliente> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Cliente17estancia_clienteList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cliente>)(object)this.Cliente17estancia_clienteList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cliente>(this.Cliente17estancia_clienteList); }
 		}
 
 		/// <summary>
@@ -1325,7 +1325,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Ancia_grupo_fkestancia_grupoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>)(object)this.Ancia_grupo_fkestancia_grupoList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>(this.Ancia_grupo_fkestancia_grupoList); }
 		}
 
 		/// <summary>
@@ -1349,7 +1349,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Ancia_grupo_fk2estancia_grupoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>)(object)this.Ancia_grupo_fk2estancia_grupoList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>(this.Ancia_grupo_fk2estancia_grupoList); }
 		}
 
 		/// <summary>
@@ -1373,7 +1373,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Tura_fkfacturaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura>)(object)this.Tura_fkfacturaList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura>(this.Tura_fkfacturaList); }
 		}
 
 		/// <summary>
@@ -1397,7 +1397,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.O_fkpagoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fkpagoList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fkpagoList); }
 		}
 
 		/// <summary>
@@ -1421,7 +1421,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Cliente15reservaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)(object)this.Cliente15reservaList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>(this.Cliente15reservaList); }
 		}
 
 		/// <summary>
@@ -1445,7 +1445,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Erva_fk1reservaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)(object)this.Erva_fk1reservaList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>(this.Erva_fk1reservaList); }
 		}
 
 		/// <summary>
@@ -1469,7 +1469,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Erva_grupo_fkreserva_grupoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)(object)this.Erva_grupo_fkreserva_grupoList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>(this.Erva_grupo_fkreserva_grupoList); }
 		}
 
 		/// <summary>
@@ -1493,7 +1493,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Erva_grupo_fk3reserva_grupoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)(object)this.Erva_grupo_fk3reserva_grupoList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>(this.Erva_grupo_fk3reserva_grupoList); }
 		}
 
 		/// <summary>
@@ -1517,7 +1517,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Nta_fk2cuentaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>)(object)this.Nta_fk2cuentaList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>(this.Nta_fk2cuentaList); }
 		}
 
 		/// <summary>
@@ -1541,7 +1541,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente.Jeta_loyalty_fk1tarjeta_loyaltyList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>)(object)this.Jeta_loyalty_fk1tarjeta_loyaltyList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>(this.Jeta_loyalty_fk1tarjeta_loyaltyList); }
 		}
 
 		/// <summary>

@@ -1099,7 +1099,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		}
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta.O_fk7pagoList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fk7pagoList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk7pagoList); }
 		}
 
 		/// <summary>
@@ -1122,7 +1122,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		}
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta.Jeta_loyalty_fk6tarjeta_loyaltyList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>)(object)this.Jeta_loyalty_fk6tarjeta_loyaltyList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>(this.Jeta_loyalty_fk6tarjeta_loyaltyList); }
 		}
 
 		/// <summary>

@@ -372,7 +372,7 @@ using System.ComponentModel.DataAnnotations;
 		}
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icierre_caja> QualaRel.Domain.EFDAL.Interfaces.Entity.Idenominacion_moneda.Rre_caja_fkcierre_cajaList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icierre_caja>)(object)this.Rre_caja_fkcierre_cajaList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Icierre_caja>(this.Rre_caja_fkcierre_cajaList); }
 		}
 
 		#endregion

@@ -312,7 +312,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			}
 		}
 
-		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion> QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_habitacion.Estado_habitacion6habitacionList { get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion>)(object)this.Estado_habitacion6habitacionList; } }
+		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion> QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_habitacion.Estado_habitacion6habitacionList { get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion>(this.Estado_habitacion6habitacionList); } }
 		#endregion
 		#endregion
 

@@ -333,7 +333,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva> QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_reserva.Estado_reserva21reservaList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)(object)this.Estado_reserva21reservaList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>(this.Estado_reserva21reservaList); }
 		}
 
 		/// <summary>
@@ -355,7 +355,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo> QualaRel.Domain.EFDAL.Interfaces.Entity.Iestado_reserva.Erva_grupo_fk2reserva_grupoList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)(object)this.Erva_grupo_fk2reserva_grupoList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>(this.Erva_grupo_fk2reserva_grupoList); }
 		}
 		#endregion
 		

@@ -1190,7 +1190,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Idocumento_anexo>)(object)this.Umento_anexo_fkdocumento_anexoList;
+				return new List<Idocumento_anexo>(this.Umento_anexo_fkdocumento_anexoList);
 			}
 		}
 
@@ -1210,7 +1210,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Iestancia_cargo_extra>)(object)this.Ancia_cargo_extra_fkestancia_cargo_extraList;
+				return new List<Iestancia_cargo_extra>(this.Ancia_cargo_extra_fkestancia_cargo_extraList);
 			}
 		}
 
@@ -1230,7 +1230,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Iestancia_cliente>)(object)this.Estancia16estancia_clienteList;
+				return new List<Iestancia_cliente>(this.Estancia16estancia_clienteList);
 			}
 		}
 
@@ -1250,7 +1250,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Iestancia_detalle_tarifa>)(object)this.Estancia27estancia_detalle_tarifaList;
+				return new List<Iestancia_detalle_tarifa>(this.Estancia27estancia_detalle_tarifaList);
 			}
 		}
 
@@ -1270,7 +1270,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Iestancia_habitacion>)(object)this.estancia_habitacionList;
+				return new List<Iestancia_habitacion>(this.estancia_habitacionList);
 			}
 		}
 
@@ -1290,7 +1290,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Ifactura>)(object)this.Tura_fk1facturaList;
+				return new List<Ifactura>(this.Tura_fk1facturaList);
 			}
 		}
 
@@ -1310,7 +1310,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Ipago>)(object)this.O_fk4pagoList;
+				return new List<Ipago>(this.O_fk4pagoList);
 			}
 		}
 

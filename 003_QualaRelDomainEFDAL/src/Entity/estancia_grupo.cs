@@ -1193,7 +1193,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 				// The collection is cast through object to reach the interface collection type,
 				// because no direct conversion between the two generic types exists at compile
 				// time.
-				return (ICollection<Idocumento_anexo>)(object)this.Umento_anexo_fk1documento_anexoList;
+				return new List<Idocumento_anexo>(this.Umento_anexo_fk1documento_anexoList);
 		    }
 		} 
 
@@ -1222,7 +1222,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 		    get
 		    {
-				return (ICollection<Iestancia>)(object)this.Ancia_fkestanciaList;
+				return new List<Iestancia>(this.Ancia_fkestanciaList);
 		    }
 		} 
 
@@ -1250,7 +1250,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 		    get
 		    {
-				return (ICollection<Ifactura>)(object)this.Tura_fk2facturaList;
+				return new List<Ifactura>(this.Tura_fk2facturaList);
 		    }
 		} 
 

@@ -567,7 +567,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra> QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura.Ancia_cargo_extra_fk2estancia_cargo_extraList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra>)(object)this.Ancia_cargo_extra_fk2estancia_cargo_extraList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_cargo_extra>(this.Ancia_cargo_extra_fk2estancia_cargo_extraList); }
 		}
 
 		/// <summary>
@@ -588,7 +588,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa> QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura.Ancia_detalle_tarifa_fkestancia_detalle_tarifaList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa>)(object)this.Ancia_detalle_tarifa_fkestancia_detalle_tarifaList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa>(this.Ancia_detalle_tarifa_fkestancia_detalle_tarifaList); }
 		}
 
 		/// <summary>
@@ -609,7 +609,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura> QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura.Tura_fk3facturaList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura>)(object)this.Tura_fk3facturaList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura>(this.Tura_fk3facturaList); }
 		}
 
 		/// <summary>
@@ -630,7 +630,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago> QualaRel.Domain.EFDAL.Interfaces.Entity.Ifactura.O_fk6pagoList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fk6pagoList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk6pagoList); }
 		}
 
 		/// <summary>

@@ -447,7 +447,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Ibloqueo_habitacion> Ihabitacion.Habitacion7bloqueo_habitacionList
 			{
-				get { return (ICollection<Ibloqueo_habitacion>)(object)this.Habitacion7bloqueo_habitacionList; }
+				get { return new List<Ibloqueo_habitacion>(this.Habitacion7bloqueo_habitacionList); }
 			}	
 			
 			[XmlIgnore()]			
@@ -466,7 +466,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Iestancia_detalle_tarifa> Ihabitacion.Ancia_detalle_tarifa_fk1estancia_detalle_tarifaList
 			{
-				get { return (ICollection<Iestancia_detalle_tarifa>)(object)this.Ancia_detalle_tarifa_fk1estancia_detalle_tarifaList; }
+				get { return new List<Iestancia_detalle_tarifa>(this.Ancia_detalle_tarifa_fk1estancia_detalle_tarifaList); }
 			}	
 			
 			[XmlIgnore()]			
@@ -485,7 +485,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Iestancia_habitacion> Ihabitacion.estancia_habitacionList
 			{
-				get { return (ICollection<Iestancia_habitacion>)(object)this.estancia_habitacionList; }
+				get { return new List<Iestancia_habitacion>(this.estancia_habitacionList); }
 			}	
 			
 			[XmlIgnore()]			
@@ -504,7 +504,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Ireserva_detalle_tarifa> Ihabitacion.Erva_detalle_tarifa_fkreserva_detalle_tarifaList
 			{
-				get { return (ICollection<Ireserva_detalle_tarifa>)(object)this.Erva_detalle_tarifa_fkreserva_detalle_tarifaList; }
+				get { return new List<Ireserva_detalle_tarifa>(this.Erva_detalle_tarifa_fkreserva_detalle_tarifaList); }
 			}	
 			
 			[XmlIgnore()]			
@@ -523,7 +523,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			[Browsable(false)]
 			ICollection<Ireserva_habitacion> Ihabitacion.reserva_habitacionList
 			{
-				get { return (ICollection<Ireserva_habitacion>)(object)this.reserva_habitacionList; }
+				get { return new List<Ireserva_habitacion>(this.reserva_habitacionList); }
 			}	
 			#endregion
 			#region Clone Methods

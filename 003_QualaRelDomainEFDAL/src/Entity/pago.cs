@@ -1946,7 +1946,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 				// The double cast through object is needed because
 				// EntityCollection<vinc_pago_cuenta> is not itself an ICollection of the interface
 				// type. Whether it succeeds depends on the runtime collection type.
-				return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta>)(object)C_pago_cuenta_fkvinc_pago_cuentaList;
+				return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta>(C_pago_cuenta_fkvinc_pago_cuentaList);
 			}
 		}
 
@@ -1973,7 +1973,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta>)(object)C_pago_cuenta_fk1vinc_pago_cuentaList;
+				return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta>(C_pago_cuenta_fk1vinc_pago_cuentaList);
 			}
 		}
 

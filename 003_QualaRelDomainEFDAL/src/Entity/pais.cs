@@ -436,7 +436,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				get 
 				{
-					return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>)(object)this.Pais9clienteList;
+					return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>(this.Pais9clienteList);
 				}
 			}
 			
@@ -463,7 +463,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				get 
 				{
-					return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>)(object)this.Ancia_grupo_fk3estancia_grupoList;
+					return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_grupo>(this.Ancia_grupo_fk3estancia_grupoList);
 				}
 			}
 			
@@ -490,7 +490,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				get 
 				{
-					return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iinfo_hotel>)(object)this.O_hotel_fkinfo_hotelList;
+					return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Iinfo_hotel>(this.O_hotel_fkinfo_hotelList);
 				}
 			}
 			
@@ -517,7 +517,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				get 
 				{
-					return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>)(object)this.Erva_grupo_fk4reserva_grupoList;
+					return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo>(this.Erva_grupo_fk4reserva_grupoList);
 				}
 			}
 			
@@ -544,7 +544,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				get 
 				{
-					return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Itasa_cambio>)(object)this.A_cambio_fktasa_cambioList;
+					return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Itasa_cambio>(this.A_cambio_fktasa_cambioList);
 				}
 			}
 			
@@ -571,7 +571,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			{
 				get 
 				{
-					return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>)(object)this.Nta_fk1cuentaList;
+					return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>(this.Nta_fk1cuentaList);
 				}
 			}
 			

@@ -1451,7 +1451,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago> QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva.O_fk3pagoList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fk3pagoList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk3pagoList); }
 		}
 
 		[System.Xml.Serialization.SoapIgnore]
@@ -1470,7 +1470,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra> QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva.Erva_cargo_extra_fkreserva_cargo_extraList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra>)(object)this.Erva_cargo_extra_fkreserva_cargo_extraList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_cargo_extra>(this.Erva_cargo_extra_fkreserva_cargo_extraList); }
 		}
 
 		[System.Xml.Serialization.SoapIgnore]
@@ -1489,7 +1489,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_detalle_tarifa> QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva.Reserva26reserva_detalle_tarifaList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_detalle_tarifa>)(object)this.Reserva26reserva_detalle_tarifaList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_detalle_tarifa>(this.Reserva26reserva_detalle_tarifaList); }
 		}
 
 		[System.Xml.Serialization.SoapIgnore]
@@ -1508,7 +1508,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_habitacion> QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva.reserva_habitacionList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_habitacion>)(object)this.reserva_habitacionList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_habitacion>(this.reserva_habitacionList); }
 		}
 
 		[System.Xml.Serialization.SoapIgnore]

@@ -1289,7 +1289,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		}
 		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva> QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_grupo.Erva_fkreservaList
 		{
-			get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>)(object)this.Erva_fkreservaList; }
+			get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva>(this.Erva_fkreservaList); }
 		}
 		#endregion
 		#endregion

@@ -353,7 +353,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>)(object)this.Sexo24clienteList;
+				return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>(this.Sexo24clienteList);
 			}
 		}
         #endregion

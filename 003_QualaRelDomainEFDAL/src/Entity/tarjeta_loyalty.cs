@@ -1096,7 +1096,7 @@ namespace QualaRel.Domain.EFDAL.Entity
                 // Cast through object because EntityCollection of pago is not statically an
                 // ICollection of Ipago. This depends on the runtime collection implementing that
                 // interface.
-                return (global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fk80pagoList;
+                return new global::System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk80pagoList);
             }
         }
     

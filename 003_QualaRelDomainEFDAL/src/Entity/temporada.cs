@@ -756,7 +756,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa>)(object)this.Alle_tarifa_fkdetalle_tarifaList;
+				return new List<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa>(this.Alle_tarifa_fkdetalle_tarifaList);
 			}
 		}
 
@@ -779,7 +779,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa>)(object)this.Ancia_detalle_tarifa_fk2estancia_detalle_tarifaList;
+				return new List<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia_detalle_tarifa>(this.Ancia_detalle_tarifa_fk2estancia_detalle_tarifaList);
 			}
 		}
 
@@ -801,7 +801,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_detalle_tarifa>)(object)this.Erva_detalle_tarifa_fk1reserva_detalle_tarifaList;
+				return new List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ireserva_detalle_tarifa>(this.Erva_detalle_tarifa_fk1reserva_detalle_tarifaList);
 			}
 		}
 		#endregion

@@ -428,7 +428,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		/// will not convert EntityCollection&lt;cargo_extra&gt; to ICollection&lt;Icargo_extra&gt;
 		/// directly.
 		/// </summary>
-		ICollection<Icargo_extra> Itipo_cargo_extra.Go_extra_fkcargo_extraList{ get { return (ICollection<Icargo_extra>)(object)this.Go_extra_fkcargo_extraList; } }
+		ICollection<Icargo_extra> Itipo_cargo_extra.Go_extra_fkcargo_extraList{ get { return new List<Icargo_extra>(this.Go_extra_fkcargo_extraList); } }
 		#endregion Property: Go_extra_fkcargo_extraList
 		
 		#endregion Property members

@@ -370,7 +370,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			}
 		}
 		
-		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cliente.Ente_fkclienteList {get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>)(object)this.Ente_fkclienteList;}}
+		System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cliente.Ente_fkclienteList {get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>(this.Ente_fkclienteList);}}
 		#endregion
 
 		#region SQL Mapping

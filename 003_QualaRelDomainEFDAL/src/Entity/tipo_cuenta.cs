@@ -231,7 +231,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
         
         System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_cuenta.Nta_fkcuentaList {
             get {
-                return ((System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>)(object)(this.Nta_fkcuentaList));
+                return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Icuenta>(this.Nta_fkcuentaList);
             }
         }
         

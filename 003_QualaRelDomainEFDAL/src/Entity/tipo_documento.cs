@@ -375,7 +375,7 @@ namespace QualaRel.Domain.EFDAL.Entity
         {
             get
             {
-                return (ICollection<Icliente>)(object)this.Tipo_documento8clienteList;
+                return new List<Icliente>(this.Tipo_documento8clienteList);
             }
         }
 

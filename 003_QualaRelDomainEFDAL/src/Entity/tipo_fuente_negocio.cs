@@ -469,7 +469,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			return loc;
 		}
 	}
-	global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_fuente_negocio.Nte_negocio_fkfuente_negocioList { get { return (global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio>)(object)this.Nte_negocio_fkfuente_negocioList; } }
+	global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_fuente_negocio.Nte_negocio_fkfuente_negocioList { get { return new global::System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio>(this.Nte_negocio_fkfuente_negocioList); } }
 	#endregion
 
 	#region Parsing Functions

@@ -442,7 +442,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			}
 		}
 
-		global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_habitacion.Tipo_habitacion2detalle_tarifaList => (global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa>)(object)this.Tipo_habitacion2detalle_tarifaList;
+		global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_habitacion.Tipo_habitacion2detalle_tarifaList => new global::System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa>(this.Tipo_habitacion2detalle_tarifaList);
 
 
 		/// <summary>
@@ -465,7 +465,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			}
 		}
 
-		global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_habitacion.Ancia_fk1estanciaList => (global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>)(object)this.Ancia_fk1estanciaList;
+		global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_habitacion.Ancia_fk1estanciaList => new global::System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Iestancia>(this.Ancia_fk1estanciaList);
 
 
 		/// <summary>
@@ -488,7 +488,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 			}
 		}
 
-		global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_habitacion.Tipo_habitacion5habitacionList => (global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion>)(object)this.Tipo_habitacion5habitacionList;
+		global::System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_habitacion.Tipo_habitacion5habitacionList => new global::System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ihabitacion>(this.Tipo_habitacion5habitacionList);
 
 		#endregion
 

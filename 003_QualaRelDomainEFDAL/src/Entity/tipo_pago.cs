@@ -335,7 +335,7 @@ namespace QualaRel.Domain.EFDAL.Entity
                 return value;
             }
         }
-        System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_pago.O_fk1pagoList {get { return (System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fk1pagoList; } }
+        System.Collections.Generic.ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago> QualaRel.Domain.EFDAL.Interfaces.Entity.Itipo_pago.O_fk1pagoList {get { return new System.Collections.Generic.List<QualaRel.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk1pagoList); } }
 
         #endregion
 

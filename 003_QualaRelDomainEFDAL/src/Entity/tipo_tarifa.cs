@@ -472,7 +472,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 		{
 			get 
 			{
-				return (ICollection<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa>)(object)this.Tipo_tarifa3detalle_tarifaList;
+				return new List<QualaRel.Domain.EFDAL.Interfaces.Entity.Idetalle_tarifa>(this.Tipo_tarifa3detalle_tarifaList);
 			}
 		}
 		#endregion

@@ -412,7 +412,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente> global::QualaRel.Domain.EFDAL.Interfaces.Entity.Ititulo_cliente.Ente_fk1_tituloclienteList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>)(object)this.Ente_fk1_tituloclienteList; }
+			get { return new global::System.Collections.Generic.List<global::QualaRel.Domain.EFDAL.Interfaces.Entity.Icliente>(this.Ente_fk1_tituloclienteList); }
 		}
 
 		#endregion
