@@ -626,7 +626,7 @@ namespace QualaRel.Domain.EFDAL {
 			var @field = (QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants)Enum.Parse(typeof(QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants), pName, true);
 			// The value is handed over boxed as object. Unlike the read helpers, there is no check
 			// on TResult here.
-			item.SetValue(@field, (object)newValue);
+			item.SetValue(@field, (object)newValue, @fixLength);
 		}
 
 	}
@@ -656,7 +656,7 @@ namespace QualaRel.Domain.EFDAL {
 			// written.
 			var @field = (QualaRel.Domain.EFDAL.Entity.aviso.FieldNameConstants)Enum.Parse(typeof(QualaRel.Domain.EFDAL.Entity.aviso.FieldNameConstants), pName, true);
 			// The value is handed over boxed as object, with no check on TResult.
-			item.SetValue(@field, (object)newValue);
+			item.SetValue(@field, (object)newValue, @fixLength);
 		}
 
 	}
