@@ -14,6 +14,16 @@ namespace QualaRel.Domain.EFDAL
     
     public static partial class DomainEntitiesExtensions
     {
+        private static IQueryable<T> OrderStep<T, TKey>(IQueryable<T> source, Expression<Func<T, TKey>> key, bool ascending, ref bool ordered)
+        {
+            IQueryable<T> result;
+            if (ordered)
+                result = ascending ? ((IOrderedQueryable<T>)source).ThenBy(key) : ((IOrderedQueryable<T>)source).ThenByDescending(key);
+            else
+                result = ascending ? source.OrderBy(key) : source.OrderByDescending(key);
+            ordered = true;
+            return result;
+        }
         
         #region tasa_cambio
         
@@ -113,6 +123,7 @@ namespace QualaRel.Domain.EFDAL
                 IQueryable<QualaRel.Domain.EFDAL.Entity.tasa_cambio> temp;
                 // run the where
                 temp = item.Where(where);
+                var ordered = false;
                 foreach (var orderBy in orderByList)
                 {
                     switch (orderBy.Field)
@@ -120,96 +131,100 @@ namespace QualaRel.Domain.EFDAL
                         case tasa_cambio.FieldNameConstants.CAMBIO:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.CAMBIO);
+                               temp = OrderStep(temp, x => x.CAMBIO, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.CAMBIO);
+                               temp = OrderStep(temp, x => x.CAMBIO, false, ref ordered);
                             }
                             break;
                         case tasa_cambio.FieldNameConstants.DECIMALES:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.DECIMALES);
+                               temp = OrderStep(temp, x => x.DECIMALES, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.DECIMALES);
+                               temp = OrderStep(temp, x => x.DECIMALES, false, ref ordered);
                             }
                             break;
                         case tasa_cambio.FieldNameConstants.ID_PAIS:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.ID_PAIS);
+                               temp = OrderStep(temp, x => x.ID_PAIS, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.ID_PAIS);
+                               temp = OrderStep(temp, x => x.ID_PAIS, false, ref ordered);
                             }
                             break;
                         case tasa_cambio.FieldNameConstants.ID_TASA_CAMBIO:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.ID_TASA_CAMBIO);
+                               temp = OrderStep(temp, x => x.ID_TASA_CAMBIO, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.ID_TASA_CAMBIO);
+                               temp = OrderStep(temp, x => x.ID_TASA_CAMBIO, false, ref ordered);
                             }
                             break;
                         case tasa_cambio.FieldNameConstants.NOMBRE:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.NOMBRE);
+                               temp = OrderStep(temp, x => x.NOMBRE, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.NOMBRE);
+                               temp = OrderStep(temp, x => x.NOMBRE, false, ref ordered);
                             }
                             break;
                         case tasa_cambio.FieldNameConstants.PRINCIPAL:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.PRINCIPAL);
+                               temp = OrderStep(temp, x => x.PRINCIPAL, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.PRINCIPAL);
+                               temp = OrderStep(temp, x => x.PRINCIPAL, false, ref ordered);
                             }
                             break;
                         case tasa_cambio.FieldNameConstants.SIGLAS:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.SIGLAS);
+                               temp = OrderStep(temp, x => x.SIGLAS, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.SIGLAS);
+                               temp = OrderStep(temp, x => x.SIGLAS, false, ref ordered);
                             }
                             break;
                         case tasa_cambio.FieldNameConstants.SIMBOLO:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.SIMBOLO);
+                               temp = OrderStep(temp, x => x.SIMBOLO, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.SIMBOLO);
+                               temp = OrderStep(temp, x => x.SIMBOLO, false, ref ordered);
                             }
                             break;
                         case tasa_cambio.FieldNameConstants.TIMESPAN:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.TIMESPAN);
+                               temp = OrderStep(temp, x => x.TIMESPAN, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.TIMESPAN);
+                               temp = OrderStep(temp, x => x.TIMESPAN, false, ref ordered);
                             }
                             break;
                         default:
                             break;
                     }
+                }
+                if (!ordered)
+                {
+                    temp = temp.OrderBy(x => x.ID_TASA_CAMBIO);
                 }
 
                 // return the current page of records
@@ -314,6 +329,7 @@ namespace QualaRel.Domain.EFDAL
                 IQueryable<QualaRel.Domain.EFDAL.Entity.temporada> temp;
                 // run the where
                 temp = item.Where(where);
+                var ordered = false;
                 foreach (var orderBy in orderByList)
                 {
                     switch (orderBy.Field)
@@ -321,96 +337,100 @@ namespace QualaRel.Domain.EFDAL
                         case temporada.FieldNameConstants.DIA_DESDE:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.DIA_DESDE);
+                               temp = OrderStep(temp, x => x.DIA_DESDE, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.DIA_DESDE);
+                               temp = OrderStep(temp, x => x.DIA_DESDE, false, ref ordered);
                             }
                             break;
                         case temporada.FieldNameConstants.DIA_HASTA:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.DIA_HASTA);
+                               temp = OrderStep(temp, x => x.DIA_HASTA, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.DIA_HASTA);
+                               temp = OrderStep(temp, x => x.DIA_HASTA, false, ref ordered);
                             }
                             break;
                         case temporada.FieldNameConstants.FECHA_FIN:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.FECHA_FIN);
+                               temp = OrderStep(temp, x => x.FECHA_FIN, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.FECHA_FIN);
+                               temp = OrderStep(temp, x => x.FECHA_FIN, false, ref ordered);
                             }
                             break;
                         case temporada.FieldNameConstants.FECHA_INI:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.FECHA_INI);
+                               temp = OrderStep(temp, x => x.FECHA_INI, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.FECHA_INI);
+                               temp = OrderStep(temp, x => x.FECHA_INI, false, ref ordered);
                             }
                             break;
                         case temporada.FieldNameConstants.ID_TEMPORADA:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.ID_TEMPORADA);
+                               temp = OrderStep(temp, x => x.ID_TEMPORADA, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.ID_TEMPORADA);
+                               temp = OrderStep(temp, x => x.ID_TEMPORADA, false, ref ordered);
                             }
                             break;
                         case temporada.FieldNameConstants.MES_DESDE:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.MES_DESDE);
+                               temp = OrderStep(temp, x => x.MES_DESDE, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.MES_DESDE);
+                               temp = OrderStep(temp, x => x.MES_DESDE, false, ref ordered);
                             }
                             break;
                         case temporada.FieldNameConstants.MES_HASTA:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.MES_HASTA);
+                               temp = OrderStep(temp, x => x.MES_HASTA, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.MES_HASTA);
+                               temp = OrderStep(temp, x => x.MES_HASTA, false, ref ordered);
                             }
                             break;
                         case temporada.FieldNameConstants.NOMBRE:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.NOMBRE);
+                               temp = OrderStep(temp, x => x.NOMBRE, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.NOMBRE);
+                               temp = OrderStep(temp, x => x.NOMBRE, false, ref ordered);
                             }
                             break;
                         case temporada.FieldNameConstants.TIMESPAN:
                             if (orderBy.Ascending)
                             {
-                               temp = temp.OrderBy(x => x.TIMESPAN);
+                               temp = OrderStep(temp, x => x.TIMESPAN, true, ref ordered);
                             }
                             else
                             {
-                               temp = temp.OrderByDescending(x => x.TIMESPAN);
+                               temp = OrderStep(temp, x => x.TIMESPAN, false, ref ordered);
                             }
                             break;
                         default:
                             break;
                     }
+                }
+                if (!ordered)
+                {
+                    temp = temp.OrderBy(x => x.ID_TEMPORADA);
                 }
 
                 // return the current page of records
