@@ -191,9 +191,9 @@ namespace QualaRel.Domain.EFDAL
 					realTableName = this.GetRealTableName(leftTableName, leftField);
 					if (realTableName != leftTableName)
 					{
-						var oldAlias = GetByTable(rightTableName).Alias;
+						var oldAlias = GetByTable(leftTableName).Alias;
 						var newAlias = GetByTable(realTableName).Alias;
-						fromClause.LinkClause = fromClause.LinkClause.Replace("[" + oldAlias + "]." + rightField, "[" + newAlias + "]." + rightField);
+						fromClause.LinkClause = fromClause.LinkClause.Replace("[" + oldAlias + "]." + leftField, "[" + newAlias + "]." + leftField);
 					}
 
 					realTableName = this.GetRealTableName(rightTableName, rightField);
