@@ -63,32 +63,34 @@ namespace QualaRel.Domain.EFDAL
 				paging.PageCount += 1;
 				
             var hold = item.Where(@where);
-            // Each entry applies OrderBy or OrderByDescending to hold. A field the switch does not
-            // list adds no ordering.
+            // The first entry applies OrderBy or OrderByDescending, later entries ThenBy or
+            // ThenByDescending. A field the switch does not list adds no ordering.
+            IOrderedQueryable<pais> ordered = null;
             foreach(var orderedItem in orderByList)
             {
                 switch(orderedItem.Field)
                 {
                     case pais.FieldNameConstants.ID_PAIS:
 						if(orderedItem.Ascending)
-							hold = hold.OrderBy(x => x.ID_PAIS);
+							ordered = ordered == null ? hold.OrderBy(x => x.ID_PAIS) : ordered.ThenBy(x => x.ID_PAIS);
 						else
-							hold = hold.OrderByDescending(x => x.ID_PAIS);
+							ordered = ordered == null ? hold.OrderByDescending(x => x.ID_PAIS) : ordered.ThenByDescending(x => x.ID_PAIS);
 						break;
                     case pais.FieldNameConstants.NOMBRE_PAIS:
 						if(orderedItem.Ascending)
-							hold = hold.OrderBy(x => x.NOMBRE_PAIS);
+							ordered = ordered == null ? hold.OrderBy(x => x.NOMBRE_PAIS) : ordered.ThenBy(x => x.NOMBRE_PAIS);
 						else
-							hold = hold.OrderByDescending(x => x.NOMBRE_PAIS);
+							ordered = ordered == null ? hold.OrderByDescending(x => x.NOMBRE_PAIS) : ordered.ThenByDescending(x => x.NOMBRE_PAIS);
 						break;
                     case pais.FieldNameConstants.TIMESPAN:
 						if(orderedItem.Ascending)
-							hold = hold.OrderBy(x => x.TIMESPAN);
+							ordered = ordered == null ? hold.OrderBy(x => x.TIMESPAN) : ordered.ThenBy(x => x.TIMESPAN);
 						else
-							hold = hold.OrderByDescending(x => x.TIMESPAN);
+							ordered = ordered == null ? hold.OrderByDescending(x => x.TIMESPAN) : ordered.ThenByDescending(x => x.TIMESPAN);
 						break;
                 }
             }
+            hold = ordered ?? hold.OrderBy(x => x.ID_PAIS);
 
             return hold.Skip((pageIndex - 1) * recordsperPage).Take(recordsperPage).ToList();
         }
