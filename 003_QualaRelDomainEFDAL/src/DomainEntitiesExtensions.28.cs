@@ -125,8 +125,9 @@ namespace QualaRel.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if (paging.RecordCount % pageSize != 0) paging.PageCount += 1;
 			var internalquery = item.Where(where);
-			// Each OrderBy or OrderByDescending starts a new primary ordering rather than adding a
-			// tie-breaker. With several entries, the last recognised field decides the order.
+			// The first recognised entry sets the primary ordering and each later entry adds a
+			// tie-breaker, so the list order gives the key priority.
+			IOrderedQueryable<Entity.sexo> orderedquery = null;
 			foreach(var orderItem in orderByList)
 			{
 				// Fields with no case here are skipped and leave the ordering as it was.
@@ -134,22 +135,23 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case Entity.sexo.FieldNameConstants.ID_SEXO:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.ID_SEXO);
+							orderedquery = orderedquery == null ? internalquery.OrderBy(x => x.ID_SEXO) : orderedquery.ThenBy(x => x.ID_SEXO);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.ID_SEXO);
+							orderedquery = orderedquery == null ? internalquery.OrderByDescending(x => x.ID_SEXO) : orderedquery.ThenByDescending(x => x.ID_SEXO);
 						break;
 					case Entity.sexo.FieldNameConstants.SEX:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.SEX);
+							orderedquery = orderedquery == null ? internalquery.OrderBy(x => x.SEX) : orderedquery.ThenBy(x => x.SEX);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.SEX);
+							orderedquery = orderedquery == null ? internalquery.OrderByDescending(x => x.SEX) : orderedquery.ThenByDescending(x => x.SEX);
 						break;
 				}
 			}
 
+			if (orderedquery == null) orderedquery = internalquery.OrderBy(x => x.ID_SEXO);
 			// The offset arithmetic is the same as in the single-key overload: (pageIndex - 1) *
 			// pageSize rows are skipped.
-			return internalquery.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
+			return orderedquery.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
 		}			
 		
 		/// <summary> 
@@ -251,8 +253,9 @@ namespace QualaRel.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if (paging.RecordCount % pageSize != 0) paging.PageCount += 1;
 			var internalquery = item.Where(where);
-			// Each entry replaces the previous ordering, so only the last recognised field sets
-			// the final row order.
+			var ordered = false;
+			// The first recognised entry sets the ordering and each later one adds a tie-
+			// breaker, so the list order gives the key priority.
 			foreach(var orderItem in orderByList)
 			{
 				// Fields without a case leave the ordering unchanged.
@@ -260,103 +263,104 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case Entity.tarjeta_loyalty.FieldNameConstants.ACTIVACION_POR:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.ACTIVACION_POR);
+							internalquery = OrderStep(internalquery, x => x.ACTIVACION_POR, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.ACTIVACION_POR);
+							internalquery = OrderStep(internalquery, x => x.ACTIVACION_POR, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.DESACTIVACION_POR:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.DESACTIVACION_POR);
+							internalquery = OrderStep(internalquery, x => x.DESACTIVACION_POR, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.DESACTIVACION_POR);
+							internalquery = OrderStep(internalquery, x => x.DESACTIVACION_POR, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.EMISION_POR:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.EMISION_POR);
+							internalquery = OrderStep(internalquery, x => x.EMISION_POR, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.EMISION_POR);
+							internalquery = OrderStep(internalquery, x => x.EMISION_POR, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.FECHA_ACTIVACION:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.FECHA_ACTIVACION);
+							internalquery = OrderStep(internalquery, x => x.FECHA_ACTIVACION, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.FECHA_ACTIVACION);
+							internalquery = OrderStep(internalquery, x => x.FECHA_ACTIVACION, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.FECHA_DESACTIVACION:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.FECHA_DESACTIVACION);
+							internalquery = OrderStep(internalquery, x => x.FECHA_DESACTIVACION, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.FECHA_DESACTIVACION);
+							internalquery = OrderStep(internalquery, x => x.FECHA_DESACTIVACION, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.FECHA_EMISION:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.FECHA_EMISION);
+							internalquery = OrderStep(internalquery, x => x.FECHA_EMISION, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.FECHA_EMISION);
+							internalquery = OrderStep(internalquery, x => x.FECHA_EMISION, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.FECHA_EXPIRACION:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.FECHA_EXPIRACION);
+							internalquery = OrderStep(internalquery, x => x.FECHA_EXPIRACION, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.FECHA_EXPIRACION);
+							internalquery = OrderStep(internalquery, x => x.FECHA_EXPIRACION, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.ID_CLIENTE:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.ID_CLIENTE);
+							internalquery = OrderStep(internalquery, x => x.ID_CLIENTE, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.ID_CLIENTE);
+							internalquery = OrderStep(internalquery, x => x.ID_CLIENTE, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.ID_CUENTA:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.ID_CUENTA);
+							internalquery = OrderStep(internalquery, x => x.ID_CUENTA, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.ID_CUENTA);
+							internalquery = OrderStep(internalquery, x => x.ID_CUENTA, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.ID_ESTADO:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.ID_ESTADO);
+							internalquery = OrderStep(internalquery, x => x.ID_ESTADO, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.ID_ESTADO);
+							internalquery = OrderStep(internalquery, x => x.ID_ESTADO, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.ID_ESTADO_ANTERIOR:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.ID_ESTADO_ANTERIOR);
+							internalquery = OrderStep(internalquery, x => x.ID_ESTADO_ANTERIOR, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.ID_ESTADO_ANTERIOR);
+							internalquery = OrderStep(internalquery, x => x.ID_ESTADO_ANTERIOR, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.ID_PLANTILLA_TARJETA:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.ID_PLANTILLA_TARJETA);
+							internalquery = OrderStep(internalquery, x => x.ID_PLANTILLA_TARJETA, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.ID_PLANTILLA_TARJETA);
+							internalquery = OrderStep(internalquery, x => x.ID_PLANTILLA_TARJETA, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.ID_TARJETA_LOYALTY:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.ID_TARJETA_LOYALTY);
+							internalquery = OrderStep(internalquery, x => x.ID_TARJETA_LOYALTY, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.ID_TARJETA_LOYALTY);
+							internalquery = OrderStep(internalquery, x => x.ID_TARJETA_LOYALTY, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.MOTIVO_DESACTIVACION:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.MOTIVO_DESACTIVACION);
+							internalquery = OrderStep(internalquery, x => x.MOTIVO_DESACTIVACION, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.MOTIVO_DESACTIVACION);
+							internalquery = OrderStep(internalquery, x => x.MOTIVO_DESACTIVACION, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.NO_TARJETA:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.NO_TARJETA);
+							internalquery = OrderStep(internalquery, x => x.NO_TARJETA, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.NO_TARJETA);
+							internalquery = OrderStep(internalquery, x => x.NO_TARJETA, false, ref ordered);
 						break;
 					case Entity.tarjeta_loyalty.FieldNameConstants.TIMESPAN:
 						if (orderItem.Ascending)
-							internalquery = internalquery.OrderBy(x => x.TIMESPAN);
+							internalquery = OrderStep(internalquery, x => x.TIMESPAN, true, ref ordered);
 						else
-							internalquery = internalquery.OrderByDescending(x => x.TIMESPAN);
+							internalquery = OrderStep(internalquery, x => x.TIMESPAN, false, ref ordered);
 						break;
 				}
 			}
 
+			if (!ordered) internalquery = internalquery.OrderBy(x => x.ID_TARJETA_LOYALTY);
 			// (pageIndex - 1) * pageSize rows are skipped, then at most pageSize rows are
 			// returned.
 			return internalquery.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
