@@ -89,8 +89,9 @@ namespace QualaRel.Domain.EFDAL
 
 			//Get the result
 			IQueryable<tipo_cargo_extra> query = item.Where(where);
-			// Each entry applies its own OrderBy or OrderByDescending to the query built so far. A
-			// field with no case below is passed over and adds no sort.
+			// The first sorted entry applies OrderBy or OrderByDescending and later entries add
+			// ThenBy or ThenByDescending. A field with no case below is passed over and adds no sort.
+			bool sorted = false;
 			foreach (var orderby in orderByList)
 			{
 				// Only the columns listed here can be sorted on. A new column on the entity needs
@@ -98,23 +99,24 @@ namespace QualaRel.Domain.EFDAL
 				switch (orderby.Field)
 				{
 					case tipo_cargo_extra.FieldNameConstants.DESCRIPCION:
-						if (orderby.Ascending) query = query.OrderBy(x => x.DESCRIPCION);
-						else query = query.OrderByDescending(x => x.DESCRIPCION);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenBy(x => x.DESCRIPCION) : query.OrderBy(x => x.DESCRIPCION);
+						else query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenByDescending(x => x.DESCRIPCION) : query.OrderByDescending(x => x.DESCRIPCION);
+						sorted = true; break;
 					case tipo_cargo_extra.FieldNameConstants.ID_TIPO_CARGO_EXTRA:
-						if (orderby.Ascending) query = query.OrderBy(x => x.ID_TIPO_CARGO_EXTRA);
-						else query = query.OrderByDescending(x => x.ID_TIPO_CARGO_EXTRA);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenBy(x => x.ID_TIPO_CARGO_EXTRA) : query.OrderBy(x => x.ID_TIPO_CARGO_EXTRA);
+						else query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenByDescending(x => x.ID_TIPO_CARGO_EXTRA) : query.OrderByDescending(x => x.ID_TIPO_CARGO_EXTRA);
+						sorted = true; break;
 					case tipo_cargo_extra.FieldNameConstants.NOMBRE:
-						if (orderby.Ascending) query = query.OrderBy(x => x.NOMBRE);
-						else query = query.OrderByDescending(x => x.NOMBRE);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenBy(x => x.NOMBRE) : query.OrderBy(x => x.NOMBRE);
+						else query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenByDescending(x => x.NOMBRE) : query.OrderByDescending(x => x.NOMBRE);
+						sorted = true; break;
 					case tipo_cargo_extra.FieldNameConstants.TIMESPAN:
-						if (orderby.Ascending) query = query.OrderBy(x => x.TIMESPAN);
-						else query = query.OrderByDescending(x => x.TIMESPAN);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenBy(x => x.TIMESPAN) : query.OrderBy(x => x.TIMESPAN);
+						else query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenByDescending(x => x.TIMESPAN) : query.OrderByDescending(x => x.TIMESPAN);
+						sorted = true; break;
 				}
 			}
+			if (!sorted) query = query.OrderBy(x => x.ID_TIPO_CARGO_EXTRA);
 			return query.Skip((pg - 1) * pgsz).Take(pgsz).ToList();
 		}
 
@@ -203,25 +205,27 @@ namespace QualaRel.Domain.EFDAL
 
 			//Get the result
 			IQueryable<tipo_cliente> query = item.Where(where);
+			bool sorted = false;
 			foreach (var orderby in orderByList)
 			{
 				// Fields with no case here are left out of the sort.
 				switch (orderby.Field)
 				{
 					case tipo_cliente.FieldNameConstants.ID_TIPO_CLIENTE:
-						if (orderby.Ascending) query = query.OrderBy(x => x.ID_TIPO_CLIENTE);
-						else query = query.OrderByDescending(x => x.ID_TIPO_CLIENTE);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenBy(x => x.ID_TIPO_CLIENTE) : query.OrderBy(x => x.ID_TIPO_CLIENTE);
+						else query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenByDescending(x => x.ID_TIPO_CLIENTE) : query.OrderByDescending(x => x.ID_TIPO_CLIENTE);
+						sorted = true; break;
 					case tipo_cliente.FieldNameConstants.TIMESPAN:
-						if (orderby.Ascending) query = query.OrderBy(x => x.TIMESPAN);
-						else query = query.OrderByDescending(x => x.TIMESPAN);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenBy(x => x.TIMESPAN) : query.OrderBy(x => x.TIMESPAN);
+						else query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenByDescending(x => x.TIMESPAN) : query.OrderByDescending(x => x.TIMESPAN);
+						sorted = true; break;
 					case tipo_cliente.FieldNameConstants.TIPO:
-						if (orderby.Ascending) query = query.OrderBy(x => x.TIPO);
-						else query = query.OrderByDescending(x => x.TIPO);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenBy(x => x.TIPO) : query.OrderBy(x => x.TIPO);
+						else query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenByDescending(x => x.TIPO) : query.OrderByDescending(x => x.TIPO);
+						sorted = true; break;
 				}
 			}
+			if (!sorted) query = query.OrderBy(x => x.ID_TIPO_CLIENTE);
 			return query.Skip((pg - 1) * pgsz).Take(pgsz).ToList();
 		}
 
@@ -312,25 +316,27 @@ namespace QualaRel.Domain.EFDAL
 
 			//Get the result
 			IQueryable<tipo_cuenta> query = item.Where(where);
+			bool sorted = false;
 			foreach (var orderby in orderByList)
 			{
 				// Only the id, timespan and type columns can be sorted on.
 				switch (orderby.Field)
 				{
 					case tipo_cuenta.FieldNameConstants.ID_TIPO_CUENTA:
-						if (orderby.Ascending) query = query.OrderBy(x => x.ID_TIPO_CUENTA);
-						else query = query.OrderByDescending(x => x.ID_TIPO_CUENTA);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenBy(x => x.ID_TIPO_CUENTA) : query.OrderBy(x => x.ID_TIPO_CUENTA);
+						else query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenByDescending(x => x.ID_TIPO_CUENTA) : query.OrderByDescending(x => x.ID_TIPO_CUENTA);
+						sorted = true; break;
 					case tipo_cuenta.FieldNameConstants.TIMESPAN:
-						if (orderby.Ascending) query = query.OrderBy(x => x.TIMESPAN);
-						else query = query.OrderByDescending(x => x.TIMESPAN);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenBy(x => x.TIMESPAN) : query.OrderBy(x => x.TIMESPAN);
+						else query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenByDescending(x => x.TIMESPAN) : query.OrderByDescending(x => x.TIMESPAN);
+						sorted = true; break;
 					case tipo_cuenta.FieldNameConstants.TIPO:
-						if (orderby.Ascending) query = query.OrderBy(x => x.TIPO);
-						else query = query.OrderByDescending(x => x.TIPO);
-						break;
+						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenBy(x => x.TIPO) : query.OrderBy(x => x.TIPO);
+						else query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenByDescending(x => x.TIPO) : query.OrderByDescending(x => x.TIPO);
+						sorted = true; break;
 				}
 			}
+			if (!sorted) query = query.OrderBy(x => x.ID_TIPO_CUENTA);
 			return query.Skip((pg - 1) * pgsz).Take(pgsz).ToList();
 		}
 
