@@ -82,8 +82,8 @@ namespace QualaRel.Domain.EFDAL
 		/// <summary>
 		/// Pages titulo_cliente rows, sorted by the listed fields. Unlike the key-selector
 		/// overloads, this one does not check for null arguments. Entity Framework requires an
-		/// ordered query before Skip, so orderByList must hold at least one field this switch
-		/// knows.
+		/// ordered query before Skip, so with no field this switch knows the key orders the
+		/// rows.
 		/// </summary>
 		public static IEnumerable<QualaRel.Domain.EFDAL.Entity.titulo_cliente> GetPagedResults(this ObjectSet<QualaRel.Domain.EFDAL.Entity.titulo_cliente> item, Expression<Func<QualaRel.Domain.EFDAL.Entity.titulo_cliente, bool>> where, IEnumerable<OrderedWrapper<QualaRel.Domain.EFDAL.Entity.titulo_cliente.FieldNameConstants>> orderByList, Paging paging)
 		{
@@ -96,8 +96,10 @@ namespace QualaRel.Domain.EFDAL
 			paging.PageCount = (int)(paging.RecordCount / recordsPerPage);
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
 			var results = item.Where(where);
-			// Each entry goes through OrderBy or OrderByDescending in list order. A field value
+			// The first entry goes through OrderBy or OrderByDescending, later ones through ThenBy or
+			// ThenByDescending, in list order. A field value
 			// with no case here leaves the ordering unchanged.
+			IOrderedQueryable<QualaRel.Domain.EFDAL.Entity.titulo_cliente> ordered = null;
 			foreach(var thisField in orderByList)
 			{
 				switch (thisField.Field)
@@ -105,35 +107,36 @@ namespace QualaRel.Domain.EFDAL
 					case QualaRel.Domain.EFDAL.Entity.titulo_cliente.FieldNameConstants.ID_TITULO_CLIENTE:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.ID_TITULO_CLIENTE);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.ID_TITULO_CLIENTE) : ordered.ThenBy(x => x.ID_TITULO_CLIENTE);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.ID_TITULO_CLIENTE);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ID_TITULO_CLIENTE) : ordered.ThenByDescending(x => x.ID_TITULO_CLIENTE);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.titulo_cliente.FieldNameConstants.TIMESPAN:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.TIMESPAN);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.TIMESPAN) : ordered.ThenBy(x => x.TIMESPAN);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.TIMESPAN);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.TIMESPAN) : ordered.ThenByDescending(x => x.TIMESPAN);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.titulo_cliente.FieldNameConstants.TITULO:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.TITULO);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.TITULO) : ordered.ThenBy(x => x.TITULO);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.TITULO);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.TITULO) : ordered.ThenByDescending(x => x.TITULO);
 						}
 						break;
 				}
 			}
+		    if (ordered == null) results = results.OrderBy(x => x.ID_TITULO_CLIENTE);
 		    // The page is taken after sorting, so which rows fall on a page depends on the
 		    // ordering applied above.
 		    return results.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
@@ -191,9 +194,9 @@ namespace QualaRel.Domain.EFDAL
 		}
 
 		/// <summary>
-		/// Pages usuario rows by a list of fields. Any listed field can be a sort key, including
-		/// PASSWORD and IMAGEN. At least one known field is needed, so that Skip runs on an ordered
-		/// query.
+		/// Pages usuario rows by a list of fields. Any listed field can be a sort key,
+		/// including PASSWORD and IMAGEN. With no known field the rows are ordered by the key,
+		/// so that Skip runs on an ordered query.
 		/// </summary>
 		public static IEnumerable<QualaRel.Domain.EFDAL.Entity.usuario> GetPagedResults(this ObjectSet<QualaRel.Domain.EFDAL.Entity.usuario> item, Expression<Func<QualaRel.Domain.EFDAL.Entity.usuario, bool>> where, IEnumerable<OrderedWrapper<QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants>> orderByList, Paging paging)
 		{
@@ -207,6 +210,7 @@ namespace QualaRel.Domain.EFDAL
 			var results = item.Where(where);
 			// Fields are applied in the order listed. A value the switch does not handle is
 			// skipped without error.
+			IOrderedQueryable<QualaRel.Domain.EFDAL.Entity.usuario> ordered = null;
 			foreach(var thisField in orderByList)
 			{
 				switch (thisField.Field)
@@ -214,105 +218,106 @@ namespace QualaRel.Domain.EFDAL
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ACCESO_HOTEL:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.ACCESO_HOTEL);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.ACCESO_HOTEL) : ordered.ThenBy(x => x.ACCESO_HOTEL);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.ACCESO_HOTEL);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ACCESO_HOTEL) : ordered.ThenByDescending(x => x.ACCESO_HOTEL);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ACCESO_POS:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.ACCESO_POS);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.ACCESO_POS) : ordered.ThenBy(x => x.ACCESO_POS);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.ACCESO_POS);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ACCESO_POS) : ordered.ThenByDescending(x => x.ACCESO_POS);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ACCESO_POS_MOBILE:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.ACCESO_POS_MOBILE);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.ACCESO_POS_MOBILE) : ordered.ThenBy(x => x.ACCESO_POS_MOBILE);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.ACCESO_POS_MOBILE);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ACCESO_POS_MOBILE) : ordered.ThenByDescending(x => x.ACCESO_POS_MOBILE);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ACTIVO:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.ACTIVO);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.ACTIVO) : ordered.ThenBy(x => x.ACTIVO);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.ACTIVO);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ACTIVO) : ordered.ThenByDescending(x => x.ACTIVO);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.GRUPO:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.GRUPO);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.GRUPO) : ordered.ThenBy(x => x.GRUPO);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.GRUPO);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.GRUPO) : ordered.ThenByDescending(x => x.GRUPO);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ID_USUARIO:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.ID_USUARIO);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.ID_USUARIO) : ordered.ThenBy(x => x.ID_USUARIO);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.ID_USUARIO);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ID_USUARIO) : ordered.ThenByDescending(x => x.ID_USUARIO);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.IMAGEN:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.IMAGEN);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.IMAGEN) : ordered.ThenBy(x => x.IMAGEN);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.IMAGEN);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.IMAGEN) : ordered.ThenByDescending(x => x.IMAGEN);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.LOGIN:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.LOGIN);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.LOGIN) : ordered.ThenBy(x => x.LOGIN);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.LOGIN);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.LOGIN) : ordered.ThenByDescending(x => x.LOGIN);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.PASSWORD:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.PASSWORD);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.PASSWORD) : ordered.ThenBy(x => x.PASSWORD);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.PASSWORD);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.PASSWORD) : ordered.ThenByDescending(x => x.PASSWORD);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.TIMESPAN:
 						if (thisField.Ascending)
 						{
-		                    results = results.OrderBy(x => x.TIMESPAN);
+		                    results = ordered = ordered == null ? results.OrderBy(x => x.TIMESPAN) : ordered.ThenBy(x => x.TIMESPAN);
 						}
 						else
 						{
-		                    results = results.OrderByDescending(x => x.TIMESPAN);
+		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.TIMESPAN) : ordered.ThenByDescending(x => x.TIMESPAN);
 						}
 						break;
 				}
 			}
+		    if (ordered == null) results = results.OrderBy(x => x.ID_USUARIO);
 		    // The query runs here. A page past the end yields an empty list.
 		    return results.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
 		}
