@@ -37,6 +37,7 @@ namespace QualaRel.Domain.EFDAL
 			if ((paging.RecordCount % j) != 0) paging.PageCount++;
 
 			var query = item.Where(where);
+			bool ordered = false;
 
 			foreach(var ow in orderByList)
 			{
@@ -45,48 +46,50 @@ namespace QualaRel.Domain.EFDAL
 					case vinc_pago_cuenta.FieldNameConstants.ID_PAGO:
 						if (ow.Ascending)
 						{
-							query = query.OrderBy(x => x.ID_PAGO);
+							query = !ordered ? query.OrderBy(x => x.ID_PAGO) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenBy(x => x.ID_PAGO);
 						}
 						else
 						{
-							query = query.OrderByDescending(x => x.ID_PAGO);
+							query = !ordered ? query.OrderByDescending(x => x.ID_PAGO) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenByDescending(x => x.ID_PAGO);
 						}
 						break;
 					case vinc_pago_cuenta.FieldNameConstants.ID_PAGO_CUENTA:
 						if (ow.Ascending)
 						{
-							query = query.OrderBy(x => x.ID_PAGO_CUENTA);
+							query = !ordered ? query.OrderBy(x => x.ID_PAGO_CUENTA) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenBy(x => x.ID_PAGO_CUENTA);
 						}
 						else
 						{
-							query = query.OrderByDescending(x => x.ID_PAGO_CUENTA);
+							query = !ordered ? query.OrderByDescending(x => x.ID_PAGO_CUENTA) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenByDescending(x => x.ID_PAGO_CUENTA);
 						}
 						break;
 					case vinc_pago_cuenta.FieldNameConstants.ID_VINC_PAGO_CUENTA:
 						if (ow.Ascending)
 						{
-							query = query.OrderBy(x => x.ID_VINC_PAGO_CUENTA);
+							query = !ordered ? query.OrderBy(x => x.ID_VINC_PAGO_CUENTA) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenBy(x => x.ID_VINC_PAGO_CUENTA);
 						}
 						else
 						{
-							query = query.OrderByDescending(x => x.ID_VINC_PAGO_CUENTA);
+							query = !ordered ? query.OrderByDescending(x => x.ID_VINC_PAGO_CUENTA) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenByDescending(x => x.ID_VINC_PAGO_CUENTA);
 						}
 						break;
 					case vinc_pago_cuenta.FieldNameConstants.IMPORTE:
 						if (ow.Ascending)
 						{
-							query = query.OrderBy(x => x.IMPORTE);
+							query = !ordered ? query.OrderBy(x => x.IMPORTE) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenBy(x => x.IMPORTE);
 						}
 						else
 						{
-							query = query.OrderByDescending(x => x.IMPORTE);
+							query = !ordered ? query.OrderByDescending(x => x.IMPORTE) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenByDescending(x => x.IMPORTE);
 						}
 						break;
 					default:
-						break;
+						continue;
 				}
+				ordered = true;
 			}
 			
+			if (!ordered) query = query.OrderBy(x => x.ID_VINC_PAGO_CUENTA);
 			return query.Skip((i - 1) * j).Take(j).ToList();
 		}
 		
