@@ -70,21 +70,25 @@ namespace QualaRel.Domain.EFDAL
             var query = item.Where(where);
 
             //Do the sorting
+            var sorted = false;
             foreach (var w in orderByList)
             {
                 switch (w.Field)
                 {
                                                                                 case Entity.estado_habitacion.FieldNameConstants.ESTADO:
-                                if (w.Ascending) query = query.OrderBy(x => x.ESTADO);
-                                else query = query.OrderByDescending(x => x.ESTADO);
+                                if (w.Ascending) query = sorted ? ((IOrderedQueryable<Entity.estado_habitacion>)query).ThenBy(x => x.ESTADO) : query.OrderBy(x => x.ESTADO);
+                                else query = sorted ? ((IOrderedQueryable<Entity.estado_habitacion>)query).ThenByDescending(x => x.ESTADO) : query.OrderByDescending(x => x.ESTADO);
+                                sorted = true;
                                 break;
                                                             case Entity.estado_habitacion.FieldNameConstants.ID_EST_HAB:
-                                if (w.Ascending) query = query.OrderBy(x => x.ID_EST_HAB);
-                                else query = query.OrderByDescending(x => x.ID_EST_HAB);
+                                if (w.Ascending) query = sorted ? ((IOrderedQueryable<Entity.estado_habitacion>)query).ThenBy(x => x.ID_EST_HAB) : query.OrderBy(x => x.ID_EST_HAB);
+                                else query = sorted ? ((IOrderedQueryable<Entity.estado_habitacion>)query).ThenByDescending(x => x.ID_EST_HAB) : query.OrderByDescending(x => x.ID_EST_HAB);
+                                sorted = true;
                                 break;
                                         }
             }
 
+            if (!sorted) query = query.OrderBy(x => x.ID_EST_HAB);
             //Skip is 0 based so we need to decrement by 1
             return query.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
         }
@@ -154,21 +158,25 @@ namespace QualaRel.Domain.EFDAL
             var query = item.Where(where);
 
             //Do the sorting
+            var sorted = false;
             foreach (var w in orderByList)
             {
                 switch (w.Field)
                 {
                                                                                 case Entity.estado_reserva.FieldNameConstants.ESTADO:
-                                if (w.Ascending) query = query.OrderBy(x => x.ESTADO);
-                                else query = query.OrderByDescending(x => x.ESTADO);
+                                if (w.Ascending) query = sorted ? ((IOrderedQueryable<Entity.estado_reserva>)query).ThenBy(x => x.ESTADO) : query.OrderBy(x => x.ESTADO);
+                                else query = sorted ? ((IOrderedQueryable<Entity.estado_reserva>)query).ThenByDescending(x => x.ESTADO) : query.OrderByDescending(x => x.ESTADO);
+                                sorted = true;
                                 break;
                                                             case Entity.estado_reserva.FieldNameConstants.ID_ESTADO_RESERVA:
-                                if (w.Ascending) query = query.OrderBy(x => x.ID_ESTADO_RESERVA);
-                                else query = query.OrderByDescending(x => x.ID_ESTADO_RESERVA);
+                                if (w.Ascending) query = sorted ? ((IOrderedQueryable<Entity.estado_reserva>)query).ThenBy(x => x.ID_ESTADO_RESERVA) : query.OrderBy(x => x.ID_ESTADO_RESERVA);
+                                else query = sorted ? ((IOrderedQueryable<Entity.estado_reserva>)query).ThenByDescending(x => x.ID_ESTADO_RESERVA) : query.OrderByDescending(x => x.ID_ESTADO_RESERVA);
+                                sorted = true;
                                 break;
                                         }
             }
 
+            if (!sorted) query = query.OrderBy(x => x.ID_ESTADO_RESERVA);
             //Skip is 0 based so we need to decrement by 1
             return query.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
         }
