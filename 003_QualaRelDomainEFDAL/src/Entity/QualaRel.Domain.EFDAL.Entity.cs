@@ -1535,7 +1535,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						// The delete joins on ID_AGENCIA, so each key in #t removes at most one
 						// row here. If no keys matched, the join is empty, nothing is deleted and
 						// the count below is 0.
-						sql += "DELETE [fuente_negocio] FROM [dbo].[fuente_negocio] " + withNoLocking + "INNER JOIN #t ON [dbo].[fuente_negocio].[ID_AGENCIA] = #t.[ID_AGENCIA]\r\n";
+						sql += "DELETE [fuente_negocio] FROM [dbo].[fuente_negocio] INNER JOIN #t " + withNoLocking + "ON [dbo].[fuente_negocio].[ID_AGENCIA] = #t.[ID_AGENCIA]\r\n";
 						// @@rowcount is read right after the DELETE, so the value returned is the
 						// number of rows deleted, not the number of rows copied into #t. Any
 						// statement placed between the two would change what this reports.
