@@ -1358,9 +1358,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 						nolock = (optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty);
 						// The delete targets the table by its schema-qualified name rather than
 						// the [t0] alias, because the alias only exists inside the LINQ-generated
-						// FROM clause. The NOLOCK hint, when present, is applied here to the
-						// target table.
-						sql += "DELETE [apertura_caja] FROM [dbo].[apertura_caja] " + nolock + "INNER JOIN #t ON [dbo].[apertura_caja].[ID_APERTURA_CAJA] = #t.[ID_APERTURA_CAJA]\r\n";
+						// FROM clause. The NOLOCK hint, when present, goes on the joined #t, as the
+						// database refuses it on the target table.
+						sql += "DELETE [apertura_caja] FROM [dbo].[apertura_caja] INNER JOIN #t " + nolock + "ON [dbo].[apertura_caja].[ID_APERTURA_CAJA] = #t.[ID_APERTURA_CAJA]\r\n";
 						// @@rowcount after the DELETE is the last result the batch produces, so
 						// ExecuteScalar returns the number of rows deleted. When nothing matches,
 						// this is 0.
