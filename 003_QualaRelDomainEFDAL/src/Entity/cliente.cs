@@ -2004,11 +2004,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 						sql += System.Environment.NewLine;
 			
 						var lockTxt = string.Empty;
-						// The NOLOCK hint is placed on the delete target itself, not on the select
-						// into #t.
+						// The NOLOCK hint is placed on the joined temp table, not on the delete
+						// target itself.
 						if (optimizer.NoLocking) lockTxt = "WITH (NOLOCK) ";
 
-						sql += "DELETE [cliente] FROM [dbo].[cliente] " + lockTxt + "INNER JOIN #t ON [dbo].[cliente].[ID_CLIENTE] = #t.[ID_CLIENTE]" + System.Environment.NewLine;
+						sql += "DELETE [cliente] FROM [dbo].[cliente] INNER JOIN #t " + lockTxt + "ON [dbo].[cliente].[ID_CLIENTE] = #t.[ID_CLIENTE]" + System.Environment.NewLine;
 			
 						// The count is read straight after the DELETE, so it is the number of
 						// deleted rows, not the number copied into #t.
