@@ -75,8 +75,9 @@ namespace QualaRel.Domain.EFDAL.Entity
 			public static Int32 Comparar(String num1, String num2) {
                 if (String.IsNullOrEmpty(num1)) num1 = "0";
                 if (String.IsNullOrEmpty(num2)) num2 = "0";
-                Int32 number1 = Convert.ToInt32(num1);
-                UInt32 number2 = Convert.ToUInt32(num2);
+                Int64 number1, number2;
+                if (!Int64.TryParse(num1, out number1) || !Int64.TryParse(num2, out number2))
+                    return string.Compare(num1, num2, StringComparison.Ordinal);
 
                 if (number1 < number2)
                     return -1;
