@@ -1188,6 +1188,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 				}
 			}
 
+			if (retVal is decimal)
+			{
+				return ((double)((decimal)retVal));
+			}
+
 			return ((double)(this.GetValue(field, defaultValue)));
 		}
 
