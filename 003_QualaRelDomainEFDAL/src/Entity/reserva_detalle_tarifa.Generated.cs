@@ -1102,7 +1102,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					var locking = string.Empty;
 					if (optimizer.NoLocking)
 						locking = "WITH (NOLOCK) ";
-					sql += "DELETE [reserva_detalle_tarifa] FROM [dbo].[reserva_detalle_tarifa] " + locking + "INNER JOIN #t ON [dbo].[reserva_detalle_tarifa].[FECHA_SERVICIO] = #t.[FECHA_SERVICIO] AND [dbo].[reserva_detalle_tarifa].[ID_RESERVA_DETALLE_TARIFA] = #t.[ID_RESERVA_DETALLE_TARIFA]\r\n";
+					sql += "DELETE [reserva_detalle_tarifa] FROM [dbo].[reserva_detalle_tarifa] INNER JOIN #t " + locking + "ON [dbo].[reserva_detalle_tarifa].[FECHA_SERVICIO] = #t.[FECHA_SERVICIO] AND [dbo].[reserva_detalle_tarifa].[ID_RESERVA_DETALLE_TARIFA] = #t.[ID_RESERVA_DETALLE_TARIFA]\r\n";
 					sql += ";select @@rowcount";
 					cmd.CommandText = sql;
 					context.Connection.Open();
