@@ -634,7 +634,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						var nolockClause = string.Empty;
 						if (optimizer.NoLocking) 
 							nolockClause = "WITH (NOLOCK) ";
-						commandText += "DELETE [vinc_pago_cuenta] FROM [dbo].[vinc_pago_cuenta] " + nolockClause + "INNER JOIN #t ON [dbo].[vinc_pago_cuenta].[ID_VINC_PAGO_CUENTA] = #t.[ID_VINC_PAGO_CUENTA]" + Environment.NewLine;
+						commandText += "DELETE [vinc_pago_cuenta] FROM [dbo].[vinc_pago_cuenta] INNER JOIN #t " + nolockClause + "ON [dbo].[vinc_pago_cuenta].[ID_VINC_PAGO_CUENTA] = #t.[ID_VINC_PAGO_CUENTA]" + Environment.NewLine;
 						commandText += ";select @@rowcount";
 
 						cmd.CommandText = commandText;
