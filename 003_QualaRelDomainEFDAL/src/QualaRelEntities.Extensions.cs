@@ -100,8 +100,9 @@ namespace QualaRel.Domain.EFDAL
 
 			var query = item.Where(where);
 
-			// Each entry is applied in list order, and each call starts the ordering from the
-			// field named in that entry.
+			// Each entry is applied in list order; the first entry starts the ordering and each
+			// later entry adds its field to it.
+			System.Linq.IOrderedQueryable<QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra> ordered = null;
 			foreach (var orderedItem in orderByList)
 			{
 				// A field with no case below adds no ordering.
@@ -109,85 +110,87 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.CANTIDAD:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.CANTIDAD);
+							query = ordered = ordered == null ? query.OrderBy(x => x.CANTIDAD) : ordered.ThenBy(x => x.CANTIDAD);
 						else
-							query = query.OrderByDescending(x => x.CANTIDAD);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.CANTIDAD) : ordered.ThenByDescending(x => x.CANTIDAD);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.FECHA:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.FECHA);
+							query = ordered = ordered == null ? query.OrderBy(x => x.FECHA) : ordered.ThenBy(x => x.FECHA);
 						else
-							query = query.OrderByDescending(x => x.FECHA);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.FECHA) : ordered.ThenByDescending(x => x.FECHA);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.ID_CARGO_EXTRA:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.ID_CARGO_EXTRA);
+							query = ordered = ordered == null ? query.OrderBy(x => x.ID_CARGO_EXTRA) : ordered.ThenBy(x => x.ID_CARGO_EXTRA);
 						else
-							query = query.OrderByDescending(x => x.ID_CARGO_EXTRA);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.ID_CARGO_EXTRA) : ordered.ThenByDescending(x => x.ID_CARGO_EXTRA);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.ID_RESERVA:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.ID_RESERVA);
+							query = ordered = ordered == null ? query.OrderBy(x => x.ID_RESERVA) : ordered.ThenBy(x => x.ID_RESERVA);
 						else
-							query = query.OrderByDescending(x => x.ID_RESERVA);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.ID_RESERVA) : ordered.ThenByDescending(x => x.ID_RESERVA);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.ID_RESERVA_CARGO_EXTRA:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.ID_RESERVA_CARGO_EXTRA);
+							query = ordered = ordered == null ? query.OrderBy(x => x.ID_RESERVA_CARGO_EXTRA) : ordered.ThenBy(x => x.ID_RESERVA_CARGO_EXTRA);
 						else
-							query = query.OrderByDescending(x => x.ID_RESERVA_CARGO_EXTRA);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.ID_RESERVA_CARGO_EXTRA) : ordered.ThenByDescending(x => x.ID_RESERVA_CARGO_EXTRA);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.IMPORTE:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.IMPORTE);
+							query = ordered = ordered == null ? query.OrderBy(x => x.IMPORTE) : ordered.ThenBy(x => x.IMPORTE);
 						else
-							query = query.OrderByDescending(x => x.IMPORTE);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.IMPORTE) : ordered.ThenByDescending(x => x.IMPORTE);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.IMPUESTO:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.IMPUESTO);
+							query = ordered = ordered == null ? query.OrderBy(x => x.IMPUESTO) : ordered.ThenBy(x => x.IMPUESTO);
 						else
-							query = query.OrderByDescending(x => x.IMPUESTO);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.IMPUESTO) : ordered.ThenByDescending(x => x.IMPUESTO);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.OBSERVACIONES:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.OBSERVACIONES);
+							query = ordered = ordered == null ? query.OrderBy(x => x.OBSERVACIONES) : ordered.ThenBy(x => x.OBSERVACIONES);
 						else
-							query = query.OrderByDescending(x => x.OBSERVACIONES);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.OBSERVACIONES) : ordered.ThenByDescending(x => x.OBSERVACIONES);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.PROPINA:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.PROPINA);
+							query = ordered = ordered == null ? query.OrderBy(x => x.PROPINA) : ordered.ThenBy(x => x.PROPINA);
 						else
-							query = query.OrderByDescending(x => x.PROPINA);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.PROPINA) : ordered.ThenByDescending(x => x.PROPINA);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.SUBTOTAL:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.SUBTOTAL);
+							query = ordered = ordered == null ? query.OrderBy(x => x.SUBTOTAL) : ordered.ThenBy(x => x.SUBTOTAL);
 						else
-							query = query.OrderByDescending(x => x.SUBTOTAL);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.SUBTOTAL) : ordered.ThenByDescending(x => x.SUBTOTAL);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.TIMESPAN:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = ordered = ordered == null ? query.OrderBy(x => x.TIMESPAN) : ordered.ThenBy(x => x.TIMESPAN);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.TIMESPAN) : ordered.ThenByDescending(x => x.TIMESPAN);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.TOTAL:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.TOTAL);
+							query = ordered = ordered == null ? query.OrderBy(x => x.TOTAL) : ordered.ThenBy(x => x.TOTAL);
 						else
-							query = query.OrderByDescending(x => x.TOTAL);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.TOTAL) : ordered.ThenByDescending(x => x.TOTAL);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.TOTAL_IMPUESTO:
 						if (orderedItem.Ascending)
-							query = query.OrderBy(x => x.TOTAL_IMPUESTO);
+							query = ordered = ordered == null ? query.OrderBy(x => x.TOTAL_IMPUESTO) : ordered.ThenBy(x => x.TOTAL_IMPUESTO);
 						else
-							query = query.OrderByDescending(x => x.TOTAL_IMPUESTO);
+							query = ordered = ordered == null ? query.OrderByDescending(x => x.TOTAL_IMPUESTO) : ordered.ThenByDescending(x => x.TOTAL_IMPUESTO);
 						break;
 				}
 			}
 
+			if (ordered == null)
+				query = query.OrderBy(x => x.ID_RESERVA_CARGO_EXTRA);
 			// The same 1-based page arithmetic is used here: page 2 at 5 records per page skips 5
 			// rows and takes the next 5.
 			return query.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
