@@ -43,8 +43,9 @@ namespace QualaRel.Domain.EFDAL
 			// same rows that are paged here.
 			System.Linq.IQueryable<QualaRel.Domain.EFDAL.Entity.bloqueo_habitacion> query = item.Where(where);
 
-			// Each entry in orderByList applies its own OrderBy or OrderByDescending to the query,
-			// in list order.
+			// The first matched entry in orderByList applies OrderBy or OrderByDescending to the
+			// query, and later entries add ThenBy or ThenByDescending, in list order.
+			var ordered = false;
 			foreach (var wrapper in orderByList)
 			{
 
@@ -55,39 +56,39 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case QualaRel.Domain.EFDAL.Entity.bloqueo_habitacion.FieldNameConstants.FECHA_FIN:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.FECHA_FIN);
+							query = OrderStep(query, x => x.FECHA_FIN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_FIN);
+							query = OrderStep(query, x => x.FECHA_FIN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.bloqueo_habitacion.FieldNameConstants.FECHA_INI:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.FECHA_INI);
+							query = OrderStep(query, x => x.FECHA_INI, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_INI);
+							query = OrderStep(query, x => x.FECHA_INI, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.bloqueo_habitacion.FieldNameConstants.ID_BLOQUEO:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.ID_BLOQUEO);
+							query = OrderStep(query, x => x.ID_BLOQUEO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_BLOQUEO);
+							query = OrderStep(query, x => x.ID_BLOQUEO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.bloqueo_habitacion.FieldNameConstants.ID_HAB:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.ID_HAB);
+							query = OrderStep(query, x => x.ID_HAB, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_HAB);
+							query = OrderStep(query, x => x.ID_HAB, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.bloqueo_habitacion.FieldNameConstants.OBS_RESERVA:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.OBS_RESERVA);
+							query = OrderStep(query, x => x.OBS_RESERVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.OBS_RESERVA);
+							query = OrderStep(query, x => x.OBS_RESERVA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.bloqueo_habitacion.FieldNameConstants.TIMESPAN:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 				}
 
@@ -95,6 +96,7 @@ namespace QualaRel.Domain.EFDAL
 
 			}
 
+			if (!ordered) query = query.OrderBy(x => x.ID_BLOQUEO);
 			// Skip and Take go to the database as one page query, and ToList runs it before
 			// returning, so the caller gets loaded rows rather than a deferred query. For page 3
 			// with 10 per page, 20 rows are skipped and at most 10 are returned; with 23 rows only
@@ -174,6 +176,7 @@ namespace QualaRel.Domain.EFDAL
 
 			System.Linq.IQueryable<QualaRel.Domain.EFDAL.Entity.caja> query = item.Where(where);
 
+			var ordered = false;
 			foreach (var wrapper in orderByList)
 			{
 
@@ -183,27 +186,27 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case QualaRel.Domain.EFDAL.Entity.caja.FieldNameConstants.DESCRIPCION:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.DESCRIPCION);
+							query = OrderStep(query, x => x.DESCRIPCION, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.DESCRIPCION);
+							query = OrderStep(query, x => x.DESCRIPCION, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.caja.FieldNameConstants.ID_CAJA:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.ID_CAJA);
+							query = OrderStep(query, x => x.ID_CAJA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CAJA);
+							query = OrderStep(query, x => x.ID_CAJA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.caja.FieldNameConstants.NOMBRE:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.NOMBRE);
+							query = OrderStep(query, x => x.NOMBRE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NOMBRE);
+							query = OrderStep(query, x => x.NOMBRE, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.caja.FieldNameConstants.TIMESPAN:
 						if (wrapper.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 				}
 
@@ -211,6 +214,7 @@ namespace QualaRel.Domain.EFDAL
 
 			}
 
+			if (!ordered) query = query.OrderBy(x => x.ID_CAJA);
 			return query.Skip((index - 1) * count).Take(count).ToList();
 
 		}
