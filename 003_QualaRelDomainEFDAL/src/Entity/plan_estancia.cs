@@ -945,6 +945,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 				}
 			}
 
+			if (o is decimal)
+			{
+				return ((double)((decimal)o));
+			}
+
 			return (Double)o;
 		}
 	

@@ -1220,8 +1220,13 @@ namespace QualaRel.Domain.EFDAL.Entity
 				}
 			}
 
-			// Unboxing requires the boxed value to be exactly a double. A boxed int or decimal is
-			// not converted and throws InvalidCastException.
+			if (value is decimal)
+			{
+				return ((double)((decimal)value));
+			}
+
+			// Unboxing requires the boxed value to be exactly a double. A boxed int is not
+			// converted and throws InvalidCastException.
 			return (double)value;
 		}
 
