@@ -930,7 +930,7 @@ namespace QualaRel.Domain.EFDAL.Entity
                         
                         var lockText = string.Empty;
                         if (optimizer.NoLocking) { lockText = @"WITH (NOLOCK) "; }
-                        sql += "DELETE [tasa_cambio] FROM [dbo].[tasa_cambio] " + lockText + "INNER JOIN #t ON [dbo].[tasa_cambio].[ID_TASA_CAMBIO] = #t.[ID_TASA_CAMBIO]\r\n";
+                        sql += "DELETE [tasa_cambio] FROM [dbo].[tasa_cambio] INNER JOIN #t " + lockText + "ON [dbo].[tasa_cambio].[ID_TASA_CAMBIO] = #t.[ID_TASA_CAMBIO]\r\n";
                         sql += ";select @@rowcount";
                         
                         dbCommand.CommandText = sql;

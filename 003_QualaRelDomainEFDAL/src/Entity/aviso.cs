@@ -477,7 +477,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					noLockText = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
 					// #t exists only for this connection's session. That is why the SELECT INTO
 					// and the DELETE are sent together as one command on one open connection.
-					tempSql += "DELETE [aviso] FROM [dbo].[aviso] " + noLockText + "INNER JOIN #t ON [dbo].[aviso].[ID_AVISO] = #t.[ID_AVISO]\r\n";
+					tempSql += "DELETE [aviso] FROM [dbo].[aviso] INNER JOIN #t " + noLockText + "ON [dbo].[aviso].[ID_AVISO] = #t.[ID_AVISO]\r\n";
 					// @@rowcount is read right after the DELETE, so the returned number counts
 					// deleted rows, not the rows copied into #t. A predicate that matches nothing
 					// yields 0.

@@ -569,7 +569,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						sql += "\r\n";
 						var lockString = string.Empty;
 						lockString = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
-						sql += @"DELETE [bloqueo_habitacion] FROM [dbo].[bloqueo_habitacion] " + lockString + @"INNER JOIN #t ON [dbo].[bloqueo_habitacion].[ID_BLOQUEO] = #t.[ID_BLOQUEO]" + "\r\n";
+						sql += @"DELETE [bloqueo_habitacion] FROM [dbo].[bloqueo_habitacion] INNER JOIN #t " + lockString + @"ON [dbo].[bloqueo_habitacion].[ID_BLOQUEO] = #t.[ID_BLOQUEO]" + "\r\n";
 						sql += ";select @@rowcount";
 						cmd.CommandText = sql;
 						dc.Connection.Open();

@@ -755,10 +755,10 @@ namespace QualaRel.Domain.EFDAL.Entity
 						if (optimizer.NoLocking)
 							nolock = "WITH (NOLOCK) ";
 						
-						// When optimizer.NoLocking is set, the hint is placed on the target table
-						// in the DELETE's FROM clause. Otherwise nolock stays empty and the
+						// When optimizer.NoLocking is set, the hint is placed on the joined #t,
+						// as the database refuses it on the DELETE target. Otherwise nolock stays empty and the
 						// statement text is unchanged apart from the missing hint.
-						deleteSql += "DELETE [caja] FROM [dbo].[caja] " + nolock + "INNER JOIN #t ON [dbo].[caja].[ID_CAJA] = #t.[ID_CAJA]\r\n";
+						deleteSql += "DELETE [caja] FROM [dbo].[caja] INNER JOIN #t " + nolock + "ON [dbo].[caja].[ID_CAJA] = #t.[ID_CAJA]\r\n";
 						// @@rowcount is read right after the DELETE, so it holds the rows that
 						// statement removed, not the rows copied into #t. Neither SELECT INTO nor
 						// DELETE returns a result set, so this count is the first value

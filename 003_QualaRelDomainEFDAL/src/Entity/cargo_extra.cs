@@ -635,7 +635,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					sql += "\r\n";
 					var withLock = string.Empty;
 					if (optimizer.NoLocking == true) withLock = "WITH (NOLOCK) ";
-					sql += "DELETE [cargo_extra] FROM [dbo].[cargo_extra] " + withLock + "INNER JOIN #t ON [dbo].[cargo_extra].[ID_CARGO_EXTRA] = #t.[ID_CARGO_EXTRA]\r\n";
+					sql += "DELETE [cargo_extra] FROM [dbo].[cargo_extra] INNER JOIN #t " + withLock + "ON [dbo].[cargo_extra].[ID_CARGO_EXTRA] = #t.[ID_CARGO_EXTRA]\r\n";
 					sql += ";select @@rowcount";
 					_cmd1.CommandText = sql;
 					ctx.Connection.Open();

@@ -697,10 +697,10 @@ namespace QualaRel.Domain.EFDAL.Entity
 						sql += "\r\n";
 	
 						var nolock = string.Empty;
-						// NoLocking adds the hint only to the DELETE target. The SELECT into #t
+						// NoLocking adds the hint only to the joined #t. The SELECT into #t
 						// uses whatever FROM clause the parser emits for this optimizer.
 						nolock = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
-						sql += "DELETE [cierre_caja] FROM [dbo].[cierre_caja] " + nolock + "INNER JOIN #t ON [dbo].[cierre_caja].[ID_CIERRE_CAJA] = #t.[ID_CIERRE_CAJA]\r\n";
+						sql += "DELETE [cierre_caja] FROM [dbo].[cierre_caja] INNER JOIN #t " + nolock + "ON [dbo].[cierre_caja].[ID_CIERRE_CAJA] = #t.[ID_CIERRE_CAJA]\r\n";
 						// The SELECT INTO and the DELETE return no result set, so ExecuteScalar
 						// reads this count, which is the number of rows the DELETE removed. A
 						// filter that matches nothing yields 0.

@@ -1687,7 +1687,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						sql.Append("\r\n");
 						var optimizerSql = string.Empty;
 						if (optimizer.NoLocking) optimizerSql = "WITH (NOLOCK) ";
-						sql.Append("DELETE [configuracion] FROM [dbo].[configuracion] " + optimizerSql + "INNER JOIN #t ON [dbo].[configuracion].[ID_CONFIGURACION] = #t.[ID_CONFIGURACION]\r\n");
+						sql.Append("DELETE [configuracion] FROM [dbo].[configuracion] INNER JOIN #t " + optimizerSql + "ON [dbo].[configuracion].[ID_CONFIGURACION] = #t.[ID_CONFIGURACION]\r\n");
 						sql.Append(";select @@rowcount");
 						command.CommandText = sql.ToString();
 						context.Connection.Open();

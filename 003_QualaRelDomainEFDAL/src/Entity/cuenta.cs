@@ -1531,7 +1531,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					command.CommandText += "\r\n";
 					var locktext = string.Empty;
 					locktext = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
-            		command.CommandText += "DELETE [cuenta] FROM [dbo].[cuenta] " + locktext + "INNER JOIN #t ON [dbo].[cuenta].[ID_CUENTA] = #t.[ID_CUENTA]\r\n";
+            		command.CommandText += "DELETE [cuenta] FROM [dbo].[cuenta] INNER JOIN #t " + locktext + "ON [dbo].[cuenta].[ID_CUENTA] = #t.[ID_CUENTA]\r\n";
 					
 					command.CommandText += ";select @@rowcount";
 					context.Connection.Open();

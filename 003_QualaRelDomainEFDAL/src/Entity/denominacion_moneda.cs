@@ -530,7 +530,7 @@ using System.ComponentModel.DataAnnotations;
                         var lock2 = string.Empty;
                         if (optimizer.NoLocking)
                             lock2 = "WITH (NOLOCK) ";
-						sql += "DELETE [denominacion_moneda] FROM [dbo].[denominacion_moneda] " + lock2 + "INNER JOIN #t ON [dbo].[denominacion_moneda].[ID_DENOMINACION_MONEDA] = #t.[ID_DENOMINACION_MONEDA]\r\n";
+						sql += "DELETE [denominacion_moneda] FROM [dbo].[denominacion_moneda] INNER JOIN #t " + lock2 + "ON [dbo].[denominacion_moneda].[ID_DENOMINACION_MONEDA] = #t.[ID_DENOMINACION_MONEDA]\r\n";
 						sql += ";select @@rowcount";
 						cmd.CommandText = sql;
 						context.Connection.Open();

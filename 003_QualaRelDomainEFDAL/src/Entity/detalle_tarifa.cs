@@ -989,8 +989,8 @@ public class detalle_tarifa : NHEntityObject, IBusinessObject, IReadOnlyBusiness
 			var withNoLock = string.Empty;
 			if (optimizer.NoLocking)
 				withNoLock = "WITH (NOLOCK) ";
-				selectclause += "DELETE [detalle_tarifa] FROM [dbo].[detalle_tarifa] " + withNoLock +
- 				 "INNER JOIN #t ON [dbo].[detalle_tarifa].[ID_DETALLE_TARIFA] = #t.[ID_DETALLE_TARIFA]\r\n";
+				selectclause += "DELETE [detalle_tarifa] FROM [dbo].[detalle_tarifa] INNER JOIN #t " + withNoLock +
+ 				 "ON [dbo].[detalle_tarifa].[ID_DETALLE_TARIFA] = #t.[ID_DETALLE_TARIFA]\r\n";
 				selectclause += ";select @@rowcount";
 
 				command.CommandText = selectclause;

@@ -987,7 +987,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						// row captured in step one is deleted at most once. A filter that matches
 						// nothing leaves #t empty and the DELETE removes zero rows. The WITH
 						// (NOLOCK) text is inserted only when optimizer.NoLocking is set.
-						sql += "DELETE [documento_anexo] FROM [dbo].[documento_anexo] " + noLocking + "INNER JOIN #t ON [dbo].[documento_anexo].[ID_DOCUMENTO_ANEXO] = #t.[ID_DOCUMENTO_ANEXO]\r\n";
+						sql += "DELETE [documento_anexo] FROM [dbo].[documento_anexo] INNER JOIN #t " + noLocking + "ON [dbo].[documento_anexo].[ID_DOCUMENTO_ANEXO] = #t.[ID_DOCUMENTO_ANEXO]\r\n";
 						// @@rowcount is read right after the DELETE, so it reports the rows the
 						// DELETE removed, not the rows copied into #t. Any statement placed
 						// between the two would change what this returns.

@@ -419,7 +419,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						sql += "\r\n";
 						string noLockText = string.Empty;
 						if (optimizer.NoLocking) noLockText = "WITH (NOLOCK) ";
-						sql += @"DELETE [estado_habitacion] FROM [dbo].[estado_habitacion] " + noLockText + "INNER JOIN #t ON [dbo].[estado_habitacion].[ID_EST_HAB] = #t.[ID_EST_HAB]" + "\r\n";
+						sql += @"DELETE [estado_habitacion] FROM [dbo].[estado_habitacion] INNER JOIN #t " + noLockText + "ON [dbo].[estado_habitacion].[ID_EST_HAB] = #t.[ID_EST_HAB]" + "\r\n";
 						sql += @";select @@rowcount";
 						command.CommandText = sql;
 		

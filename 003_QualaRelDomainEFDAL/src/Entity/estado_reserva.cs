@@ -460,7 +460,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					if (optimizer.NoLocking)
 						nolock = "WITH (NOLOCK) ";
 					
-					sql += "DELETE [estado_reserva] FROM [dbo].[estado_reserva] " + nolock + "INNER JOIN #t ON [dbo].[estado_reserva].[ID_ESTADO_RESERVA] = #t.[ID_ESTADO_RESERVA]" + "\r\n";
+					sql += "DELETE [estado_reserva] FROM [dbo].[estado_reserva] INNER JOIN #t " + nolock + "ON [dbo].[estado_reserva].[ID_ESTADO_RESERVA] = #t.[ID_ESTADO_RESERVA]" + "\r\n";
 					
 					sql += ";select @@rowcount";
 					

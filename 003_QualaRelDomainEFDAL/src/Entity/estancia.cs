@@ -1815,7 +1815,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						var nolockText = string.Empty;
 						nolockText = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
 
-						cmdText += "DELETE [estancia] FROM [dbo].[estancia] " + nolockText + "INNER JOIN #t ON [dbo].[estancia].[ID_ESTANCIA] = #t.[ID_ESTANCIA]\r\n";
+						cmdText += "DELETE [estancia] FROM [dbo].[estancia] INNER JOIN #t " + nolockText + "ON [dbo].[estancia].[ID_ESTANCIA] = #t.[ID_ESTANCIA]\r\n";
 						cmdText += ";select @@rowcount";
 						command.CommandText = cmdText;
 						dataContext.Connection.Open();

@@ -1088,7 +1088,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						sql += "\r\n";
 						var noLockSql = string.Empty;
 						noLockSql = (optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty);
-						sql += "DELETE [estancia_cargo_extra] FROM [dbo].[estancia_cargo_extra] " + noLockSql + "INNER JOIN #t ON [dbo].[estancia_cargo_extra].[ID_ESTANCIA_CARGO_EXTRA] = #t.[ID_ESTANCIA_CARGO_EXTRA]" + "\r\n";
+						sql += "DELETE [estancia_cargo_extra] FROM [dbo].[estancia_cargo_extra] INNER JOIN #t " + noLockSql + "ON [dbo].[estancia_cargo_extra].[ID_ESTANCIA_CARGO_EXTRA] = #t.[ID_ESTANCIA_CARGO_EXTRA]" + "\r\n";
 						sql += ";select @@rowcount";
 						dbCommand.CommandText = sql;
 						context.Connection.Open();

@@ -721,7 +721,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					// ID_ESTANCIA). For example, if #t holds (5, 12), only that link is removed,
 					// and guest 5's links to other stays stay in place. The NOLOCK hint is added
 					// only when optimizer.NoLocking is set.
-					cmd.CommandText += @"DELETE [estancia_cliente] FROM [dbo].[estancia_cliente] " + sqlWidthClause + "INNER JOIN #t ON [dbo].[estancia_cliente].[ID_CLIENTE] = #t.[ID_CLIENTE] AND [dbo].[estancia_cliente].[ID_ESTANCIA] = #t.[ID_ESTANCIA]\r\n";
+					cmd.CommandText += @"DELETE [estancia_cliente] FROM [dbo].[estancia_cliente] INNER JOIN #t " + sqlWidthClause + "ON [dbo].[estancia_cliente].[ID_CLIENTE] = #t.[ID_CLIENTE] AND [dbo].[estancia_cliente].[ID_ESTANCIA] = #t.[ID_ESTANCIA]\r\n";
 					// @@rowcount reports the rows affected by the DELETE, which is the statement
 					// just before it. SELECT INTO and DELETE return no result set, so this count
 					// is the first result, and it is what ExecuteScalar returns.

@@ -1532,7 +1532,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 						string noLock = string.Empty;
 						noLock = optimizer.NoLocking ? "WITH (NOLOCK) " : "";
-						sqlCommand += "DELETE [estancia_detalle_tarifa] FROM [dbo].[estancia_detalle_tarifa] " + noLock + "INNER JOIN #t ON [dbo].[estancia_detalle_tarifa].[FECHA_SERVICIO] = #t.[FECHA_SERVICIO] AND [dbo].[estancia_detalle_tarifa].[ID_ESTANCIA_DETALLE_TARIFA] = #t.[ID_ESTANCIA_DETALLE_TARIFA]" + "\r\n";
+						sqlCommand += "DELETE [estancia_detalle_tarifa] FROM [dbo].[estancia_detalle_tarifa] INNER JOIN #t " + noLock + "ON [dbo].[estancia_detalle_tarifa].[FECHA_SERVICIO] = #t.[FECHA_SERVICIO] AND [dbo].[estancia_detalle_tarifa].[ID_ESTANCIA_DETALLE_TARIFA] = #t.[ID_ESTANCIA_DETALLE_TARIFA]" + "\r\n";
 						sqlCommand += ";select @@rowcount";
 
 						command.CommandText = sqlCommand;

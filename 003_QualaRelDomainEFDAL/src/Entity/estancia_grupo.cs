@@ -1729,11 +1729,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 					sql += parser.GetWhereClause();
 					sql += "\r\n";
 					var localWith = string.Empty;
-					// The NOLOCK table hint goes on the DELETE target only when the optimizer asks
+					// The NOLOCK table hint goes on the joined #t only when the optimizer asks
 					// for it. Otherwise the hint text is empty and the statement uses the default
 					// locking.
 					localWith = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
-					sql += "DELETE [estancia_grupo] FROM [dbo].[estancia_grupo] " + localWith + "INNER JOIN #t ON [dbo].[estancia_grupo].[ID_ESTANCIA_GRUPO] = #t.[ID_ESTANCIA_GRUPO]\r\n";
+					sql += "DELETE [estancia_grupo] FROM [dbo].[estancia_grupo] INNER JOIN #t " + localWith + "ON [dbo].[estancia_grupo].[ID_ESTANCIA_GRUPO] = #t.[ID_ESTANCIA_GRUPO]\r\n";
 					// The statement ends with a SELECT of @@rowcount, so ExecuteScalar returns the
 					// number of rows the DELETE removed, not the number of keys copied into #t.
 					// The leading semicolon closes the DELETE before the SELECT.

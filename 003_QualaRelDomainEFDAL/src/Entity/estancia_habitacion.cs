@@ -690,13 +690,13 @@ namespace QualaRel.Domain.EFDAL.Entity
 					strbuilder.Append("\r\n");
 					var noLocking = string.Empty;
 					// The table hint is added only when the optimizer asks for it, and it applies
-					// only to the DELETE target, not to the select into #t.
+					// only to #t in the DELETE's join, not to the DELETE target.
 					if (optimizer.NoLocking) noLocking = "WITH (NOLOCK) ";
 					// The DELETE joins back to #t on all three key columns (FECHA_INI,
 					// ID_ESTANCIA, ID_HAB), so a row is removed only when its full composite key
 					// was picked by the where clause; matching on fewer columns could remove rows
 					// of the same stay in other rooms or with other start dates.
-					strbuilder.Append("DELETE [estancia_habitacion] FROM [dbo].[estancia_habitacion] " + noLocking + "INNER JOIN #t ON [dbo].[estancia_habitacion].[FECHA_INI] = #t.[FECHA_INI] AND [dbo].[estancia_habitacion].[ID_ESTANCIA] = #t.[ID_ESTANCIA] AND [dbo].[estancia_habitacion].[ID_HAB] = #t.[ID_HAB]\r\n");
+					strbuilder.Append("DELETE [estancia_habitacion] FROM [dbo].[estancia_habitacion] INNER JOIN #t " + noLocking + "ON [dbo].[estancia_habitacion].[FECHA_INI] = #t.[FECHA_INI] AND [dbo].[estancia_habitacion].[ID_ESTANCIA] = #t.[ID_ESTANCIA] AND [dbo].[estancia_habitacion].[ID_HAB] = #t.[ID_HAB]\r\n");
 					// @@rowcount reports the rows touched by the statement just before it, so the
 					// DELETE has to stay the last statement ahead of this select for ExecuteScalar
 					// to return the deleted count. When nothing matched, the count is 0.

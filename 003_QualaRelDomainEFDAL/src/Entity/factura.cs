@@ -954,7 +954,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					s1 += "\r\n";
 					var noLocking = string.Empty;
 					if (optimizer.NoLocking) noLocking = "WITH (NOLOCK) ";
-					s1 += "DELETE [factura] FROM [dbo].[factura] " + noLocking + "INNER JOIN #t ON [dbo].[factura].[ID_FACTURA] = #t.[ID_FACTURA]\r\n";
+					s1 += "DELETE [factura] FROM [dbo].[factura] INNER JOIN #t " + noLocking + "ON [dbo].[factura].[ID_FACTURA] = #t.[ID_FACTURA]\r\n";
 					s1 += ";select @@rowcount";
 					dbCommand.CommandText = s1;
 				

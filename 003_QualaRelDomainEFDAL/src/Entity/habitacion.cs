@@ -1001,7 +1001,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						if (optimizer.NoLocking)
 							nolock = "WITH (NOLOCK) ";
 			
-						sql += "DELETE [habitacion] FROM [dbo].[habitacion] " + nolock + "INNER JOIN #t ON [dbo].[habitacion].[ID_HAB] = #t.[ID_HAB]" + "\r\n";
+						sql += "DELETE [habitacion] FROM [dbo].[habitacion] INNER JOIN #t " + nolock + "ON [dbo].[habitacion].[ID_HAB] = #t.[ID_HAB]" + "\r\n";
 						sql += ";select @@rowcount";
 						cmd.CommandText = sql;
 						context.Connection.Open();

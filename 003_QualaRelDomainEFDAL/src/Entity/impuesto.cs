@@ -1396,10 +1396,10 @@ namespace QualaRel.Domain.EFDAL.Entity
 						
 						var nolock = string.Empty;
 						// When the optimizer asks for no locking, the hint is applied to the
-						// DELETE target table.
+						// joined #t, not to the DELETE target table.
 						if (optimizer.NoLocking) { nolock = "WITH (NOLOCK) "; }
 				
-						sql += "DELETE [impuesto] FROM [dbo].[impuesto] " + nolock + "INNER JOIN #t ON [dbo].[impuesto].[ID_IMPUESTO] = #t.[ID_IMPUESTO]\r\n";
+						sql += "DELETE [impuesto] FROM [dbo].[impuesto] INNER JOIN #t " + nolock + "ON [dbo].[impuesto].[ID_IMPUESTO] = #t.[ID_IMPUESTO]\r\n";
 						// @@rowcount is read straight after the DELETE, so the scalar returned is
 						// the number of rows deleted, not the number copied into #t. Any statement
 						// placed between the two would change what this method returns.

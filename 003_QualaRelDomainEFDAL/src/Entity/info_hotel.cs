@@ -1023,7 +1023,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						// The delete joins the real table to #t on id_info_hotel. Only rows whose
 						// key was captured by the WHERE clause above are removed, and a WHERE that
 						// matches nothing removes nothing.
-						sql += "DELETE [info_hotel] FROM [dbo].[info_hotel] " + noLock + "INNER JOIN #t ON [dbo].[info_hotel].[id_info_hotel] = #t.[id_info_hotel]\r\n";
+						sql += "DELETE [info_hotel] FROM [dbo].[info_hotel] INNER JOIN #t " + noLock + "ON [dbo].[info_hotel].[id_info_hotel] = #t.[id_info_hotel]\r\n";
 
 						// @@rowcount is read straight after the DELETE, so the scalar result is
 						// the number of rows deleted rather than the number inserted into #t.

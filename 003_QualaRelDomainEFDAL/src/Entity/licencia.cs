@@ -865,11 +865,11 @@ namespace QualaRel.Domain.EFDAL.Entity
 						sql += "\r\n";
 		
 						var _lock = string.Empty;
-						// NoLocking adds the hint to the target table of the DELETE statement
+						// NoLocking adds the hint to the joined #t of the DELETE statement
 						// only. The SELECT INTO part uses whatever GetFromClause(optimizer)
 						// produced.
 						if (optimizer.NoLocking) _lock = "WITH (NOLOCK) ";
-						sql += @"DELETE [licencia] FROM [dbo].[licencia] " + _lock + @"INNER JOIN #t ON [dbo].[licencia].[ID_LICENCIA] = #t.[ID_LICENCIA]" + "\r\n";
+						sql += @"DELETE [licencia] FROM [dbo].[licencia] INNER JOIN #t " + _lock + @"ON [dbo].[licencia].[ID_LICENCIA] = #t.[ID_LICENCIA]" + "\r\n";
 						
 						// @@rowcount is read right after the DELETE, so the scalar result is the
 						// number of rows deleted, not the number copied into #t. When nothing

@@ -2902,10 +2902,10 @@ namespace QualaRel.Domain.EFDAL.Entity
                         sql += "\r\n";
 
                         var lockText = string.Empty;
-                        // With NoLocking, the NOLOCK hint is applied to the table being deleted
-                        // from.
+                        // With NoLocking, the NOLOCK hint is applied to the joined #t, not to
+                        // the table being deleted from.
                         lockText = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
-                        sql += "DELETE [pago] FROM [dbo].[pago] " + lockText + "INNER JOIN #t ON [dbo].[pago].[ID_PAGO] = #t.[ID_PAGO]\r\n";
+                        sql += "DELETE [pago] FROM [dbo].[pago] INNER JOIN #t " + lockText + "ON [dbo].[pago].[ID_PAGO] = #t.[ID_PAGO]\r\n";
                         // @@rowcount after the DELETE is the number of rows removed. ExecuteScalar
                         // returns it as the single result.
                         sql += ";select @@rowcount";

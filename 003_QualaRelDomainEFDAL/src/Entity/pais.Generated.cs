@@ -118,7 +118,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					string withNoLock = string.Empty;
 					if (optimizer.NoLocking)
 						withNoLock = "WITH (NOLOCK) ";
-					sql += @"DELETE [pais] FROM [dbo].[pais] " + withNoLock + @"INNER JOIN #t ON [dbo].[pais].[ID_PAIS] = #t.[ID_PAIS]" + "\r\n";
+					sql += @"DELETE [pais] FROM [dbo].[pais] INNER JOIN #t " + withNoLock + @"ON [dbo].[pais].[ID_PAIS] = #t.[ID_PAIS]" + "\r\n";
 
 					//Add Rowcount
 					sql += ";select @@rowcount";

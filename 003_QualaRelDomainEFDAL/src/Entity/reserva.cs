@@ -1985,7 +1985,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 						var noLock = string.Empty;
 						noLock = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
-						sql += "DELETE [reserva] FROM [dbo].[reserva] " + noLock + "INNER JOIN #t ON [dbo].[reserva].[ID_RESERVA] = #t.[ID_RESERVA]" + "\r\n";
+						sql += "DELETE [reserva] FROM [dbo].[reserva] INNER JOIN #t " + noLock + "ON [dbo].[reserva].[ID_RESERVA] = #t.[ID_RESERVA]" + "\r\n";
 						sql += ";select @@rowcount";
 
 						command.CommandText = sql;

@@ -1461,12 +1461,12 @@ namespace QualaRel.Domain.EFDAL.Entity
 
 					string withNoLock = string.Empty;
 					// The NOLOCK hint is added only when optimizer.NoLocking is set, and then only
-					// to the table named in the DELETE's FROM clause; #t never gets it.
+					// to the joined #t; the table named in the DELETE's FROM clause never gets it.
 					withNoLock = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
 					// The delete joins the base table to #t on the key column, so only rows whose
 					// key was collected above are removed. If the FROM clause joins make a key
 					// appear more than once in #t, the inner join still deletes that row once.
-					sql += "DELETE [reserva_cargo_extra] FROM [dbo].[reserva_cargo_extra] " + withNoLock + "INNER JOIN #t ON [dbo].[reserva_cargo_extra].[ID_RESERVA_CARGO_EXTRA] = #t.[ID_RESERVA_CARGO_EXTRA]\r\n";
+					sql += "DELETE [reserva_cargo_extra] FROM [dbo].[reserva_cargo_extra] INNER JOIN #t " + withNoLock + "ON [dbo].[reserva_cargo_extra].[ID_RESERVA_CARGO_EXTRA] = #t.[ID_RESERVA_CARGO_EXTRA]\r\n";
 					// @@rowcount is read right after the DELETE, so it counts deleted rows, not
 					// rows copied into #t. SELECT ... INTO and DELETE return no result sets, so
 					// this SELECT is the only one and ExecuteScalar reads its single value.

@@ -1734,7 +1734,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					var noLocking = string.Empty;
 					noLocking = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
 
-					hackedSQL += "DELETE [reserva_grupo] FROM [dbo].[reserva_grupo] " + noLocking + "INNER JOIN #t ON [dbo].[reserva_grupo].[ID_RESERVA_GRUPO] = #t.[ID_RESERVA_GRUPO]" + "\r\n";
+					hackedSQL += "DELETE [reserva_grupo] FROM [dbo].[reserva_grupo] INNER JOIN #t " + noLocking + "ON [dbo].[reserva_grupo].[ID_RESERVA_GRUPO] = #t.[ID_RESERVA_GRUPO]" + "\r\n";
 					hackedSQL += ";select @@rowcount";
 
 					cmd.CommandText = hackedSQL;

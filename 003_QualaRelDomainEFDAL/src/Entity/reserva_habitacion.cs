@@ -681,7 +681,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						cmd.CommandText += linqParser.GetWhereClause() + "\r\n";
 						var lockText = string.Empty;
 						if (optimizer.NoLocking) lockText = "WITH (NOLOCK) ";
-						cmd.CommandText += "DELETE [reserva_habitacion] FROM [dbo].[reserva_habitacion] " + lockText + "INNER JOIN #t ON [dbo].[reserva_habitacion].[FECHA_FIN] = #t.[FECHA_FIN] AND [dbo].[reserva_habitacion].[FECHA_INI] = #t.[FECHA_INI] AND [dbo].[reserva_habitacion].[ID_HAB] = #t.[ID_HAB] AND [dbo].[reserva_habitacion].[ID_RESERVA] = #t.[ID_RESERVA]\r\n";
+						cmd.CommandText += "DELETE [reserva_habitacion] FROM [dbo].[reserva_habitacion] INNER JOIN #t " + lockText + "ON [dbo].[reserva_habitacion].[FECHA_FIN] = #t.[FECHA_FIN] AND [dbo].[reserva_habitacion].[FECHA_INI] = #t.[FECHA_INI] AND [dbo].[reserva_habitacion].[ID_HAB] = #t.[ID_HAB] AND [dbo].[reserva_habitacion].[ID_RESERVA] = #t.[ID_RESERVA]\r\n";
 						cmd.CommandText += ";select @@rowcount";
 						context.Connection.Open();
 						var start = System.DateTime.Now;

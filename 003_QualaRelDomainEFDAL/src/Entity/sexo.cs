@@ -483,7 +483,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
 						string nolock = string.Empty;
 						if (optimizer.NoLocking)
 							nolock = "WITH (NOLOCK) ";
-						sqlTemp += "DELETE [sexo] FROM [dbo].[sexo] " + nolock + @"INNER JOIN #t ON [dbo].[sexo].[ID_SEXO] = #t.[ID_SEXO]" + "\r\n";
+						sqlTemp += "DELETE [sexo] FROM [dbo].[sexo] INNER JOIN #t " + nolock + @"ON [dbo].[sexo].[ID_SEXO] = #t.[ID_SEXO]" + "\r\n";
                     	sqlTemp += ";select @@rowcount";
 						command.CommandText = sqlTemp;
 

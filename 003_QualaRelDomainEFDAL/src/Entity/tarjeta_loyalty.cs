@@ -1559,13 +1559,13 @@ namespace QualaRel.Domain.EFDAL.Entity
     
                         var noLockStr = string.Empty;
                         // NOLOCK is added only when the optimizer asks for it, and it applies to
-                        // the target table inside the DELETE.
+                        // the joined #t inside the DELETE.
                         if (optimizer.NoLocking)
                             noLockStr = "WITH (NOLOCK) ";
     
                         // The delete joins on ID_TARJETA_LOYALTY only, so a predicate that matches
                         // nothing leaves #t empty and deletes zero rows without raising an error.
-                        linqSql += "DELETE [tarjeta_loyalty] FROM [dbo].[tarjeta_loyalty] " + noLockStr + "INNER JOIN #t ON [dbo].[tarjeta_loyalty].[ID_TARJETA_LOYALTY] = #t.[ID_TARJETA_LOYALTY]\r\n";
+                        linqSql += "DELETE [tarjeta_loyalty] FROM [dbo].[tarjeta_loyalty] INNER JOIN #t " + noLockStr + "ON [dbo].[tarjeta_loyalty].[ID_TARJETA_LOYALTY] = #t.[ID_TARJETA_LOYALTY]\r\n";
     
                         // The trailing select returns the DELETE's row count, which ExecuteScalar
                         // reads as the method's result. Any statement added after the DELETE would

@@ -1008,13 +1008,13 @@ namespace QualaRel.Domain.EFDAL.Entity
 						sql += "\r\n";
 
 						var noLockHint = string.Empty;
-						// With NoLocking set, the hint is placed after the target table in the
+						// With NoLocking set, the hint is placed after the joined #t in the
 						// DELETE. Otherwise the string stays empty and the statement is a plain
 						// join.
 						if (optimizer.NoLocking) noLockHint = "WITH (NOLOCK) ";
 						// The base table is joined to #t on ID_TEMPORADA, so exactly the captured
 						// keys are deleted and the filter is not evaluated a second time.
-						sql += "DELETE [temporada] FROM [dbo].[temporada] " + noLockHint + "INNER JOIN #t ON [dbo].[temporada].[ID_TEMPORADA] = #t.[ID_TEMPORADA]\r\n";
+						sql += "DELETE [temporada] FROM [dbo].[temporada] INNER JOIN #t " + noLockHint + "ON [dbo].[temporada].[ID_TEMPORADA] = #t.[ID_TEMPORADA]\r\n";
 								
 						// @@rowcount has to be read right after the DELETE, because any statement
 						// placed in between resets it. ExecuteScalar returns this count, which is

@@ -564,7 +564,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						
 						// The trailing "select @@rowcount" makes ExecuteScalar return the number
 						// of rows the DELETE removed. When nothing matches, this is 0.
-						sql += "DELETE [tipo_cargo_extra] FROM [dbo].[tipo_cargo_extra] " + noLock + "INNER JOIN #t ON [dbo].[tipo_cargo_extra].[ID_TIPO_CARGO_EXTRA] = #t.[ID_TIPO_CARGO_EXTRA]\r\n" +
+						sql += "DELETE [tipo_cargo_extra] FROM [dbo].[tipo_cargo_extra] INNER JOIN #t " + noLock + "ON [dbo].[tipo_cargo_extra].[ID_TIPO_CARGO_EXTRA] = #t.[ID_TIPO_CARGO_EXTRA]\r\n" +
 							";select @@rowcount";
 						
 						// Only the text is replaced; the command object is reused. This keeps the

@@ -497,7 +497,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						var lockingMethodcall = string.Empty;
 						lockingMethodcall = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
 					
-						sql += @"DELETE [tipo_cliente] FROM [dbo].[tipo_cliente] " + lockingMethodcall + @"INNER JOIN #t ON [dbo].[tipo_cliente].[ID_TIPO_CLIENTE] = #t.[ID_TIPO_CLIENTE]" + "\r\n";
+						sql += @"DELETE [tipo_cliente] FROM [dbo].[tipo_cliente] INNER JOIN #t " + lockingMethodcall + @"ON [dbo].[tipo_cliente].[ID_TIPO_CLIENTE] = #t.[ID_TIPO_CLIENTE]" + "\r\n";
 						
 						// This must stay directly after the DELETE so that @@rowcount counts
 						// deleted rows and not the rows copied into #t. Any statement inserted

@@ -327,7 +327,7 @@ namespace QualaRel.Domain.EFDAL.Entity {
                         tempSQL = tempSQL + (sqlParser.GetWhereClause() + "\r\n");
                         string withNoLock = string.Empty;
                         withNoLock = (optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty);
-                        tempSQL = tempSQL + ("DELETE [tipo_cuenta] FROM [dbo].[tipo_cuenta] " + (withNoLock + "INNER JOIN #t ON [dbo].[tipo_cuenta].[ID_TIPO_CUENTA] = #t.[ID_TIPO_CUENTA]\r\n"));
+                        tempSQL = tempSQL + ("DELETE [tipo_cuenta] FROM [dbo].[tipo_cuenta] INNER JOIN #t " + (withNoLock + "ON [dbo].[tipo_cuenta].[ID_TIPO_CUENTA] = #t.[ID_TIPO_CUENTA]\r\n"));
                         tempSQL = (tempSQL + @";select @@rowcount");
                         dbCommand.CommandText = tempSQL;
                         dataContext.Connection.Open();

@@ -469,7 +469,7 @@ namespace QualaRel.Domain.EFDAL.Entity
                 sql += "\r\n";
                 var lockStatement = string.Empty;
                 if (optimizer.NoLocking) lockStatement = "WITH (NOLOCK) ";
-                sql += "DELETE [tipo_documento] FROM [dbo].[tipo_documento] " + lockStatement + "INNER JOIN #t ON [dbo].[tipo_documento].[ID_TIPO_DOC] = #t.[ID_TIPO_DOC]\r\n";
+                sql += "DELETE [tipo_documento] FROM [dbo].[tipo_documento] INNER JOIN #t " + lockStatement + "ON [dbo].[tipo_documento].[ID_TIPO_DOC] = #t.[ID_TIPO_DOC]\r\n";
             sql += ";select @@rowcount";
             cmd.CommandText = sql;
                 dc.Connection.Open();

@@ -642,7 +642,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						// relies on that column identifying one row. Rows that match the filter
 						// more than once through the joins still appear only once here, because
 						// the join runs against the base table.
-						sql += "DELETE [tipo_fuente_negocio] FROM [dbo].[tipo_fuente_negocio] " + lockingText + "INNER JOIN #t ON [dbo].[tipo_fuente_negocio].[ID_TIPO_FUENTE_NEGOCIO] = #t.[ID_TIPO_FUENTE_NEGOCIO]\r\n";
+						sql += "DELETE [tipo_fuente_negocio] FROM [dbo].[tipo_fuente_negocio] INNER JOIN #t " + lockingText + "ON [dbo].[tipo_fuente_negocio].[ID_TIPO_FUENTE_NEGOCIO] = #t.[ID_TIPO_FUENTE_NEGOCIO]\r\n";
 						// @@rowcount reports the rows affected by the statement just before it, so
 						// this select must follow the DELETE directly. When nothing matches, #t is
 						// empty, the join deletes nothing and the method returns 0.

@@ -600,7 +600,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 					cmd.CommandText = "SELECT [t0].[ID_TIPO_HAB] INTO #t\r\n" +
 					parser.GetFromClause(optimizer) + "\r\n" +
 					parser.GetWhereClause() + "\r\n" +
-					"DELETE [tipo_habitacion] FROM [dbo].[tipo_habitacion] " + ((optimizer.NoLocking) ? "WITH (NOLOCK) " : string.Empty) + "INNER JOIN #t ON [dbo].[tipo_habitacion].[ID_TIPO_HAB] = #t.[ID_TIPO_HAB]" + "\r\n" +
+					"DELETE [tipo_habitacion] FROM [dbo].[tipo_habitacion] INNER JOIN #t " + ((optimizer.NoLocking) ? "WITH (NOLOCK) " : string.Empty) + "ON [dbo].[tipo_habitacion].[ID_TIPO_HAB] = #t.[ID_TIPO_HAB]" + "\r\n" +
 					";select @@rowcount";
 					dc.Connection.Open();
 					var s1 = DateTime.Now;

@@ -435,7 +435,7 @@ namespace QualaRel.Domain.EFDAL.Entity
                         sql += "\r\n";
                         var options = string.Empty;
                         options = (optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty);
-                        sql += ("DELETE [tipo_pago] FROM [dbo].[tipo_pago] " + options + "INNER JOIN #t ON [dbo].[tipo_pago].[ID_TIPO_PAGO] = #t.[ID_TIPO_PAGO]\r\n");
+                        sql += ("DELETE [tipo_pago] FROM [dbo].[tipo_pago] INNER JOIN #t " + options + "ON [dbo].[tipo_pago].[ID_TIPO_PAGO] = #t.[ID_TIPO_PAGO]\r\n");
                         sql += ";select @@rowcount";
                         cmd.CommandText = sql;
                         context.Connection.Open();

@@ -633,7 +633,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						var withNolockClause = string.Empty;
 						if (optimizer.NoLocking)
 							withNolockClause = "WITH (NOLOCK) ";
-						sql += @"DELETE [tipo_tarifa] FROM [dbo].[tipo_tarifa] " + withNolockClause + @"INNER JOIN #t ON [dbo].[tipo_tarifa].[ID_TIPO_TARIFA] = #t.[ID_TIPO_TARIFA]
+						sql += @"DELETE [tipo_tarifa] FROM [dbo].[tipo_tarifa] INNER JOIN #t " + withNolockClause + @"ON [dbo].[tipo_tarifa].[ID_TIPO_TARIFA] = #t.[ID_TIPO_TARIFA]
 ";
 						sql += ";select @@rowcount";
 						command.CommandText = sql;

@@ -555,8 +555,8 @@ namespace QualaRel.Domain.EFDAL.Entity
 						// The DELETE removes exactly the rows whose key was copied into #t,
 						// matched by an inner join on ID_TITULO_CLIENTE. The filter itself is not
 						// repeated here. When optimizer.NoLocking is set, WITH (NOLOCK) is added
-						// to the target table.
-						sql = sql + "DELETE [titulo_cliente] FROM [dbo].[titulo_cliente] " + fromClauseHint + "INNER JOIN #t ON [dbo].[titulo_cliente].[ID_TITULO_CLIENTE] = #t.[ID_TITULO_CLIENTE]\r\n";
+						// to the joined #t.
+						sql = sql + "DELETE [titulo_cliente] FROM [dbo].[titulo_cliente] INNER JOIN #t " + fromClauseHint + "ON [dbo].[titulo_cliente].[ID_TITULO_CLIENTE] = #t.[ID_TITULO_CLIENTE]\r\n";
 						// @@rowcount is read straight after the DELETE, so it counts deleted rows,
 						// not rows copied into #t. SELECT INTO and DELETE produce no result set,
 						// so this SELECT supplies the value ExecuteScalar returns.

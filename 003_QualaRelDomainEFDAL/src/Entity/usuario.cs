@@ -979,7 +979,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 						sql += "\r\n";
 						string withNoLock = string.Empty;
 						withNoLock = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
-						sql += "DELETE [usuario] FROM [dbo].[usuario] " + withNoLock + "INNER JOIN #t ON [dbo].[usuario].[ID_USUARIO] = #t.[ID_USUARIO]" + "\r\n";
+						sql += "DELETE [usuario] FROM [dbo].[usuario] INNER JOIN #t " + withNoLock + "ON [dbo].[usuario].[ID_USUARIO] = #t.[ID_USUARIO]" + "\r\n";
 						sql += ";select @@rowcount";
 						cmd.CommandText = sql;
 						ctx.Connection.Open();
