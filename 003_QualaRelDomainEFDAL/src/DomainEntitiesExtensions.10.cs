@@ -75,9 +75,11 @@ namespace QualaRel.Domain.EFDAL
 
 			IQueryable<QualaRel.Domain.EFDAL.Entity.apertura_caja> result = item.Where(where);
 
-			// Each field in the list calls OrderBy or OrderByDescending, not ThenBy. If the list
-			// is empty, the query stays unsorted, and LINQ to Entities then rejects the Skip
-			// below.
+			var sorted = false;
+			// The first recognised field calls OrderBy or OrderByDescending and each later one
+			// ThenBy or ThenByDescending, so earlier entries lead and later ones break ties. If
+			// the list is empty, the query is ordered by the key, as LINQ to Entities rejects
+			// Skip on unsorted input.
 			foreach (var ordered in orderByList)
 			{
 
@@ -87,108 +89,108 @@ namespace QualaRel.Domain.EFDAL
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.ABIERTA:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.ABIERTA);
+							result = OrderStep(result, x=>x.ABIERTA, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.ABIERTA);
+							result = OrderStep(result, x=>x.ABIERTA, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.APP:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.APP);
+							result = OrderStep(result, x=>x.APP, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.APP);
+							result = OrderStep(result, x=>x.APP, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.CANTIDAD_CIERRE:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.CANTIDAD_CIERRE);
+							result = OrderStep(result, x=>x.CANTIDAD_CIERRE, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.CANTIDAD_CIERRE);
+							result = OrderStep(result, x=>x.CANTIDAD_CIERRE, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.CANTIDAD_FINAL:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.CANTIDAD_FINAL);
+							result = OrderStep(result, x=>x.CANTIDAD_FINAL, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.CANTIDAD_FINAL);
+							result = OrderStep(result, x=>x.CANTIDAD_FINAL, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.CANTIDAD_INICIAL:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.CANTIDAD_INICIAL);
+							result = OrderStep(result, x=>x.CANTIDAD_INICIAL, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.CANTIDAD_INICIAL);
+							result = OrderStep(result, x=>x.CANTIDAD_INICIAL, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.FECHA_APERTURA:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.FECHA_APERTURA);
+							result = OrderStep(result, x=>x.FECHA_APERTURA, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.FECHA_APERTURA);
+							result = OrderStep(result, x=>x.FECHA_APERTURA, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.FECHA_CIERRE:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.FECHA_CIERRE);
+							result = OrderStep(result, x=>x.FECHA_CIERRE, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.FECHA_CIERRE);
+							result = OrderStep(result, x=>x.FECHA_CIERRE, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.ID_APERTURA_CAJA:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.ID_APERTURA_CAJA);
+							result = OrderStep(result, x=>x.ID_APERTURA_CAJA, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.ID_APERTURA_CAJA);
+							result = OrderStep(result, x=>x.ID_APERTURA_CAJA, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.ID_CAJA:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.ID_CAJA);
+							result = OrderStep(result, x=>x.ID_CAJA, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.ID_CAJA);
+							result = OrderStep(result, x=>x.ID_CAJA, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.ID_USUARIO:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.ID_USUARIO);
+							result = OrderStep(result, x=>x.ID_USUARIO, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.ID_USUARIO);
+							result = OrderStep(result, x=>x.ID_USUARIO, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.TIMESPAN:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.TIMESPAN);
+							result = OrderStep(result, x=>x.TIMESPAN, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.TIMESPAN);
+							result = OrderStep(result, x=>x.TIMESPAN, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.apertura_caja.FieldNameConstants.USUARIO:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.USUARIO);
+							result = OrderStep(result, x=>x.USUARIO, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.USUARIO);
+							result = OrderStep(result, x=>x.USUARIO, false, ref sorted);
 
 						break;
 
@@ -196,6 +198,7 @@ namespace QualaRel.Domain.EFDAL
 
 			}
 
+			if (!sorted) result = result.OrderBy(x => x.ID_APERTURA_CAJA);
 			// ToList runs the page query immediately, so the returned list is fully loaded and
 			// does not query the database again when enumerated.
 			return result.Skip((pageIndex - 1) * rpp).Take(rpp).ToList();
@@ -275,8 +278,9 @@ namespace QualaRel.Domain.EFDAL
 
 			IQueryable<QualaRel.Domain.EFDAL.Entity.aviso> result = item.Where(where);
 
-			// As in the other list overload, each field replaces the previous sort rather than
-			// adding a tie-breaker.
+			var sorted = false;
+			// As in the other list overload, the first field sets the sort and each later field
+			// adds a tie-breaker.
 			foreach (var ordered in orderByList)
 			{
 
@@ -286,27 +290,27 @@ namespace QualaRel.Domain.EFDAL
 					case QualaRel.Domain.EFDAL.Entity.aviso.FieldNameConstants.AVISO_PARA:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.AVISO_PARA);
+							result = OrderStep(result, x=>x.AVISO_PARA, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.AVISO_PARA);
+							result = OrderStep(result, x=>x.AVISO_PARA, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.aviso.FieldNameConstants.ID_AVISO:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.ID_AVISO);
+							result = OrderStep(result, x=>x.ID_AVISO, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.ID_AVISO);
+							result = OrderStep(result, x=>x.ID_AVISO, false, ref sorted);
 
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.aviso.FieldNameConstants.NOTICE:
 
 						if (ordered.Ascending)
-							result = result.OrderBy(x=>x.NOTICE);
+							result = OrderStep(result, x=>x.NOTICE, true, ref sorted);
 						else
-							result = result.OrderByDescending(x=>x.NOTICE);
+							result = OrderStep(result, x=>x.NOTICE, false, ref sorted);
 
 						break;
 
@@ -314,6 +318,7 @@ namespace QualaRel.Domain.EFDAL
 
 			}
 
+			if (!sorted) result = result.OrderBy(x => x.ID_AVISO);
 			// The list is materialized here; the page index and size were clamped to at least 1
 			// above.
 			return result.Skip((pageIndex - 1) * rpp).Take(rpp).ToList();

@@ -44,66 +44,69 @@ namespace QualaRel.Domain.EFDAL
 			//Filter based on the 'where' lambda
 			var tempResults = item.Where(where);
 
+			var ordered = false;
 			//Look at each 'order by' that has been passed in
 			foreach (var orderItem in orderByList)
 			{
-				// Each match calls OrderBy, not ThenBy, so it replaces the earlier ordering and
-				// the last recognised field in the list decides the sort. Fields with no case here
-				// are passed over. LINQ to Entities accepts Skip only on sorted input, so the list
-				// should hold at least one recognised field.
+				// The first recognised field calls OrderBy or OrderByDescending and each later
+				// one ThenBy or ThenByDescending, so earlier entries lead and later ones break
+				// ties. Fields with no case here are passed over. With no recognised field, the
+				// query is ordered by the key, as LINQ to Entities accepts Skip only on sorted
+				// input.
 				switch (orderItem.Field)
 				{
 					case cargo_extra.FieldNameConstants.DESCRIPCION:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.DESCRIPCION);
+							tempResults = OrderStep(tempResults, x => x.DESCRIPCION, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.DESCRIPCION);
+							tempResults = OrderStep(tempResults, x => x.DESCRIPCION, false, ref ordered);
 						break;
 					case cargo_extra.FieldNameConstants.ID_CARGO_EXTRA:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.ID_CARGO_EXTRA);
+							tempResults = OrderStep(tempResults, x => x.ID_CARGO_EXTRA, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.ID_CARGO_EXTRA);
+							tempResults = OrderStep(tempResults, x => x.ID_CARGO_EXTRA, false, ref ordered);
 						break;
 					case cargo_extra.FieldNameConstants.ID_TIPO_CARGO_EXTRA:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.ID_TIPO_CARGO_EXTRA);
+							tempResults = OrderStep(tempResults, x => x.ID_TIPO_CARGO_EXTRA, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.ID_TIPO_CARGO_EXTRA);
+							tempResults = OrderStep(tempResults, x => x.ID_TIPO_CARGO_EXTRA, false, ref ordered);
 						break;
 					case cargo_extra.FieldNameConstants.IMPUESTO:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.IMPUESTO);
+							tempResults = OrderStep(tempResults, x => x.IMPUESTO, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.IMPUESTO);
+							tempResults = OrderStep(tempResults, x => x.IMPUESTO, false, ref ordered);
 						break;
 					case cargo_extra.FieldNameConstants.NOMBRE:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.NOMBRE);
+							tempResults = OrderStep(tempResults, x => x.NOMBRE, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.NOMBRE);
+							tempResults = OrderStep(tempResults, x => x.NOMBRE, false, ref ordered);
 						break;
 					case cargo_extra.FieldNameConstants.PRECIO:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.PRECIO);
+							tempResults = OrderStep(tempResults, x => x.PRECIO, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.PRECIO);
+							tempResults = OrderStep(tempResults, x => x.PRECIO, false, ref ordered);
 						break;
 					case cargo_extra.FieldNameConstants.PRECIO_FINAL:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.PRECIO_FINAL);
+							tempResults = OrderStep(tempResults, x => x.PRECIO_FINAL, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.PRECIO_FINAL);
+							tempResults = OrderStep(tempResults, x => x.PRECIO_FINAL, false, ref ordered);
 						break;
 					case cargo_extra.FieldNameConstants.TIMESPAN:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.TIMESPAN);
+							tempResults = OrderStep(tempResults, x => x.TIMESPAN, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.TIMESPAN);
+							tempResults = OrderStep(tempResults, x => x.TIMESPAN, false, ref ordered);
 						break;
 				}
 			}
 
+			if (!ordered) tempResults = tempResults.OrderBy(x => x.ID_CARGO_EXTRA);
 			//get the page
 			return tempResults.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
 		}
@@ -170,8 +173,8 @@ namespace QualaRel.Domain.EFDAL
 		}
 
 		/// <summary>
-		/// Same flow as the cargo_extra version. A later recognised field overrides an earlier one,
-		/// and an empty list leaves the query unsorted before Skip.
+		/// Same flow as the cargo_extra version. A later recognised field breaks ties left by
+		/// an earlier one, and an empty list sorts by the key before Skip.
 		/// </summary>
 		public static IEnumerable<QualaRel.Domain.EFDAL.Entity.cierre_caja> GetPagedResults(this System.Data.Objects.ObjectSet<QualaRel.Domain.EFDAL.Entity.cierre_caja> item, Expression<Func<QualaRel.Domain.EFDAL.Entity.cierre_caja, bool>> where, IEnumerable<OrderedWrapper<QualaRel.Domain.EFDAL.Entity.cierre_caja.FieldNameConstants>> orderByList, Paging paging)	
 		{
@@ -192,6 +195,7 @@ namespace QualaRel.Domain.EFDAL
 			//Filter based on the 'where' lambda
 			var tempResults = item.Where(where);
 
+			var ordered = false;
 			//Look at each 'order by' that has been passed in
 			foreach (var orderItem in orderByList)
 			{
@@ -199,55 +203,56 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case cierre_caja.FieldNameConstants.APP:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.APP);
+							tempResults = OrderStep(tempResults, x => x.APP, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.APP);
+							tempResults = OrderStep(tempResults, x => x.APP, false, ref ordered);
 						break;
 					case cierre_caja.FieldNameConstants.CANTIDAD:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.CANTIDAD);
+							tempResults = OrderStep(tempResults, x => x.CANTIDAD, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.CANTIDAD);
+							tempResults = OrderStep(tempResults, x => x.CANTIDAD, false, ref ordered);
 						break;
 					case cierre_caja.FieldNameConstants.ID_APERTURA_CAJA:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.ID_APERTURA_CAJA);
+							tempResults = OrderStep(tempResults, x => x.ID_APERTURA_CAJA, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.ID_APERTURA_CAJA);
+							tempResults = OrderStep(tempResults, x => x.ID_APERTURA_CAJA, false, ref ordered);
 						break;
 					case cierre_caja.FieldNameConstants.ID_CIERRE_CAJA:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.ID_CIERRE_CAJA);
+							tempResults = OrderStep(tempResults, x => x.ID_CIERRE_CAJA, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.ID_CIERRE_CAJA);
+							tempResults = OrderStep(tempResults, x => x.ID_CIERRE_CAJA, false, ref ordered);
 						break;
 					case cierre_caja.FieldNameConstants.ID_DENOMINACION_MONEDA:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.ID_DENOMINACION_MONEDA);
+							tempResults = OrderStep(tempResults, x => x.ID_DENOMINACION_MONEDA, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.ID_DENOMINACION_MONEDA);
+							tempResults = OrderStep(tempResults, x => x.ID_DENOMINACION_MONEDA, false, ref ordered);
 						break;
 					case cierre_caja.FieldNameConstants.TIMESPAN:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.TIMESPAN);
+							tempResults = OrderStep(tempResults, x => x.TIMESPAN, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.TIMESPAN);
+							tempResults = OrderStep(tempResults, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case cierre_caja.FieldNameConstants.TOTAL:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.TOTAL);
+							tempResults = OrderStep(tempResults, x => x.TOTAL, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.TOTAL);
+							tempResults = OrderStep(tempResults, x => x.TOTAL, false, ref ordered);
 						break;
 					case cierre_caja.FieldNameConstants.TOTAL_PRINCIPAL:
 						if (orderItem.Ascending)
-							tempResults = tempResults.OrderBy(x => x.TOTAL_PRINCIPAL);
+							tempResults = OrderStep(tempResults, x => x.TOTAL_PRINCIPAL, true, ref ordered);
 						else
-							tempResults = tempResults.OrderByDescending(x => x.TOTAL_PRINCIPAL);
+							tempResults = OrderStep(tempResults, x => x.TOTAL_PRINCIPAL, false, ref ordered);
 						break;
 				}
 			}
 
+			if (!ordered) tempResults = tempResults.OrderBy(x => x.ID_CIERRE_CAJA);
 			//get the page
 			return tempResults.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
 		}

@@ -38,105 +38,106 @@ namespace QualaRel.Domain.EFDAL
 			
 			System.Linq.IQueryable<cliente> itemInner = item.Where(where);
 
-			// Each entry calls OrderBy or OrderByDescending rather than ThenBy. The query is
-			// therefore sorted by the last listed field, and earlier entries do not act as
-			// secondary keys.
+			var ordered = false;
+			// The first recognised field calls OrderBy or OrderByDescending and each later one
+			// ThenBy or ThenByDescending, so earlier entries lead and later ones break ties.
 			foreach (var orderByItem in orderByList)
 			{
 				// A field not listed in this switch adds no ordering.
 				switch (orderByItem.Field)
 				{
 					case cliente.FieldNameConstants.APELLIDOS:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.APELLIDOS);}
-						else {itemInner = itemInner.OrderByDescending(x => x.APELLIDOS);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.APELLIDOS, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.APELLIDOS, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.CALLE:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.CALLE);}
-						else {itemInner = itemInner.OrderByDescending(x => x.CALLE);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.CALLE, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.CALLE, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.CIUDAD:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.CIUDAD);}
-						else {itemInner = itemInner.OrderByDescending(x => x.CIUDAD);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.CIUDAD, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.CIUDAD, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.COD_POSTAL:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.COD_POSTAL);}
-						else {itemInner = itemInner.OrderByDescending(x => x.COD_POSTAL);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.COD_POSTAL, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.COD_POSTAL, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.CORREO:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.CORREO);}
-						else {itemInner = itemInner.OrderByDescending(x => x.CORREO);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.CORREO, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.CORREO, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.DIRECCION:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.DIRECCION);}
-						else {itemInner = itemInner.OrderByDescending(x => x.DIRECCION);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.DIRECCION, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.DIRECCION, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.DOCUMENTO:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.DOCUMENTO);}
-						else {itemInner = itemInner.OrderByDescending(x => x.DOCUMENTO);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.DOCUMENTO, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.DOCUMENTO, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.ESTADO:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.ESTADO);}
-						else {itemInner = itemInner.OrderByDescending(x => x.ESTADO);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.ESTADO, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.ESTADO, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.FECHA_NAC:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.FECHA_NAC);}
-						else {itemInner = itemInner.OrderByDescending(x => x.FECHA_NAC);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.FECHA_NAC, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.FECHA_NAC, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.ID_CLIENTE:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.ID_CLIENTE);}
-						else {itemInner = itemInner.OrderByDescending(x => x.ID_CLIENTE);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.ID_CLIENTE, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.ID_CLIENTE, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.ID_PAIS:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.ID_PAIS);}
-						else {itemInner = itemInner.OrderByDescending(x => x.ID_PAIS);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.ID_PAIS, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.ID_PAIS, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.ID_SEXO:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.ID_SEXO);}
-						else {itemInner = itemInner.OrderByDescending(x => x.ID_SEXO);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.ID_SEXO, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.ID_SEXO, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.ID_TIPO_CLIENTE:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.ID_TIPO_CLIENTE);}
-						else {itemInner = itemInner.OrderByDescending(x => x.ID_TIPO_CLIENTE);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.ID_TIPO_CLIENTE, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.ID_TIPO_CLIENTE, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.ID_TIPO_DOC:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.ID_TIPO_DOC);}
-						else {itemInner = itemInner.OrderByDescending(x => x.ID_TIPO_DOC);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.ID_TIPO_DOC, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.ID_TIPO_DOC, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.ID_TITULO_CLIENTE:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.ID_TITULO_CLIENTE);}
-						else {itemInner = itemInner.OrderByDescending(x => x.ID_TITULO_CLIENTE);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.ID_TITULO_CLIENTE, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.ID_TITULO_CLIENTE, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.IMAGEN:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.IMAGEN);}
-						else {itemInner = itemInner.OrderByDescending(x => x.IMAGEN);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.IMAGEN, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.IMAGEN, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.MOVIL:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.MOVIL);}
-						else {itemInner = itemInner.OrderByDescending(x => x.MOVIL);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.MOVIL, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.MOVIL, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.MUNICIPIO:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.MUNICIPIO);}
-						else {itemInner = itemInner.OrderByDescending(x => x.MUNICIPIO);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.MUNICIPIO, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.MUNICIPIO, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.NOMBRE:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.NOMBRE);}
-						else {itemInner = itemInner.OrderByDescending(x => x.NOMBRE);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.NOMBRE, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.NOMBRE, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.OBSERVACIONES:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.OBSERVACIONES);}
-						else {itemInner = itemInner.OrderByDescending(x => x.OBSERVACIONES);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.OBSERVACIONES, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.OBSERVACIONES, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.TELEFONO:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.TELEFONO);}
-						else {itemInner = itemInner.OrderByDescending(x => x.TELEFONO);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.TELEFONO, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.TELEFONO, false, ref ordered);}
 						break;
 					case cliente.FieldNameConstants.TIMESPAN:
-						if(orderByItem.Ascending) {itemInner = itemInner.OrderBy(x => x.TIMESPAN);}
-						else {itemInner = itemInner.OrderByDescending(x => x.TIMESPAN);}
+						if(orderByItem.Ascending) {itemInner = OrderStep(itemInner, x => x.TIMESPAN, true, ref ordered);}
+						else {itemInner = OrderStep(itemInner, x => x.TIMESPAN, false, ref ordered);}
 						break;
 				}
 			}
 			
+			if (!ordered) itemInner = itemInner.OrderBy(x => x.ID_CLIENTE);
 			// Rows are skipped one page at a time. For example, page 3 at 10 per page skips 20
 			// rows and takes rows 21 to 30. A page past PageCount yields an empty list. ToList
 			// runs the query here, so the caller gets materialized rows.

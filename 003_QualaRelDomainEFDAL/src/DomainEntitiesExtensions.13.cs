@@ -26,144 +26,146 @@ namespace QualaRel.Domain.EFDAL
 			if (paging.RecordCount % pagesizeIndex != 0) paging.PageCount = paging.PageCount + 1;
 			var query = item.Where(where);
 			
+			var ordered = false;
 			foreach (var value in orderByList)
 			{
 				switch (value.Field)
 				{
 					case configuracion.FieldNameConstants.CHECK_OUT_ANT_FEC_SAL:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.CHECK_OUT_ANT_FEC_SAL);
+						query = OrderStep(query, x => x.CHECK_OUT_ANT_FEC_SAL, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.CHECK_OUT_ANT_FEC_SAL);
+						query = OrderStep(query, x => x.CHECK_OUT_ANT_FEC_SAL, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.CUENTA_NO_M_OPER:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.CUENTA_NO_M_OPER);
+						query = OrderStep(query, x => x.CUENTA_NO_M_OPER, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.CUENTA_NO_M_OPER);
+						query = OrderStep(query, x => x.CUENTA_NO_M_OPER, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.CUENTA_NO_M_PAGO:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.CUENTA_NO_M_PAGO);
+						query = OrderStep(query, x => x.CUENTA_NO_M_PAGO, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.CUENTA_NO_M_PAGO);
+						query = OrderStep(query, x => x.CUENTA_NO_M_PAGO, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.DIAS_FIN_SEMANA:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.DIAS_FIN_SEMANA);
+						query = OrderStep(query, x => x.DIAS_FIN_SEMANA, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.DIAS_FIN_SEMANA);
+						query = OrderStep(query, x => x.DIAS_FIN_SEMANA, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.ELIM_SERV_AFEC_CHECK_OUT:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.ELIM_SERV_AFEC_CHECK_OUT);
+						query = OrderStep(query, x => x.ELIM_SERV_AFEC_CHECK_OUT, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.ELIM_SERV_AFEC_CHECK_OUT);
+						query = OrderStep(query, x => x.ELIM_SERV_AFEC_CHECK_OUT, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.FIJAR_SERV_ENT_SAL:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.FIJAR_SERV_ENT_SAL);
+						query = OrderStep(query, x => x.FIJAR_SERV_ENT_SAL, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.FIJAR_SERV_ENT_SAL);
+						query = OrderStep(query, x => x.FIJAR_SERV_ENT_SAL, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.ID_CONFIGURACION:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.ID_CONFIGURACION);
+						query = OrderStep(query, x => x.ID_CONFIGURACION, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.ID_CONFIGURACION);
+						query = OrderStep(query, x => x.ID_CONFIGURACION, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.INV_TEMPLATE:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.INV_TEMPLATE);
+						query = OrderStep(query, x => x.INV_TEMPLATE, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.INV_TEMPLATE);
+						query = OrderStep(query, x => x.INV_TEMPLATE, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.MOSTRAR_MEN_CI_NO_PAGO:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.MOSTRAR_MEN_CI_NO_PAGO);
+						query = OrderStep(query, x => x.MOSTRAR_MEN_CI_NO_PAGO, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.MOSTRAR_MEN_CI_NO_PAGO);
+						query = OrderStep(query, x => x.MOSTRAR_MEN_CI_NO_PAGO, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.NO_FAC_PREF:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.NO_FAC_PREF);
+						query = OrderStep(query, x => x.NO_FAC_PREF, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.NO_FAC_PREF);
+						query = OrderStep(query, x => x.NO_FAC_PREF, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.NO_FAC_T:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.NO_FAC_T);
+						query = OrderStep(query, x => x.NO_FAC_T, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.NO_FAC_T);
+						query = OrderStep(query, x => x.NO_FAC_T, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.NO_FAC_T_ADV:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.NO_FAC_T_ADV);
+						query = OrderStep(query, x => x.NO_FAC_T_ADV, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.NO_FAC_T_ADV);
+						query = OrderStep(query, x => x.NO_FAC_T_ADV, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.NO_FAC_VAL:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.NO_FAC_VAL);
+						query = OrderStep(query, x => x.NO_FAC_VAL, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.NO_FAC_VAL);
+						query = OrderStep(query, x => x.NO_FAC_VAL, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.NO_FACPOS_PREF:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.NO_FACPOS_PREF);
+						query = OrderStep(query, x => x.NO_FACPOS_PREF, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.NO_FACPOS_PREF);
+						query = OrderStep(query, x => x.NO_FACPOS_PREF, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.NO_FACPOS_T:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.NO_FACPOS_T);
+						query = OrderStep(query, x => x.NO_FACPOS_T, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.NO_FACPOS_T);
+						query = OrderStep(query, x => x.NO_FACPOS_T, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.NO_FACPOS_T_ADV:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.NO_FACPOS_T_ADV);
+						query = OrderStep(query, x => x.NO_FACPOS_T_ADV, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.NO_FACPOS_T_ADV);
+						query = OrderStep(query, x => x.NO_FACPOS_T_ADV, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.NO_FACPOS_VAL:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.NO_FACPOS_VAL);
+						query = OrderStep(query, x => x.NO_FACPOS_VAL, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.NO_FACPOS_VAL);
+						query = OrderStep(query, x => x.NO_FACPOS_VAL, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.UNA_TARJ_X_CUENTA:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.UNA_TARJ_X_CUENTA);
+						query = OrderStep(query, x => x.UNA_TARJ_X_CUENTA, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.UNA_TARJ_X_CUENTA);
+						query = OrderStep(query, x => x.UNA_TARJ_X_CUENTA, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.VERSION_BD:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.VERSION_BD);
+						query = OrderStep(query, x => x.VERSION_BD, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.VERSION_BD);
+						query = OrderStep(query, x => x.VERSION_BD, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.VERSION_BD_POS:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.VERSION_BD_POS);
+						query = OrderStep(query, x => x.VERSION_BD_POS, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.VERSION_BD_POS);
+						query = OrderStep(query, x => x.VERSION_BD_POS, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.VERSION_HOTEL:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.VERSION_HOTEL);
+						query = OrderStep(query, x => x.VERSION_HOTEL, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.VERSION_HOTEL);
+						query = OrderStep(query, x => x.VERSION_HOTEL, false, ref ordered);
 					break;
 					case configuracion.FieldNameConstants.VERSION_POS:
 					if (value.Ascending)
-						query = query.OrderBy(x => x.VERSION_POS);
+						query = OrderStep(query, x => x.VERSION_POS, true, ref ordered);
 					else
-						query = query.OrderByDescending(x => x.VERSION_POS);
+						query = OrderStep(query, x => x.VERSION_POS, false, ref ordered);
 					break;
 				}
 			}
+			if (!ordered) query = query.OrderBy(x => x.ID_CONFIGURACION);
 			query = query.Skip((pageIndex - 1) * pagesizeIndex).Take(pagesizeIndex);
 			return query.ToList();
 		}

@@ -38,169 +38,171 @@ namespace QualaRel.Domain.EFDAL{
 
 			var query = item.Where(where);
 
-			// Skip below needs an ordered query in Entity Framework, so orderByList should hold at
-			// least one field this switch recognises. A value with no case leaves the query as it
-			// is.
+			var ordered = false;
+			// Skip below needs an ordered query in Entity Framework, so the query is ordered by
+			// the key when orderByList holds no field this switch recognises. A value with no
+			// case leaves the query as it is.
 			foreach(var orderClause in orderByList)
 			{
 				switch (orderClause.Field)
 				{
 					case cuenta.FieldNameConstants.APELLIDOS:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.APELLIDOS);
+							query = OrderStep(query, x => x.APELLIDOS, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.APELLIDOS);
+							query = OrderStep(query, x => x.APELLIDOS, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.BALANCE:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.BALANCE);
+							query = OrderStep(query, x => x.BALANCE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.BALANCE);
+							query = OrderStep(query, x => x.BALANCE, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.CALLE:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.CALLE);
+							query = OrderStep(query, x => x.CALLE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CALLE);
+							query = OrderStep(query, x => x.CALLE, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.CIUDAD:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.CIUDAD);
+							query = OrderStep(query, x => x.CIUDAD, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CIUDAD);
+							query = OrderStep(query, x => x.CIUDAD, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.COD_POSTAL:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.COD_POSTAL);
+							query = OrderStep(query, x => x.COD_POSTAL, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.COD_POSTAL);
+							query = OrderStep(query, x => x.COD_POSTAL, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.CORREO:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.CORREO);
+							query = OrderStep(query, x => x.CORREO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CORREO);
+							query = OrderStep(query, x => x.CORREO, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.DIRECCION:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.DIRECCION);
+							query = OrderStep(query, x => x.DIRECCION, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.DIRECCION);
+							query = OrderStep(query, x => x.DIRECCION, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.ESTADO:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.ESTADO);
+							query = OrderStep(query, x => x.ESTADO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ESTADO);
+							query = OrderStep(query, x => x.ESTADO, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.ID_AGENCIA:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.ID_AGENCIA);
+							query = OrderStep(query, x => x.ID_AGENCIA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_AGENCIA);
+							query = OrderStep(query, x => x.ID_AGENCIA, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.ID_CLIENTE:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.ID_CUENTA:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.ID_CUENTA);
+							query = OrderStep(query, x => x.ID_CUENTA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CUENTA);
+							query = OrderStep(query, x => x.ID_CUENTA, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.ID_PAIS:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.ID_PAIS);
+							query = OrderStep(query, x => x.ID_PAIS, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_PAIS);
+							query = OrderStep(query, x => x.ID_PAIS, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.ID_TIPO_CUENTA:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.ID_TIPO_CUENTA);
+							query = OrderStep(query, x => x.ID_TIPO_CUENTA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TIPO_CUENTA);
+							query = OrderStep(query, x => x.ID_TIPO_CUENTA, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.LIM_CREDITO:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.LIM_CREDITO);
+							query = OrderStep(query, x => x.LIM_CREDITO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.LIM_CREDITO);
+							query = OrderStep(query, x => x.LIM_CREDITO, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.MOVIL:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.MOVIL);
+							query = OrderStep(query, x => x.MOVIL, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.MOVIL);
+							query = OrderStep(query, x => x.MOVIL, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.MUNICIPIO:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.MUNICIPIO);
+							query = OrderStep(query, x => x.MUNICIPIO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.MUNICIPIO);
+							query = OrderStep(query, x => x.MUNICIPIO, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.NOMBRE:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.NOMBRE);
+							query = OrderStep(query, x => x.NOMBRE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NOMBRE);
+							query = OrderStep(query, x => x.NOMBRE, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.NOMBRE_CUENTA:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.NOMBRE_CUENTA);
+							query = OrderStep(query, x => x.NOMBRE_CUENTA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NOMBRE_CUENTA);
+							query = OrderStep(query, x => x.NOMBRE_CUENTA, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.OBSERVACIONES:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.REGISTRO_1:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.REGISTRO_1);
+							query = OrderStep(query, x => x.REGISTRO_1, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.REGISTRO_1);
+							query = OrderStep(query, x => x.REGISTRO_1, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.TELEFONO:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.TELEFONO);
+							query = OrderStep(query, x => x.TELEFONO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TELEFONO);
+							query = OrderStep(query, x => x.TELEFONO, false, ref ordered);
 						break;
 
 					case cuenta.FieldNameConstants.TIMESPAN:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 				}
 			}
 
+			if (!ordered) query = query.OrderBy(x => x.ID_CUENTA);
 			// Page 3 at 10 per page skips 20 rows and takes the next 10. A page index past the
 			// last page returns an empty list. ToList runs the query once here, so callers get a
 			// materialised list rather than a deferred query.
@@ -309,42 +311,44 @@ namespace QualaRel.Domain.EFDAL{
 
 			var query = item.Where(where);
 
-			// An empty list leaves the query unsorted, and Entity Framework then rejects the Skip
-			// call below.
+			var ordered = false;
+			// An empty list orders the query by the key, as Entity Framework rejects the Skip
+			// call below on unsorted input.
 			foreach(var orderClause in orderByList)
 			{
 				switch (orderClause.Field)
 				{
 					case denominacion_moneda.FieldNameConstants.ID_DENOMINACION_MONEDA:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.ID_DENOMINACION_MONEDA);
+							query = OrderStep(query, x => x.ID_DENOMINACION_MONEDA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_DENOMINACION_MONEDA);
+							query = OrderStep(query, x => x.ID_DENOMINACION_MONEDA, false, ref ordered);
 						break;
 
 					case denominacion_moneda.FieldNameConstants.ID_TASA_CAMBIO:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.ID_TASA_CAMBIO);
+							query = OrderStep(query, x => x.ID_TASA_CAMBIO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TASA_CAMBIO);
+							query = OrderStep(query, x => x.ID_TASA_CAMBIO, false, ref ordered);
 						break;
 
 					case denominacion_moneda.FieldNameConstants.TIMESPAN:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 
 					case denominacion_moneda.FieldNameConstants.VALOR:
 						if (orderClause.Ascending)
-							query = query.OrderBy(x => x.VALOR);
+							query = OrderStep(query, x => x.VALOR, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.VALOR);
+							query = OrderStep(query, x => x.VALOR, false, ref ordered);
 						break;
 				}
 			}
 
+			if (!ordered) query = query.OrderBy(x => x.ID_DENOMINACION_MONEDA);
 			// Page 2 at 25 per page skips 25 rows and returns up to 25 more. The last page may be
 			// shorter.
 			return query.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();

@@ -16,9 +16,9 @@ namespace QualaRel.Domain.EFDAL
 		
         /// <summary>
         /// Pages charge rows by a list of field/direction pairs. Only fields with a case below
-        /// affect the order. If the list is empty or holds no known field, no ordering is applied.
-        /// Skip on an unordered query is rejected by Entity Framework, so callers must pass at
-        /// least one known field.
+        /// affect the order; the first sets it and later ones break ties. If the list is empty
+        /// or holds no known field, the rows are ordered by the key, since Entity Framework
+        /// rejects Skip on an unordered query.
         /// </summary>
         public static System.Collections.Generic.IEnumerable<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra> GetPagedResults(this ObjectSet<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra> item, System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra, bool>> where, IEnumerable<nHydrate.EFCore.DataAccess.OrderedWrapper<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants>> orderByList, nHydrate.EFCore.DataAccess.Paging paging)
         {
@@ -43,6 +43,7 @@ namespace QualaRel.Domain.EFDAL
             //Get the result data
             IQueryable<QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra> result = item.Where(where);
 
+            var ordered = false;
             // Each entry reassigns result, so every pass builds on the query produced by the
             // passes before it.
             foreach(var orderBy in orderByList)
@@ -54,103 +55,104 @@ namespace QualaRel.Domain.EFDAL
                     // sorts on.
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.CANTIDAD):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.CANTIDAD);
+                            result = OrderStep(result, x => x.CANTIDAD, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.CANTIDAD);
+                            result = OrderStep(result, x => x.CANTIDAD, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.FECHA):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.FECHA);
+                            result = OrderStep(result, x => x.FECHA, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.FECHA);
+                            result = OrderStep(result, x => x.FECHA, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.ID_CARGO_EXTRA):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.ID_CARGO_EXTRA);
+                            result = OrderStep(result, x => x.ID_CARGO_EXTRA, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.ID_CARGO_EXTRA);
+                            result = OrderStep(result, x => x.ID_CARGO_EXTRA, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.ID_ESTANCIA):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.ID_ESTANCIA);
+                            result = OrderStep(result, x => x.ID_ESTANCIA, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.ID_ESTANCIA);
+                            result = OrderStep(result, x => x.ID_ESTANCIA, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.ID_ESTANCIA_CARGO_EXTRA):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.ID_ESTANCIA_CARGO_EXTRA);
+                            result = OrderStep(result, x => x.ID_ESTANCIA_CARGO_EXTRA, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.ID_ESTANCIA_CARGO_EXTRA);
+                            result = OrderStep(result, x => x.ID_ESTANCIA_CARGO_EXTRA, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.ID_FACTURA):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.ID_FACTURA);
+                            result = OrderStep(result, x => x.ID_FACTURA, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.ID_FACTURA);
+                            result = OrderStep(result, x => x.ID_FACTURA, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.ID_TICKET):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.ID_TICKET);
+                            result = OrderStep(result, x => x.ID_TICKET, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.ID_TICKET);
+                            result = OrderStep(result, x => x.ID_TICKET, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.ID_TRANSFER):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.ID_TRANSFER);
+                            result = OrderStep(result, x => x.ID_TRANSFER, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.ID_TRANSFER);
+                            result = OrderStep(result, x => x.ID_TRANSFER, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.IMPORTE):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.IMPORTE);
+                            result = OrderStep(result, x => x.IMPORTE, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.IMPORTE);
+                            result = OrderStep(result, x => x.IMPORTE, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.IMPUESTO):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.IMPUESTO);
+                            result = OrderStep(result, x => x.IMPUESTO, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.IMPUESTO);
+                            result = OrderStep(result, x => x.IMPUESTO, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.OBSERVACIONES):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.OBSERVACIONES);
+                            result = OrderStep(result, x => x.OBSERVACIONES, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.OBSERVACIONES);
+                            result = OrderStep(result, x => x.OBSERVACIONES, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.PROPINA):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.PROPINA);
+                            result = OrderStep(result, x => x.PROPINA, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.PROPINA);
+                            result = OrderStep(result, x => x.PROPINA, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.SUBTOTAL):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.SUBTOTAL);
+                            result = OrderStep(result, x => x.SUBTOTAL, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.SUBTOTAL);
+                            result = OrderStep(result, x => x.SUBTOTAL, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.TIMESPAN):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.TIMESPAN);
+                            result = OrderStep(result, x => x.TIMESPAN, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.TIMESPAN);
+                            result = OrderStep(result, x => x.TIMESPAN, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.TOTAL):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.TOTAL);
+                            result = OrderStep(result, x => x.TOTAL, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.TOTAL);
+                            result = OrderStep(result, x => x.TOTAL, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cargo_extra.FieldNameConstants.TOTAL_IMPUESTO):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.TOTAL_IMPUESTO);
+                            result = OrderStep(result, x => x.TOTAL_IMPUESTO, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.TOTAL_IMPUESTO);
+                            result = OrderStep(result, x => x.TOTAL_IMPUESTO, false, ref ordered);
                         break;				
             	}
     		}
         
+            if (!ordered) result = result.OrderBy(x => x.ID_ESTANCIA_CARGO_EXTRA);
             //Return the result with paging
             //NOTE: Based on Skip/Take https://msdn.microsoft.com/en-us/library/bb386988.aspx
             return result.Skip((pageNumber - 1) * pageSize).Take(pageSize).ToList();
@@ -228,8 +230,8 @@ namespace QualaRel.Domain.EFDAL
 		
         /// <summary>
         /// Multi-field paging for guest-on-stay rows. It follows the same rules as the charge
-        /// overload: at least one known field must be listed, and any field without a case is
-        /// ignored.
+        /// overload: any field without a case is ignored, and with no known field the key
+        /// orders the rows.
         /// </summary>
         public static System.Collections.Generic.IEnumerable<QualaRel.Domain.EFDAL.Entity.estancia_cliente> GetPagedResults(this ObjectSet<QualaRel.Domain.EFDAL.Entity.estancia_cliente> item, System.Linq.Expressions.Expression<Func<QualaRel.Domain.EFDAL.Entity.estancia_cliente, bool>> where, IEnumerable<nHydrate.EFCore.DataAccess.OrderedWrapper<QualaRel.Domain.EFDAL.Entity.estancia_cliente.FieldNameConstants>> orderByList, nHydrate.EFCore.DataAccess.Paging paging)
         {
@@ -253,6 +255,7 @@ namespace QualaRel.Domain.EFDAL
             //Get the result data
             IQueryable<QualaRel.Domain.EFDAL.Entity.estancia_cliente> result = item.Where(where);
 
+            var ordered = false;
             // Each listed field replaces result with a newly ordered query built on the previous
             // one.
             foreach(var orderBy in orderByList)
@@ -262,31 +265,32 @@ namespace QualaRel.Domain.EFDAL
                 {
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cliente.FieldNameConstants.ID_CLIENTE):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.ID_CLIENTE);
+                            result = OrderStep(result, x => x.ID_CLIENTE, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.ID_CLIENTE);
+                            result = OrderStep(result, x => x.ID_CLIENTE, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cliente.FieldNameConstants.ID_ESTANCIA):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.ID_ESTANCIA);
+                            result = OrderStep(result, x => x.ID_ESTANCIA, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.ID_ESTANCIA);
+                            result = OrderStep(result, x => x.ID_ESTANCIA, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cliente.FieldNameConstants.ID_ESTANCIA_CLIENTE):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.ID_ESTANCIA_CLIENTE);
+                            result = OrderStep(result, x => x.ID_ESTANCIA_CLIENTE, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.ID_ESTANCIA_CLIENTE);
+                            result = OrderStep(result, x => x.ID_ESTANCIA_CLIENTE, false, ref ordered);
                         break;				
                     case (QualaRel.Domain.EFDAL.Entity.estancia_cliente.FieldNameConstants.TIMESPAN):
                         if (orderBy.Ascending)
-                            result = result.OrderBy(x => x.TIMESPAN);
+                            result = OrderStep(result, x => x.TIMESPAN, true, ref ordered);
                         else
-                            result = result.OrderByDescending(x => x.TIMESPAN);
+                            result = OrderStep(result, x => x.TIMESPAN, false, ref ordered);
                         break;				
             	}
     		}
         
+            if (!ordered) result = result.OrderBy(x => x.ID_CLIENTE).ThenBy(x => x.ID_ESTANCIA);
             //Return the result with paging
             //NOTE: Based on Skip/Take https://msdn.microsoft.com/en-us/library/bb386988.aspx
             return result.Skip((pageNumber - 1) * pageSize).Take(pageSize).ToList();

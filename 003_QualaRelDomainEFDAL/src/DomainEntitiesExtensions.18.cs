@@ -104,6 +104,7 @@ namespace QualaRel.Domain.EFDAL
 				paging.PageCount += 1;
 
 			var query = item.Where(where);
+			var ordered = false;
 			foreach (var lp in orderByList)
 			{
 				// A field value with no case here leaves the query as it is.
@@ -111,85 +112,86 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case Entity.factura.FieldNameConstants.BALANCE:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.BALANCE);
+							query = OrderStep(query, x => x.BALANCE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.BALANCE);
+							query = OrderStep(query, x => x.BALANCE, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.FECHA:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.FECHA);
+							query = OrderStep(query, x => x.FECHA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA);
+							query = OrderStep(query, x => x.FECHA, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.ID_CLIENTE:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.ID_ESTANCIA:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.ID_ESTANCIA);
+							query = OrderStep(query, x => x.ID_ESTANCIA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_ESTANCIA);
+							query = OrderStep(query, x => x.ID_ESTANCIA, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.ID_ESTANCIA_GRUPO:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.ID_ESTANCIA_GRUPO);
+							query = OrderStep(query, x => x.ID_ESTANCIA_GRUPO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_ESTANCIA_GRUPO);
+							query = OrderStep(query, x => x.ID_ESTANCIA_GRUPO, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.ID_FACTURA:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.ID_FACTURA);
+							query = OrderStep(query, x => x.ID_FACTURA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_FACTURA);
+							query = OrderStep(query, x => x.ID_FACTURA, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.ID_FACTURA_2:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.ID_FACTURA_2);
+							query = OrderStep(query, x => x.ID_FACTURA_2, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_FACTURA_2);
+							query = OrderStep(query, x => x.ID_FACTURA_2, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.NO_FACTURA:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.NO_FACTURA);
+							query = OrderStep(query, x => x.NO_FACTURA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NO_FACTURA);
+							query = OrderStep(query, x => x.NO_FACTURA, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.OBSERVACIONES:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.SERV_ADIC:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.SERV_ADIC);
+							query = OrderStep(query, x => x.SERV_ADIC, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.SERV_ADIC);
+							query = OrderStep(query, x => x.SERV_ADIC, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.SERV_HABITACION:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.SERV_HABITACION);
+							query = OrderStep(query, x => x.SERV_HABITACION, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.SERV_HABITACION);
+							query = OrderStep(query, x => x.SERV_HABITACION, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.TIMESPAN:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case Entity.factura.FieldNameConstants.TOTAL_PAGOS:
 						if (lp.Ascending)
-							query = query.OrderBy(x => x.TOTAL_PAGOS);
+							query = OrderStep(query, x => x.TOTAL_PAGOS, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TOTAL_PAGOS);
+							query = OrderStep(query, x => x.TOTAL_PAGOS, false, ref ordered);
 						break;
 				} //switch
 			} //foreach
 
+			if (!ordered) query = query.OrderBy(x => x.ID_FACTURA);
 			// ToList executes the query, so the rows are loaded before returning.
 			return query.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
 		}

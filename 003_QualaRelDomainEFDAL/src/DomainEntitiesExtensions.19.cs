@@ -38,9 +38,11 @@ namespace QualaRel.Domain.EFDAL
 
 			var retval = item
 				.Where(where);
-			// Each entry calls OrderBy or OrderByDescending, never ThenBy, so each one starts a
-			// new ordering and the last entry in the list decides the sort. Skip in LINQ to
-			// Entities needs ordered input, so the list should hold at least one known field.
+			var ordered = false;
+			// The first recognised field calls OrderBy or OrderByDescending and each later one
+			// ThenBy or ThenByDescending, so earlier entries lead and later ones break ties.
+			// With no recognised field, the query is ordered by the key, as LINQ to Entities
+			// accepts Skip only on sorted input.
 			foreach (var temp in orderByList)
 			{
 				// A field with no case here is skipped silently and adds no ordering.
@@ -48,97 +50,98 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case fuente_negocio.FieldNameConstants.APELLIDO_CONTACTO:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.APELLIDO_CONTACTO);
+							retval = OrderStep(retval, x => x.APELLIDO_CONTACTO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.APELLIDO_CONTACTO);
+							retval = OrderStep(retval, x => x.APELLIDO_CONTACTO, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.CELULAR:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.CELULAR);
+							retval = OrderStep(retval, x => x.CELULAR, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.CELULAR);
+							retval = OrderStep(retval, x => x.CELULAR, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.CORREO:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.CORREO);
+							retval = OrderStep(retval, x => x.CORREO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.CORREO);
+							retval = OrderStep(retval, x => x.CORREO, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.ID_AGENCIA:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.ID_AGENCIA);
+							retval = OrderStep(retval, x => x.ID_AGENCIA, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_AGENCIA);
+							retval = OrderStep(retval, x => x.ID_AGENCIA, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.ID_TIPO_FUENTE_NEGOCIO:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.ID_TIPO_FUENTE_NEGOCIO);
+							retval = OrderStep(retval, x => x.ID_TIPO_FUENTE_NEGOCIO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_TIPO_FUENTE_NEGOCIO);
+							retval = OrderStep(retval, x => x.ID_TIPO_FUENTE_NEGOCIO, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.NOMBRE:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.NOMBRE);
+							retval = OrderStep(retval, x => x.NOMBRE, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.NOMBRE);
+							retval = OrderStep(retval, x => x.NOMBRE, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.NOMBRE_CONTACTO:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.NOMBRE_CONTACTO);
+							retval = OrderStep(retval, x => x.NOMBRE_CONTACTO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.NOMBRE_CONTACTO);
+							retval = OrderStep(retval, x => x.NOMBRE_CONTACTO, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.OBSERVACIONES:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.OBSERVACIONES);
+							retval = OrderStep(retval, x => x.OBSERVACIONES, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.OBSERVACIONES);
+							retval = OrderStep(retval, x => x.OBSERVACIONES, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.TELEFONO:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.TELEFONO);
+							retval = OrderStep(retval, x => x.TELEFONO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.TELEFONO);
+							retval = OrderStep(retval, x => x.TELEFONO, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.TIMESPAN:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.TIMESPAN);
+							retval = OrderStep(retval, x => x.TIMESPAN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.TIMESPAN);
+							retval = OrderStep(retval, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.TIPO_PLAN:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.TIPO_PLAN);
+							retval = OrderStep(retval, x => x.TIPO_PLAN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.TIPO_PLAN);
+							retval = OrderStep(retval, x => x.TIPO_PLAN, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.TIPO_PLAN_POS:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.TIPO_PLAN_POS);
+							retval = OrderStep(retval, x => x.TIPO_PLAN_POS, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.TIPO_PLAN_POS);
+							retval = OrderStep(retval, x => x.TIPO_PLAN_POS, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.URL:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.URL);
+							retval = OrderStep(retval, x => x.URL, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.URL);
+							retval = OrderStep(retval, x => x.URL, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.VALOR_PLAN:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.VALOR_PLAN);
+							retval = OrderStep(retval, x => x.VALOR_PLAN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.VALOR_PLAN);
+							retval = OrderStep(retval, x => x.VALOR_PLAN, false, ref ordered);
 						break;
 					case fuente_negocio.FieldNameConstants.VALOR_PLAN_POS:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.VALOR_PLAN_POS);
+							retval = OrderStep(retval, x => x.VALOR_PLAN_POS, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.VALOR_PLAN_POS);
+							retval = OrderStep(retval, x => x.VALOR_PLAN_POS, false, ref ordered);
 						break;
 				}
 			}
 
+			if (!ordered) retval = retval.OrderBy(x => x.ID_AGENCIA);
 			// Page numbers start at 1. For example, page 3 at 10 per page skips 20 rows and takes
 			// the next 10. A page past the end returns an empty list.
 			retval = retval
@@ -224,69 +227,70 @@ namespace QualaRel.Domain.EFDAL
 
 			var retval = item
 				.Where(where);
-			// As above, each entry replaces the earlier ordering, so only the last field in the
-			// list takes effect.
+			var ordered = false;
+			// As above, the first entry sets the ordering and later entries break its ties.
 			foreach (var temp in orderByList)
 			{
 				switch (temp.Field)
 				{
 					case habitacion.FieldNameConstants.ACTIVO:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.ACTIVO);
+							retval = OrderStep(retval, x => x.ACTIVO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ACTIVO);
+							retval = OrderStep(retval, x => x.ACTIVO, false, ref ordered);
 						break;
 					case habitacion.FieldNameConstants.ID_EST_HAB:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.ID_EST_HAB);
+							retval = OrderStep(retval, x => x.ID_EST_HAB, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_EST_HAB);
+							retval = OrderStep(retval, x => x.ID_EST_HAB, false, ref ordered);
 						break;
 					case habitacion.FieldNameConstants.ID_HAB:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.ID_HAB);
+							retval = OrderStep(retval, x => x.ID_HAB, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_HAB);
+							retval = OrderStep(retval, x => x.ID_HAB, false, ref ordered);
 						break;
 					case habitacion.FieldNameConstants.ID_TIPO_HAB:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.ID_TIPO_HAB);
+							retval = OrderStep(retval, x => x.ID_TIPO_HAB, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_TIPO_HAB);
+							retval = OrderStep(retval, x => x.ID_TIPO_HAB, false, ref ordered);
 						break;
 					case habitacion.FieldNameConstants.NOMBRE:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.NOMBRE);
+							retval = OrderStep(retval, x => x.NOMBRE, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.NOMBRE);
+							retval = OrderStep(retval, x => x.NOMBRE, false, ref ordered);
 						break;
 					case habitacion.FieldNameConstants.NUMERO:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.NUMERO);
+							retval = OrderStep(retval, x => x.NUMERO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.NUMERO);
+							retval = OrderStep(retval, x => x.NUMERO, false, ref ordered);
 						break;
 					case habitacion.FieldNameConstants.ORDEN:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.ORDEN);
+							retval = OrderStep(retval, x => x.ORDEN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ORDEN);
+							retval = OrderStep(retval, x => x.ORDEN, false, ref ordered);
 						break;
 					case habitacion.FieldNameConstants.SUCIA:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.SUCIA);
+							retval = OrderStep(retval, x => x.SUCIA, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.SUCIA);
+							retval = OrderStep(retval, x => x.SUCIA, false, ref ordered);
 						break;
 					case habitacion.FieldNameConstants.TIMESPAN:
 						if (temp.Ascending)
-							retval = retval.OrderBy(x => x.TIMESPAN);
+							retval = OrderStep(retval, x => x.TIMESPAN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.TIMESPAN);
+							retval = OrderStep(retval, x => x.TIMESPAN, false, ref ordered);
 						break;
 				}
 			}
 
+			if (!ordered) retval = retval.OrderBy(x => x.ID_HAB);
 			retval = retval
 				.Skip((pageIndex - 1) * recordsPerPage)
 				.Take(recordsPerPage);

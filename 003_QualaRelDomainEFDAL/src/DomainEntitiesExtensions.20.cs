@@ -71,6 +71,7 @@ namespace QualaRel.Domain.EFDAL
 			if (((paging.RecordCount % pageSize) != 0)) paging.PageCount++;
 
 			IQueryable<QualaRel.Domain.EFDAL.Entity.impuesto> query = item.Where(where);
+			var ordered = false;
 			foreach (var orderedWrapper in orderByList)
 			{
 				// Each named field maps to a fixed property lambda, so Entity Framework can
@@ -78,80 +79,81 @@ namespace QualaRel.Domain.EFDAL
 				switch (orderedWrapper.Field)
 				{
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.DEF_IMP1:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.DEF_IMP1);
-						else query = query.OrderByDescending(x => x.DEF_IMP1);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.DEF_IMP1, true, ref ordered);
+						else query = OrderStep(query, x => x.DEF_IMP1, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.DEF_IMP2:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.DEF_IMP2);
-						else query = query.OrderByDescending(x => x.DEF_IMP2);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.DEF_IMP2, true, ref ordered);
+						else query = OrderStep(query, x => x.DEF_IMP2, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.DEF_IMP3:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.DEF_IMP3);
-						else query = query.OrderByDescending(x => x.DEF_IMP3);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.DEF_IMP3, true, ref ordered);
+						else query = OrderStep(query, x => x.DEF_IMP3, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.ID_IMPUESTO:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.ID_IMPUESTO);
-						else query = query.OrderByDescending(x => x.ID_IMPUESTO);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.ID_IMPUESTO, true, ref ordered);
+						else query = OrderStep(query, x => x.ID_IMPUESTO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.IMP1:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.IMP1);
-						else query = query.OrderByDescending(x => x.IMP1);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.IMP1, true, ref ordered);
+						else query = OrderStep(query, x => x.IMP1, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.IMP1_USA_CANT:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.IMP1_USA_CANT);
-						else query = query.OrderByDescending(x => x.IMP1_USA_CANT);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.IMP1_USA_CANT, true, ref ordered);
+						else query = OrderStep(query, x => x.IMP1_USA_CANT, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.IMP2:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.IMP2);
-						else query = query.OrderByDescending(x => x.IMP2);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.IMP2, true, ref ordered);
+						else query = OrderStep(query, x => x.IMP2, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.IMP2_DESP_IMP1:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.IMP2_DESP_IMP1);
-						else query = query.OrderByDescending(x => x.IMP2_DESP_IMP1);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.IMP2_DESP_IMP1, true, ref ordered);
+						else query = OrderStep(query, x => x.IMP2_DESP_IMP1, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.IMP2_USA_CANT:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.IMP2_USA_CANT);
-						else query = query.OrderByDescending(x => x.IMP2_USA_CANT);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.IMP2_USA_CANT, true, ref ordered);
+						else query = OrderStep(query, x => x.IMP2_USA_CANT, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.IMP3:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.IMP3);
-						else query = query.OrderByDescending(x => x.IMP3);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.IMP3, true, ref ordered);
+						else query = OrderStep(query, x => x.IMP3, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.IMP3_DESP_IMP1:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.IMP3_DESP_IMP1);
-						else query = query.OrderByDescending(x => x.IMP3_DESP_IMP1);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.IMP3_DESP_IMP1, true, ref ordered);
+						else query = OrderStep(query, x => x.IMP3_DESP_IMP1, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.IMP3_DESP_IMP2:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.IMP3_DESP_IMP2);
-						else query = query.OrderByDescending(x => x.IMP3_DESP_IMP2);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.IMP3_DESP_IMP2, true, ref ordered);
+						else query = OrderStep(query, x => x.IMP3_DESP_IMP2, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.IMP3_USA_CANT:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.IMP3_USA_CANT);
-						else query = query.OrderByDescending(x => x.IMP3_USA_CANT);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.IMP3_USA_CANT, true, ref ordered);
+						else query = OrderStep(query, x => x.IMP3_USA_CANT, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.SUM_IMP:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.SUM_IMP);
-						else query = query.OrderByDescending(x => x.SUM_IMP);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.SUM_IMP, true, ref ordered);
+						else query = OrderStep(query, x => x.SUM_IMP, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.TIMESPAN:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.TIMESPAN);
-						else query = query.OrderByDescending(x => x.TIMESPAN);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
+						else query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.VAL_IMP1:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.VAL_IMP1);
-						else query = query.OrderByDescending(x => x.VAL_IMP1);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.VAL_IMP1, true, ref ordered);
+						else query = OrderStep(query, x => x.VAL_IMP1, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.VAL_IMP2:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.VAL_IMP2);
-						else query = query.OrderByDescending(x => x.VAL_IMP2);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.VAL_IMP2, true, ref ordered);
+						else query = OrderStep(query, x => x.VAL_IMP2, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.impuesto.FieldNameConstants.VAL_IMP3:
-						if (orderedWrapper.Ascending) query = query.OrderBy(x => x.VAL_IMP3);
-						else query = query.OrderByDescending(x => x.VAL_IMP3);
+						if (orderedWrapper.Ascending) query = OrderStep(query, x => x.VAL_IMP3, true, ref ordered);
+						else query = OrderStep(query, x => x.VAL_IMP3, false, ref ordered);
 						break;
 				}
 			}
 
+			if (!ordered) query = query.OrderBy(x => x.ID_IMPUESTO);
 			// Skips (page - 1) * pageSize rows. ToList runs the query before returning.
 			return query.Skip<QualaRel.Domain.EFDAL.Entity.impuesto>((page - 1) * pageSize).Take<QualaRel.Domain.EFDAL.Entity.impuesto>(pageSize).ToList();
 		}

@@ -41,145 +41,146 @@ namespace QualaRel.Domain.EFDAL
 			// Building the query sends nothing to the database. Only the final ToList does.
 			var query = item.Where(where);
 
-			// Each entry calls OrderBy or OrderByDescending on the query so far rather than
-			// ThenBy, so each one starts a new ordering. The last entry in the list decides the
-			// order of the results.
+			var ordered = false;
+			// The first recognised field calls OrderBy or OrderByDescending and each later one
+			// ThenBy or ThenByDescending, so earlier entries lead and later ones break ties.
 			foreach(var order in orderByList)
 			{
 				switch(order.Field)
 				{
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.CALLE:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.CALLE);
+							query = OrderStep(query, x => x.CALLE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CALLE);
+							query = OrderStep(query, x => x.CALLE, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.CIUDAD:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.CIUDAD);
+							query = OrderStep(query, x => x.CIUDAD, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CIUDAD);
+							query = OrderStep(query, x => x.CIUDAD, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.COD_POSTAL:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.COD_POSTAL);
+							query = OrderStep(query, x => x.COD_POSTAL, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.COD_POSTAL);
+							query = OrderStep(query, x => x.COD_POSTAL, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.correo:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.correo);
+							query = OrderStep(query, x => x.correo, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.correo);
+							query = OrderStep(query, x => x.correo, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.direccion:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.direccion);
+							query = OrderStep(query, x => x.direccion, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.direccion);
+							query = OrderStep(query, x => x.direccion, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.eslogan:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.eslogan);
+							query = OrderStep(query, x => x.eslogan, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.eslogan);
+							query = OrderStep(query, x => x.eslogan, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.ESTADO:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.ESTADO);
+							query = OrderStep(query, x => x.ESTADO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ESTADO);
+							query = OrderStep(query, x => x.ESTADO, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.FAX:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.FAX);
+							query = OrderStep(query, x => x.FAX, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FAX);
+							query = OrderStep(query, x => x.FAX, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.id_info_hotel:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.id_info_hotel);
+							query = OrderStep(query, x => x.id_info_hotel, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.id_info_hotel);
+							query = OrderStep(query, x => x.id_info_hotel, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.ID_PAIS:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.ID_PAIS);
+							query = OrderStep(query, x => x.ID_PAIS, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_PAIS);
+							query = OrderStep(query, x => x.ID_PAIS, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.LOGO:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.LOGO);
+							query = OrderStep(query, x => x.LOGO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.LOGO);
+							query = OrderStep(query, x => x.LOGO, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.nombre:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.nombre);
+							query = OrderStep(query, x => x.nombre, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.nombre);
+							query = OrderStep(query, x => x.nombre, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.REGISTRO:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.REGISTRO);
+							query = OrderStep(query, x => x.REGISTRO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.REGISTRO);
+							query = OrderStep(query, x => x.REGISTRO, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.REGISTRO_2:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.REGISTRO_2);
+							query = OrderStep(query, x => x.REGISTRO_2, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.REGISTRO_2);
+							query = OrderStep(query, x => x.REGISTRO_2, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.REGISTRO_3:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.REGISTRO_3);
+							query = OrderStep(query, x => x.REGISTRO_3, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.REGISTRO_3);
+							query = OrderStep(query, x => x.REGISTRO_3, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.telefono:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.telefono);
+							query = OrderStep(query, x => x.telefono, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.telefono);
+							query = OrderStep(query, x => x.telefono, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.TIMESPAN:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.info_hotel.FieldNameConstants.URL:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.URL);
+							query = OrderStep(query, x => x.URL, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.URL);
+							query = OrderStep(query, x => x.URL, false, ref ordered);
 						break;
 
 				}
 			}
 
-			// LINQ to Entities accepts Skip only on an ordered query. If orderByList is empty or
-			// none of its fields match a case, the query has no ordering and Skip fails at run
-			// time. ToList runs the query now, so the caller gets rows already loaded.
+			if (!ordered) query = query.OrderBy(x => x.id_info_hotel);
+			// LINQ to Entities accepts Skip only on an ordered query, so if orderByList is
+			// empty or none of its fields match a case, the key orders the query above. ToList
+			// runs the query now, so the caller gets rows already loaded.
 			return query.Skip((pagenum - 1) * pagesize).Take(pagesize).ToList();
 		}
 
@@ -252,9 +253,9 @@ namespace QualaRel.Domain.EFDAL
 		}
 
 		/// <summary>
-		/// Licence version of the multi-field sort. The same rules apply as for hotels: the last
-		/// entry in the list decides the order, and an empty or unmatched list leaves the query
-		/// unordered before Skip. orderByList must not be null.
+		/// Licence version of the multi-field sort. The same rules apply as for hotels: the
+		/// first entry in the list leads the order, and an empty or unmatched list orders by
+		/// the key before Skip. orderByList must not be null.
 		/// </summary>
 		public static IEnumerable<QualaRel.Domain.EFDAL.Entity.licencia> GetPagedResults(this System.Data.Objects.ObjectSet<QualaRel.Domain.EFDAL.Entity.licencia> item, System.Linq.Expressions.Expression<System.Func<QualaRel.Domain.EFDAL.Entity.licencia, bool>> where, IEnumerable<OrderedWrapper<QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants>> orderByList, Paging paging)
 		{
@@ -273,76 +274,78 @@ namespace QualaRel.Domain.EFDAL
 			// counted.
 			var query = item.Where(where);
 
+			var ordered = false;
 			foreach(var order in orderByList)
 			{
 				switch(order.Field)
 				{
 					case QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants.APP:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.APP);
+							query = OrderStep(query, x => x.APP, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.APP);
+							query = OrderStep(query, x => x.APP, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants.CADENA_LICENCIA:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.CADENA_LICENCIA);
+							query = OrderStep(query, x => x.CADENA_LICENCIA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CADENA_LICENCIA);
+							query = OrderStep(query, x => x.CADENA_LICENCIA, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants.CANTIDAD:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.CANTIDAD);
+							query = OrderStep(query, x => x.CANTIDAD, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CANTIDAD);
+							query = OrderStep(query, x => x.CANTIDAD, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants.CLIENTE:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.CLIENTE);
+							query = OrderStep(query, x => x.CLIENTE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CLIENTE);
+							query = OrderStep(query, x => x.CLIENTE, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants.CORREO:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.CORREO);
+							query = OrderStep(query, x => x.CORREO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CORREO);
+							query = OrderStep(query, x => x.CORREO, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants.ID_LICENCIA:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.ID_LICENCIA);
+							query = OrderStep(query, x => x.ID_LICENCIA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_LICENCIA);
+							query = OrderStep(query, x => x.ID_LICENCIA, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants.INTENTO:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.INTENTO);
+							query = OrderStep(query, x => x.INTENTO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.INTENTO);
+							query = OrderStep(query, x => x.INTENTO, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants.NOMBRE_PC:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.NOMBRE_PC);
+							query = OrderStep(query, x => x.NOMBRE_PC, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NOMBRE_PC);
+							query = OrderStep(query, x => x.NOMBRE_PC, false, ref ordered);
 						break;
 
 					case QualaRel.Domain.EFDAL.Entity.licencia.FieldNameConstants.TIMESPAN:
 						if (order. Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 
 				}
 			}
 
+			if (!ordered) query = query.OrderBy(x => x.ID_LICENCIA);
 			return query.Skip((pagenum - 1) * pagesize).Take(pagesize).ToList();
 		}
 

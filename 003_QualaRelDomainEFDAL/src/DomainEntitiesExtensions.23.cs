@@ -52,12 +52,13 @@ namespace QualaRel.Domain.EFDAL
 			// count above and the rows below use identical criteria.
 			var query = item.Where(where);
 
+			var ordered = false;
 			//Apply sorting
 			foreach (var oi in orderByList)
 			{
-				// Each entry calls OrderBy or OrderByDescending, never ThenBy. Every sort
-				// therefore restarts on the whole query and does not break ties left by the
-				// previous field. A field missing from this switch adds no ordering.
+				// The first entry calls OrderBy or OrderByDescending and later ones ThenBy or
+				// ThenByDescending, so each sort breaks the ties left by the previous field. A
+				// field missing from this switch adds no ordering.
 				switch(oi.Field)
 				{
 					// Every case has the same shape: Ascending selects OrderBy, otherwise
@@ -65,214 +66,215 @@ namespace QualaRel.Domain.EFDAL
 					// be sorted on.
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ANTICIPO:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ANTICIPO);
+							query = OrderStep(query, x => x.ANTICIPO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ANTICIPO);
+							query = OrderStep(query, x => x.ANTICIPO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.APP:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.APP);
+							query = OrderStep(query, x => x.APP, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.APP);
+							query = OrderStep(query, x => x.APP, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.AUTORIZACION:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.AUTORIZACION);
+							query = OrderStep(query, x => x.AUTORIZACION, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.AUTORIZACION);
+							query = OrderStep(query, x => x.AUTORIZACION, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.CANCELADO:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.CANCELADO);
+							query = OrderStep(query, x => x.CANCELADO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CANCELADO);
+							query = OrderStep(query, x => x.CANCELADO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.CVV:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.CVV);
+							query = OrderStep(query, x => x.CVV, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CVV);
+							query = OrderStep(query, x => x.CVV, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ES_CUENTA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ES_CUENTA);
+							query = OrderStep(query, x => x.ES_CUENTA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ES_CUENTA);
+							query = OrderStep(query, x => x.ES_CUENTA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.FECHA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.FECHA);
+							query = OrderStep(query, x => x.FECHA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA);
+							query = OrderStep(query, x => x.FECHA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.FECHA_BUSQUEDA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.FECHA_BUSQUEDA);
+							query = OrderStep(query, x => x.FECHA_BUSQUEDA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_BUSQUEDA);
+							query = OrderStep(query, x => x.FECHA_BUSQUEDA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.HORA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.HORA);
+							query = OrderStep(query, x => x.HORA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.HORA);
+							query = OrderStep(query, x => x.HORA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_APERTURA_CAJA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_APERTURA_CAJA);
+							query = OrderStep(query, x => x.ID_APERTURA_CAJA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_APERTURA_CAJA);
+							query = OrderStep(query, x => x.ID_APERTURA_CAJA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_CAJA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_CAJA);
+							query = OrderStep(query, x => x.ID_CAJA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CAJA);
+							query = OrderStep(query, x => x.ID_CAJA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_CLIENTE:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_CUENTA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_CUENTA);
+							query = OrderStep(query, x => x.ID_CUENTA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CUENTA);
+							query = OrderStep(query, x => x.ID_CUENTA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_ESTANCIA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_ESTANCIA);
+							query = OrderStep(query, x => x.ID_ESTANCIA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_ESTANCIA);
+							query = OrderStep(query, x => x.ID_ESTANCIA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_FACTURA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_FACTURA);
+							query = OrderStep(query, x => x.ID_FACTURA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_FACTURA);
+							query = OrderStep(query, x => x.ID_FACTURA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_FACTURA_POS:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_FACTURA_POS);
+							query = OrderStep(query, x => x.ID_FACTURA_POS, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_FACTURA_POS);
+							query = OrderStep(query, x => x.ID_FACTURA_POS, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_MOTIVO_CANCEL:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_MOTIVO_CANCEL);
+							query = OrderStep(query, x => x.ID_MOTIVO_CANCEL, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_MOTIVO_CANCEL);
+							query = OrderStep(query, x => x.ID_MOTIVO_CANCEL, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_PAGO:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_PAGO);
+							query = OrderStep(query, x => x.ID_PAGO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_PAGO);
+							query = OrderStep(query, x => x.ID_PAGO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_RESERVA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_RESERVA);
+							query = OrderStep(query, x => x.ID_RESERVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_RESERVA);
+							query = OrderStep(query, x => x.ID_RESERVA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_TARJETA_LOYALTY:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_TARJETA_LOYALTY);
+							query = OrderStep(query, x => x.ID_TARJETA_LOYALTY, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TARJETA_LOYALTY);
+							query = OrderStep(query, x => x.ID_TARJETA_LOYALTY, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_TASA_CAMBIO:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_TASA_CAMBIO);
+							query = OrderStep(query, x => x.ID_TASA_CAMBIO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TASA_CAMBIO);
+							query = OrderStep(query, x => x.ID_TASA_CAMBIO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_TICKET:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_TICKET);
+							query = OrderStep(query, x => x.ID_TICKET, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TICKET);
+							query = OrderStep(query, x => x.ID_TICKET, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_TIPO_PAGO:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_TIPO_PAGO);
+							query = OrderStep(query, x => x.ID_TIPO_PAGO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TIPO_PAGO);
+							query = OrderStep(query, x => x.ID_TIPO_PAGO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_USUARIO:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_USUARIO);
+							query = OrderStep(query, x => x.ID_USUARIO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_USUARIO);
+							query = OrderStep(query, x => x.ID_USUARIO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.ID_VENTA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.ID_VENTA);
+							query = OrderStep(query, x => x.ID_VENTA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_VENTA);
+							query = OrderStep(query, x => x.ID_VENTA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.INFO_BANCO:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.INFO_BANCO);
+							query = OrderStep(query, x => x.INFO_BANCO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.INFO_BANCO);
+							query = OrderStep(query, x => x.INFO_BANCO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.LIQUIDADO:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.LIQUIDADO);
+							query = OrderStep(query, x => x.LIQUIDADO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.LIQUIDADO);
+							query = OrderStep(query, x => x.LIQUIDADO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.NOMB_TITULAR:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.NOMB_TITULAR);
+							query = OrderStep(query, x => x.NOMB_TITULAR, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NOMB_TITULAR);
+							query = OrderStep(query, x => x.NOMB_TITULAR, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.NUM_TARJ_CHEQ:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.NUM_TARJ_CHEQ);
+							query = OrderStep(query, x => x.NUM_TARJ_CHEQ, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NUM_TARJ_CHEQ);
+							query = OrderStep(query, x => x.NUM_TARJ_CHEQ, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.OBSERVACIONES:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.TIMESPAN:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.TOTAL:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.TOTAL);
+							query = OrderStep(query, x => x.TOTAL, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TOTAL);
+							query = OrderStep(query, x => x.TOTAL, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.TOTAL_BASE:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.TOTAL_BASE);
+							query = OrderStep(query, x => x.TOTAL_BASE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TOTAL_BASE);
+							query = OrderStep(query, x => x.TOTAL_BASE, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.pago.FieldNameConstants.VALIDO_HASTA:
 						if (oi.Ascending)
-							query = query.OrderBy(x => x.VALIDO_HASTA);
+							query = OrderStep(query, x => x.VALIDO_HASTA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.VALIDO_HASTA);
+							query = OrderStep(query, x => x.VALIDO_HASTA, false, ref ordered);
 						break;
 				}
 			}
+			if (!ordered) query = query.OrderBy(x => x.ID_PAGO);
 			// Page 3 with 10 per page skips 20 rows and takes the next 10. A page past the end
-			// returns an empty list. LINQ to Entities only accepts Skip on sorted input, so
-			// orderByList must hold at least one field handled above. ToList runs the query here,
-			// so the result no longer depends on the context.
+			// returns an empty list. LINQ to Entities only accepts Skip on sorted input, hence
+			// the key ordering above when orderByList holds no field handled there. ToList runs
+			// the query here, so the result no longer depends on the context.
 			return query.Skip((pageindex - 1) * pagesize).Take(pagesize).ToList();
 		}
 	

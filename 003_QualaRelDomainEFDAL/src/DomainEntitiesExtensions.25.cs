@@ -112,8 +112,9 @@ namespace QualaRel.Domain.EFDAL
 
 			var query = item.Where(where);
 
-			// Entries are applied in list order, each one calling OrderBy or OrderByDescending on
-			// the query built so far.
+			var ordered = false;
+			// Entries are applied in list order: the first calls OrderBy or OrderByDescending,
+			// later ones add ThenBy or ThenByDescending to the query built so far.
 			foreach (var order in orderByList)
 			{
 				// A field value with no matching case adds no ordering and is passed over without
@@ -123,215 +124,216 @@ namespace QualaRel.Domain.EFDAL
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.CANT_NINOS:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.CANT_NINOS);
+							query = OrderStep(query, x => x.CANT_NINOS, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CANT_NINOS);
+							query = OrderStep(query, x => x.CANT_NINOS, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.CANT_PERSONAS:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.CANT_PERSONAS);
+							query = OrderStep(query, x => x.CANT_PERSONAS, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CANT_PERSONAS);
+							query = OrderStep(query, x => x.CANT_PERSONAS, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.CHECK_IN:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.CHECK_IN);
+							query = OrderStep(query, x => x.CHECK_IN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CHECK_IN);
+							query = OrderStep(query, x => x.CHECK_IN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.DIAS_ANTELACION:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.DIAS_ANTELACION);
+							query = OrderStep(query, x => x.DIAS_ANTELACION, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.DIAS_ANTELACION);
+							query = OrderStep(query, x => x.DIAS_ANTELACION, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.EXEN_IMP1:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.EXEN_IMP1);
+							query = OrderStep(query, x => x.EXEN_IMP1, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.EXEN_IMP1);
+							query = OrderStep(query, x => x.EXEN_IMP1, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.EXEN_IMP2:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.EXEN_IMP2);
+							query = OrderStep(query, x => x.EXEN_IMP2, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.EXEN_IMP2);
+							query = OrderStep(query, x => x.EXEN_IMP2, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.EXEN_IMP3:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.EXEN_IMP3);
+							query = OrderStep(query, x => x.EXEN_IMP3, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.EXEN_IMP3);
+							query = OrderStep(query, x => x.EXEN_IMP3, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.FECHA_FIN:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.FECHA_FIN);
+							query = OrderStep(query, x => x.FECHA_FIN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_FIN);
+							query = OrderStep(query, x => x.FECHA_FIN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.FECHA_INI:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.FECHA_INI);
+							query = OrderStep(query, x => x.FECHA_INI, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_INI);
+							query = OrderStep(query, x => x.FECHA_INI, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.FECHA_LIMITE:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.FECHA_LIMITE);
+							query = OrderStep(query, x => x.FECHA_LIMITE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_LIMITE);
+							query = OrderStep(query, x => x.FECHA_LIMITE, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.FECHA_RESERVA:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.FECHA_RESERVA);
+							query = OrderStep(query, x => x.FECHA_RESERVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_RESERVA);
+							query = OrderStep(query, x => x.FECHA_RESERVA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_AGENCIA:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_AGENCIA);
+							query = OrderStep(query, x => x.ID_AGENCIA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_AGENCIA);
+							query = OrderStep(query, x => x.ID_AGENCIA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_CLIE_FAC:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_CLIE_FAC);
+							query = OrderStep(query, x => x.ID_CLIE_FAC, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CLIE_FAC);
+							query = OrderStep(query, x => x.ID_CLIE_FAC, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_CLIENTE:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_CUENTA:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_CUENTA);
+							query = OrderStep(query, x => x.ID_CUENTA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CUENTA);
+							query = OrderStep(query, x => x.ID_CUENTA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_ESTADO_RESERVA:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_ESTADO_RESERVA);
+							query = OrderStep(query, x => x.ID_ESTADO_RESERVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_ESTADO_RESERVA);
+							query = OrderStep(query, x => x.ID_ESTADO_RESERVA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_RESERVA:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_RESERVA);
+							query = OrderStep(query, x => x.ID_RESERVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_RESERVA);
+							query = OrderStep(query, x => x.ID_RESERVA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_RESERVA_GRUPO:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_RESERVA_GRUPO);
+							query = OrderStep(query, x => x.ID_RESERVA_GRUPO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_RESERVA_GRUPO);
+							query = OrderStep(query, x => x.ID_RESERVA_GRUPO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_TIPO_HAB:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_TIPO_HAB);
+							query = OrderStep(query, x => x.ID_TIPO_HAB, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TIPO_HAB);
+							query = OrderStep(query, x => x.ID_TIPO_HAB, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_TIPO_PAGO:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_TIPO_PAGO);
+							query = OrderStep(query, x => x.ID_TIPO_PAGO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TIPO_PAGO);
+							query = OrderStep(query, x => x.ID_TIPO_PAGO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.ID_TIPO_TARIFA:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.ID_TIPO_TARIFA);
+							query = OrderStep(query, x => x.ID_TIPO_TARIFA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TIPO_TARIFA);
+							query = OrderStep(query, x => x.ID_TIPO_TARIFA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.IMPORTE_RESEVA:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.IMPORTE_RESEVA);
+							query = OrderStep(query, x => x.IMPORTE_RESEVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMPORTE_RESEVA);
+							query = OrderStep(query, x => x.IMPORTE_RESEVA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.NUM_TARJ_CHEQ:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.NUM_TARJ_CHEQ);
+							query = OrderStep(query, x => x.NUM_TARJ_CHEQ, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NUM_TARJ_CHEQ);
+							query = OrderStep(query, x => x.NUM_TARJ_CHEQ, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.OBSERVACIONES:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.TIMESPAN:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.TIPO_PLAN:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.TIPO_PLAN);
+							query = OrderStep(query, x => x.TIPO_PLAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIPO_PLAN);
+							query = OrderStep(query, x => x.TIPO_PLAN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.TOTAL_PAGADO:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.TOTAL_PAGADO);
+							query = OrderStep(query, x => x.TOTAL_PAGADO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TOTAL_PAGADO);
+							query = OrderStep(query, x => x.TOTAL_PAGADO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.TOTAL_PLAN:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.TOTAL_PLAN);
+							query = OrderStep(query, x => x.TOTAL_PLAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TOTAL_PLAN);
+							query = OrderStep(query, x => x.TOTAL_PLAN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.VALIDO_HASTA:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.VALIDO_HASTA);
+							query = OrderStep(query, x => x.VALIDO_HASTA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.VALIDO_HASTA);
+							query = OrderStep(query, x => x.VALIDO_HASTA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva.FieldNameConstants.VALOR_PLAN:
 
 						if (order.Ascending)
-							query = query.OrderBy(x => x.VALOR_PLAN);
+							query = OrderStep(query, x => x.VALOR_PLAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.VALOR_PLAN);
+							query = OrderStep(query, x => x.VALOR_PLAN, false, ref ordered);
 						break;
 				}
 			}
+			if (!ordered) query = query.OrderBy(x => x.ID_RESERVA);
 			// Skip needs the ordering built above; page 2 at 25 per page skips 25 rows and returns
 			// at most 25.
 			return query.Skip((_pageIndex - 1) * _recordsPerPage).Take(_recordsPerPage).ToList();

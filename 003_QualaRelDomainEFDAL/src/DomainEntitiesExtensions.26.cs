@@ -31,6 +31,7 @@ namespace QualaRel.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordPerPage;
 			if (paging.RecordCount % recordPerPage != 0) paging.PageCount += 1;
 			var query = item.Where(where);
+			var ordered = false;
 			// Each entry's Field picks the column and Ascending picks the direction.
 			foreach (var sort in orderByList)
 			{
@@ -38,110 +39,111 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case xp.reserva_detalle_tarifa.FieldNameConstants.CANT_ADULT:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.CANT_ADULT);
+							query = OrderStep(query, x => x.CANT_ADULT, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CANT_ADULT);
+							query = OrderStep(query, x => x.CANT_ADULT, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.CANT_NIN:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.CANT_NIN);
+							query = OrderStep(query, x => x.CANT_NIN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CANT_NIN);
+							query = OrderStep(query, x => x.CANT_NIN, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.FECHA_SERVICIO:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.FECHA_SERVICIO);
+							query = OrderStep(query, x => x.FECHA_SERVICIO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_SERVICIO);
+							query = OrderStep(query, x => x.FECHA_SERVICIO, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.ID_HAB:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.ID_HAB);
+							query = OrderStep(query, x => x.ID_HAB, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_HAB);
+							query = OrderStep(query, x => x.ID_HAB, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.ID_RESERVA:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.ID_RESERVA);
+							query = OrderStep(query, x => x.ID_RESERVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_RESERVA);
+							query = OrderStep(query, x => x.ID_RESERVA, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.ID_RESERVA_DETALLE_TARIFA:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.ID_RESERVA_DETALLE_TARIFA);
+							query = OrderStep(query, x => x.ID_RESERVA_DETALLE_TARIFA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_RESERVA_DETALLE_TARIFA);
+							query = OrderStep(query, x => x.ID_RESERVA_DETALLE_TARIFA, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.ID_TEMPORADA:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.ID_TEMPORADA);
+							query = OrderStep(query, x => x.ID_TEMPORADA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TEMPORADA);
+							query = OrderStep(query, x => x.ID_TEMPORADA, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.IMP_INCLUIDO:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.IMP_INCLUIDO);
+							query = OrderStep(query, x => x.IMP_INCLUIDO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMP_INCLUIDO);
+							query = OrderStep(query, x => x.IMP_INCLUIDO, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.IMP1:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.IMP1);
+							query = OrderStep(query, x => x.IMP1, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMP1);
+							query = OrderStep(query, x => x.IMP1, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.IMP2:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.IMP2);
+							query = OrderStep(query, x => x.IMP2, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMP2);
+							query = OrderStep(query, x => x.IMP2, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.IMP3:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.IMP3);
+							query = OrderStep(query, x => x.IMP3, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMP3);
+							query = OrderStep(query, x => x.IMP3, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.IMPORTE:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.IMPORTE);
+							query = OrderStep(query, x => x.IMPORTE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMPORTE);
+							query = OrderStep(query, x => x.IMPORTE, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.NOMBRE_SERVICIO:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.NOMBRE_SERVICIO);
+							query = OrderStep(query, x => x.NOMBRE_SERVICIO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NOMBRE_SERVICIO);
+							query = OrderStep(query, x => x.NOMBRE_SERVICIO, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.PRECIO_DET_TARIFA:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.PRECIO_DET_TARIFA);
+							query = OrderStep(query, x => x.PRECIO_DET_TARIFA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.PRECIO_DET_TARIFA);
+							query = OrderStep(query, x => x.PRECIO_DET_TARIFA, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.SUBTOTAL:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.SUBTOTAL);
+							query = OrderStep(query, x => x.SUBTOTAL, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.SUBTOTAL);
+							query = OrderStep(query, x => x.SUBTOTAL, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.TIMESPAN:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case xp.reserva_detalle_tarifa.FieldNameConstants.TOTAL_IMPUESTO:
 						if (sort.Ascending)
-							query = query.OrderBy(x => x.TOTAL_IMPUESTO);
+							query = OrderStep(query, x => x.TOTAL_IMPUESTO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TOTAL_IMPUESTO);
+							query = OrderStep(query, x => x.TOTAL_IMPUESTO, false, ref ordered);
 						break;
 				}
 			}
-			// LINQ to Entities only accepts Skip on an ordered query, so orderByList must hold at
-			// least one field matched by the switch. Fields not listed there add no ordering.
+			if (!ordered) query = query.OrderBy(x => x.FECHA_SERVICIO).ThenBy(x => x.ID_RESERVA_DETALLE_TARIFA);
+			// LINQ to Entities only accepts Skip on an ordered query, so with no field matched
+			// by the switch the key orders the query. Fields not listed there add no ordering.
 			return query.Skip((pageIndex - 1) * recordPerPage).Take(recordPerPage).ToList();
 		}
 

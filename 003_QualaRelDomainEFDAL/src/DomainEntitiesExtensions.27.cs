@@ -38,138 +38,139 @@ namespace QualaRel.Domain.EFDAL
 
 			var query = item.Where(where);
 
+			var ordered = false;
 			// Only the fields listed below are handled; any other field falls to the default
-			// branch and adds no ordering. At least one handled field must be given, because LINQ
-			// to Entities only accepts Skip on a sorted query.
+			// branch and adds no ordering. With no handled field the key orders the query,
+			// because LINQ to Entities only accepts Skip on a sorted query.
 			foreach (var orderBy in orderByList)
 			{
 				switch (orderBy.Field)
 				{
 					case Entity.reserva_grupo.FieldNameConstants.APELLIDO_CONTACTO:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.APELLIDO_CONTACTO);
+							query = OrderStep(query, x => x.APELLIDO_CONTACTO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.APELLIDO_CONTACTO);
+							query = OrderStep(query, x => x.APELLIDO_CONTACTO, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.CHECK_IN:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.CHECK_IN);
+							query = OrderStep(query, x => x.CHECK_IN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CHECK_IN);
+							query = OrderStep(query, x => x.CHECK_IN, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.CIUDAD:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.CIUDAD);
+							query = OrderStep(query, x => x.CIUDAD, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CIUDAD);
+							query = OrderStep(query, x => x.CIUDAD, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.COD_POSTAL:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.COD_POSTAL);
+							query = OrderStep(query, x => x.COD_POSTAL, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.COD_POSTAL);
+							query = OrderStep(query, x => x.COD_POSTAL, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.CORREO:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.CORREO);
+							query = OrderStep(query, x => x.CORREO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CORREO);
+							query = OrderStep(query, x => x.CORREO, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.DIRECCION:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.DIRECCION);
+							query = OrderStep(query, x => x.DIRECCION, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.DIRECCION);
+							query = OrderStep(query, x => x.DIRECCION, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.ESTADO:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.ESTADO);
+							query = OrderStep(query, x => x.ESTADO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ESTADO);
+							query = OrderStep(query, x => x.ESTADO, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.FECHA_FIN:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.FECHA_FIN);
+							query = OrderStep(query, x => x.FECHA_FIN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_FIN);
+							query = OrderStep(query, x => x.FECHA_FIN, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.FECHA_INI:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.FECHA_INI);
+							query = OrderStep(query, x => x.FECHA_INI, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_INI);
+							query = OrderStep(query, x => x.FECHA_INI, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.FECHA_RESERVA:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.FECHA_RESERVA);
+							query = OrderStep(query, x => x.FECHA_RESERVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_RESERVA);
+							query = OrderStep(query, x => x.FECHA_RESERVA, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.ID_AGENCIA:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.ID_AGENCIA);
+							query = OrderStep(query, x => x.ID_AGENCIA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_AGENCIA);
+							query = OrderStep(query, x => x.ID_AGENCIA, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.ID_CLIE_FAC:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.ID_CLIE_FAC);
+							query = OrderStep(query, x => x.ID_CLIE_FAC, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CLIE_FAC);
+							query = OrderStep(query, x => x.ID_CLIE_FAC, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.ID_CLIENTE:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_CLIENTE);
+							query = OrderStep(query, x => x.ID_CLIENTE, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.ID_ESTADO_RESERVA:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.ID_ESTADO_RESERVA);
+							query = OrderStep(query, x => x.ID_ESTADO_RESERVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_ESTADO_RESERVA);
+							query = OrderStep(query, x => x.ID_ESTADO_RESERVA, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.ID_PAIS:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.ID_PAIS);
+							query = OrderStep(query, x => x.ID_PAIS, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_PAIS);
+							query = OrderStep(query, x => x.ID_PAIS, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.ID_RESERVA_GRUPO:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.ID_RESERVA_GRUPO);
+							query = OrderStep(query, x => x.ID_RESERVA_GRUPO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_RESERVA_GRUPO);
+							query = OrderStep(query, x => x.ID_RESERVA_GRUPO, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.NOMBRE:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.NOMBRE);
+							query = OrderStep(query, x => x.NOMBRE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NOMBRE);
+							query = OrderStep(query, x => x.NOMBRE, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.NOMBRE_CONTACTO:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.NOMBRE_CONTACTO);
+							query = OrderStep(query, x => x.NOMBRE_CONTACTO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NOMBRE_CONTACTO);
+							query = OrderStep(query, x => x.NOMBRE_CONTACTO, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.OBSERVACIONES:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.OBSERVACIONES);
+							query = OrderStep(query, x => x.OBSERVACIONES, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.TELEFONO:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.TELEFONO);
+							query = OrderStep(query, x => x.TELEFONO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TELEFONO);
+							query = OrderStep(query, x => x.TELEFONO, false, ref ordered);
 						break;
 					case Entity.reserva_grupo.FieldNameConstants.TIMESPAN:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 					// Unknown field values are ignored rather than rejected.
 					default:
@@ -177,6 +178,7 @@ namespace QualaRel.Domain.EFDAL
 				}
 			}
 
+			if (!ordered) query = query.OrderBy(x => x.ID_RESERVA_GRUPO);
 			// Page N starts after (N - 1) full pages; for page 3 at 10 per page this skips 20 rows
 			// and takes rows 21 to 30. ToList runs the query here, so the caller gets a loaded
 			// list rather than a deferred query.
@@ -270,47 +272,49 @@ namespace QualaRel.Domain.EFDAL
 
 			var query = item.Where(where);
 
-			// As with group bookings, only the handled fields below add ordering, and at least one
-			// must be given before Skip.
+			var ordered = false;
+			// As with group bookings, only the handled fields below add ordering, and with none
+			// the key orders the rows before Skip.
 			foreach (var orderBy in orderByList)
 			{
 				switch (orderBy.Field)
 				{
 					case Entity.reserva_habitacion.FieldNameConstants.FECHA_FIN:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.FECHA_FIN);
+							query = OrderStep(query, x => x.FECHA_FIN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_FIN);
+							query = OrderStep(query, x => x.FECHA_FIN, false, ref ordered);
 						break;
 					case Entity.reserva_habitacion.FieldNameConstants.FECHA_INI:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.FECHA_INI);
+							query = OrderStep(query, x => x.FECHA_INI, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_INI);
+							query = OrderStep(query, x => x.FECHA_INI, false, ref ordered);
 						break;
 					case Entity.reserva_habitacion.FieldNameConstants.ID_HAB:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.ID_HAB);
+							query = OrderStep(query, x => x.ID_HAB, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_HAB);
+							query = OrderStep(query, x => x.ID_HAB, false, ref ordered);
 						break;
 					case Entity.reserva_habitacion.FieldNameConstants.ID_RESERVA:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.ID_RESERVA);
+							query = OrderStep(query, x => x.ID_RESERVA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_RESERVA);
+							query = OrderStep(query, x => x.ID_RESERVA, false, ref ordered);
 						break;
 					case Entity.reserva_habitacion.FieldNameConstants.TIMESPAN:
 						if (orderBy.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 					default:
 						break;
 				}
 			}
 
+			if (!ordered) query = query.OrderBy(x => x.FECHA_FIN).ThenBy(x => x.FECHA_INI).ThenBy(x => x.ID_HAB).ThenBy(x => x.ID_RESERVA);
 			// Offset is (pageIndex - 1) * pageSize with the clamped values, so a page index of 0
 			// or less returns the first page.
 			return query.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();

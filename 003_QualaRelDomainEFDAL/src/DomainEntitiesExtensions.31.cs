@@ -93,35 +93,37 @@ namespace QualaRel.Domain.EFDAL
 			if ((paging.RecordCount % recordsPerPage) != 0) { paging.PageCount += 1; }
 
 			var q = item.Where(where);
-			// Each entry starts a new OrderBy or OrderByDescending rather than a ThenBy. Fields
-			// not listed in the switch leave the query unchanged.
+			var ordered = false;
+			// The first entry starts an OrderBy or OrderByDescending and later entries add a
+			// ThenBy. Fields not listed in the switch leave the query unchanged.
 			foreach (var orderItem in orderByList)
 			{
 				switch (orderItem.Field)
 				{
 						case QualaRel.Domain.EFDAL.Entity.tipo_documento.FieldNameConstants.ID_TIPO_DOC:
 						if (orderItem.Ascending)
-							q = q.OrderBy(x => x.ID_TIPO_DOC);
+							q = OrderStep(q, x => x.ID_TIPO_DOC, true, ref ordered);
 						else
-							q = q.OrderByDescending(x => x.ID_TIPO_DOC);
+							q = OrderStep(q, x => x.ID_TIPO_DOC, false, ref ordered);
 						break;
 						case QualaRel.Domain.EFDAL.Entity.tipo_documento.FieldNameConstants.TIMESPAN:
 						if (orderItem.Ascending)
-							q = q.OrderBy(x => x.TIMESPAN);
+							q = OrderStep(q, x => x.TIMESPAN, true, ref ordered);
 						else
-							q = q.OrderByDescending(x => x.TIMESPAN);
+							q = OrderStep(q, x => x.TIMESPAN, false, ref ordered);
 						break;
 						case QualaRel.Domain.EFDAL.Entity.tipo_documento.FieldNameConstants.TIPO:
 						if (orderItem.Ascending)
-							q = q.OrderBy(x => x.TIPO);
+							q = OrderStep(q, x => x.TIPO, true, ref ordered);
 						else
-							q = q.OrderByDescending(x => x.TIPO);
+							q = OrderStep(q, x => x.TIPO, false, ref ordered);
 						break;
 					default:
 						break;
 				}
 			}
 
+			if (!ordered) q = q.OrderBy(x => x.ID_TIPO_DOC);
 			return q.Skip(((pageIndex - 1) * recordsPerPage)).Take(recordsPerPage).ToList();
 
 		}
@@ -188,8 +190,8 @@ namespace QualaRel.Domain.EFDAL
 		}
 
 		/// <summary>
-		/// The same rules apply as in the tipo_documento list overload. There is no null check, and
-		/// each sort entry replaces the ordering built so far.
+		/// The same rules apply as in the tipo_documento list overload. There is no null check,
+		/// and each sort entry after the first breaks the ties of the ordering built so far.
 		/// </summary>
 		public static IEnumerable<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocio> GetPagedResults(this ObjectSet<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocio> item, Expression<Func<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocio, bool>> where, IEnumerable<OrderedWrapper<QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocio.FieldNameConstants>> orderByList, Paging paging)
 		{
@@ -203,33 +205,35 @@ namespace QualaRel.Domain.EFDAL
 			if ((paging.RecordCount % recordsPerPage) != 0) { paging.PageCount += 1; }
 
 			var q = item.Where(where);
+			var ordered = false;
 			foreach (var orderItem in orderByList)
 			{
 				switch (orderItem.Field)
 				{
 						case QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocio.FieldNameConstants.ID_TIPO_FUENTE_NEGOCIO:
 						if (orderItem.Ascending)
-							q = q.OrderBy(x => x.ID_TIPO_FUENTE_NEGOCIO);
+							q = OrderStep(q, x => x.ID_TIPO_FUENTE_NEGOCIO, true, ref ordered);
 						else
-							q = q.OrderByDescending(x => x.ID_TIPO_FUENTE_NEGOCIO);
+							q = OrderStep(q, x => x.ID_TIPO_FUENTE_NEGOCIO, false, ref ordered);
 						break;
 						case QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocio.FieldNameConstants.TIMESPAN:
 						if (orderItem.Ascending)
-							q = q.OrderBy(x => x.TIMESPAN);
+							q = OrderStep(q, x => x.TIMESPAN, true, ref ordered);
 						else
-							q = q.OrderByDescending(x => x.TIMESPAN);
+							q = OrderStep(q, x => x.TIMESPAN, false, ref ordered);
 						break;
 						case QualaRel.Domain.EFDAL.Entity.tipo_fuente_negocio.FieldNameConstants.TIPO:
 						if (orderItem.Ascending)
-							q = q.OrderBy(x => x.TIPO);
+							q = OrderStep(q, x => x.TIPO, true, ref ordered);
 						else
-							q = q.OrderByDescending(x => x.TIPO);
+							q = OrderStep(q, x => x.TIPO, false, ref ordered);
 						break;
 					default:
 						break;
 				}
 			}
 
+			if (!ordered) q = q.OrderBy(x => x.ID_TIPO_FUENTE_NEGOCIO);
 			return q.Skip(((pageIndex - 1) * recordsPerPage)).Take(recordsPerPage).ToList();
 
 		}

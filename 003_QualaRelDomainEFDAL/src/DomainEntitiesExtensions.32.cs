@@ -32,60 +32,62 @@ namespace QualaRel.Domain.EFDAL
 				paging.PageCount += 1;
 
 			var query = item.Where(where);
+			var ordered = false;
 			foreach (var order in orderByList)
 			{
 			switch (order.Field)
 			{
 				case tipo_habitacion.FieldNameConstants.BASE_ADULTOS:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.BASE_ADULTOS); //ORDER
+						query = OrderStep(query, x => x.BASE_ADULTOS, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.BASE_ADULTOS); //ORDER
+						query = OrderStep(query, x => x.BASE_ADULTOS, false, ref ordered); //ORDER
 					break;
 				case tipo_habitacion.FieldNameConstants.BASE_NINOS:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.BASE_NINOS); //ORDER
+						query = OrderStep(query, x => x.BASE_NINOS, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.BASE_NINOS); //ORDER
+						query = OrderStep(query, x => x.BASE_NINOS, false, ref ordered); //ORDER
 					break;
 				case tipo_habitacion.FieldNameConstants.DESCRIPCION:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.DESCRIPCION); //ORDER
+						query = OrderStep(query, x => x.DESCRIPCION, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.DESCRIPCION); //ORDER
+						query = OrderStep(query, x => x.DESCRIPCION, false, ref ordered); //ORDER
 					break;
 				case tipo_habitacion.FieldNameConstants.ID_TIPO_HAB:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.ID_TIPO_HAB); //ORDER
+						query = OrderStep(query, x => x.ID_TIPO_HAB, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.ID_TIPO_HAB); //ORDER
+						query = OrderStep(query, x => x.ID_TIPO_HAB, false, ref ordered); //ORDER
 					break;
 				case tipo_habitacion.FieldNameConstants.MAX_ADULTOS:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.MAX_ADULTOS); //ORDER
+						query = OrderStep(query, x => x.MAX_ADULTOS, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.MAX_ADULTOS); //ORDER
+						query = OrderStep(query, x => x.MAX_ADULTOS, false, ref ordered); //ORDER
 					break;
 				case tipo_habitacion.FieldNameConstants.MAX_NINOS:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.MAX_NINOS); //ORDER
+						query = OrderStep(query, x => x.MAX_NINOS, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.MAX_NINOS); //ORDER
+						query = OrderStep(query, x => x.MAX_NINOS, false, ref ordered); //ORDER
 					break;
 				case tipo_habitacion.FieldNameConstants.TIMESPAN:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.TIMESPAN); //ORDER
+						query = OrderStep(query, x => x.TIMESPAN, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.TIMESPAN); //ORDER
+						query = OrderStep(query, x => x.TIMESPAN, false, ref ordered); //ORDER
 					break;
 				case tipo_habitacion.FieldNameConstants.TIPO:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.TIPO); //ORDER
+						query = OrderStep(query, x => x.TIPO, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.TIPO); //ORDER
+						query = OrderStep(query, x => x.TIPO, false, ref ordered); //ORDER
 					break;
 				} //switch
 			} //foreach
+			if (!ordered) query = query.OrderBy(x => x.ID_TIPO_HAB);
 			var retval = query.Skip((take - 1) * skip).Take(skip);
 
 			return retval.ToList();
@@ -157,36 +159,38 @@ namespace QualaRel.Domain.EFDAL
 				paging.PageCount += 1;
 
 			var query = item.Where(where);
+			var ordered = false;
 			foreach (var order in orderByList)
 			{
 			switch (order.Field)
 			{
 				case tipo_pago.FieldNameConstants.ID_TIPO_PAGO:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.ID_TIPO_PAGO); //ORDER
+						query = OrderStep(query, x => x.ID_TIPO_PAGO, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.ID_TIPO_PAGO); //ORDER
+						query = OrderStep(query, x => x.ID_TIPO_PAGO, false, ref ordered); //ORDER
 					break;
 				case tipo_pago.FieldNameConstants.NOMBRE:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.NOMBRE); //ORDER
+						query = OrderStep(query, x => x.NOMBRE, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.NOMBRE); //ORDER
+						query = OrderStep(query, x => x.NOMBRE, false, ref ordered); //ORDER
 					break;
 				case tipo_pago.FieldNameConstants.TIMESPAN:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.TIMESPAN); //ORDER
+						query = OrderStep(query, x => x.TIMESPAN, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.TIMESPAN); //ORDER
+						query = OrderStep(query, x => x.TIMESPAN, false, ref ordered); //ORDER
 					break;
 				case tipo_pago.FieldNameConstants.TIPO:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.TIPO); //ORDER
+						query = OrderStep(query, x => x.TIPO, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.TIPO); //ORDER
+						query = OrderStep(query, x => x.TIPO, false, ref ordered); //ORDER
 					break;
 				} //switch
 			} //foreach
+			if (!ordered) query = query.OrderBy(x => x.ID_TIPO_PAGO);
 			var retval = query.Skip((take - 1) * skip).Take(skip);
 
 			return retval.ToList();
@@ -257,36 +261,38 @@ namespace QualaRel.Domain.EFDAL
 				paging.PageCount += 1;
 
 			var query = item.Where(where);
+			var ordered = false;
 			foreach (var order in orderByList)
 			{
 			switch (order.Field)
 			{
 				case tipo_tarifa.FieldNameConstants.DESCRIPCION:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.DESCRIPCION); //ORDER
+						query = OrderStep(query, x => x.DESCRIPCION, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.DESCRIPCION); //ORDER
+						query = OrderStep(query, x => x.DESCRIPCION, false, ref ordered); //ORDER
 					break;
 				case tipo_tarifa.FieldNameConstants.ID_TIPO_TARIFA:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.ID_TIPO_TARIFA); //ORDER
+						query = OrderStep(query, x => x.ID_TIPO_TARIFA, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.ID_TIPO_TARIFA); //ORDER
+						query = OrderStep(query, x => x.ID_TIPO_TARIFA, false, ref ordered); //ORDER
 					break;
 				case tipo_tarifa.FieldNameConstants.NOMBRE:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.NOMBRE); //ORDER
+						query = OrderStep(query, x => x.NOMBRE, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.NOMBRE); //ORDER
+						query = OrderStep(query, x => x.NOMBRE, false, ref ordered); //ORDER
 					break;
 				case tipo_tarifa.FieldNameConstants.TIMESPAN:
 					if (order.Ascending)
-						query = query.OrderBy(x => x.TIMESPAN); //ORDER
+						query = OrderStep(query, x => x.TIMESPAN, true, ref ordered); //ORDER
 					else
-						query = query.OrderByDescending(x => x.TIMESPAN); //ORDER
+						query = OrderStep(query, x => x.TIMESPAN, false, ref ordered); //ORDER
 					break;
 				} //switch
 			} //foreach
+			if (!ordered) query = query.OrderBy(x => x.ID_TIPO_TARIFA);
 			var retval = query.Skip((take - 1) * skip).Take(skip);
 
 			return retval.ToList();

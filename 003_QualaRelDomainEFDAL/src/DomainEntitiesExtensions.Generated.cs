@@ -129,8 +129,10 @@ namespace QualaRel.Domain.EFDAL
 		
 			IQueryable<QualaRel.Domain.EFDAL.Entity.detalle_tarifa> list = item.Where(where);
 		
-			// The fields are applied in the order the caller lists them. Each one calls OrderBy or
-			// OrderByDescending on the query built so far.
+			var ordered = false;
+			// The fields are applied in the order the caller lists them. The first calls
+			// OrderBy or OrderByDescending and each later one ThenBy or ThenByDescending on the
+			// query built so far.
 			foreach(var orderedItem in orderByList)
 			{
 				// A field value that no case matches adds no sorting step.
@@ -138,73 +140,74 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.ID_DETALLE_TARIFA:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.ID_DETALLE_TARIFA);
+					        list = OrderStep(list, x => x.ID_DETALLE_TARIFA, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.ID_DETALLE_TARIFA);
+					        list = OrderStep(list, x => x.ID_DETALLE_TARIFA, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.ID_TEMPORADA:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.ID_TEMPORADA);
+					        list = OrderStep(list, x => x.ID_TEMPORADA, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.ID_TEMPORADA);
+					        list = OrderStep(list, x => x.ID_TEMPORADA, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.ID_TIPO_HAB:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.ID_TIPO_HAB);
+					        list = OrderStep(list, x => x.ID_TIPO_HAB, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.ID_TIPO_HAB);
+					        list = OrderStep(list, x => x.ID_TIPO_HAB, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.ID_TIPO_TARIFA:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.ID_TIPO_TARIFA);
+					        list = OrderStep(list, x => x.ID_TIPO_TARIFA, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.ID_TIPO_TARIFA);
+					        list = OrderStep(list, x => x.ID_TIPO_TARIFA, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.IMP_INCLUIDO:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.IMP_INCLUIDO);
+					        list = OrderStep(list, x => x.IMP_INCLUIDO, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.IMP_INCLUIDO);
+					        list = OrderStep(list, x => x.IMP_INCLUIDO, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.POR_NOCHE:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.POR_NOCHE);
+					        list = OrderStep(list, x => x.POR_NOCHE, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.POR_NOCHE);
+					        list = OrderStep(list, x => x.POR_NOCHE, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.PRECIO:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.PRECIO);
+					        list = OrderStep(list, x => x.PRECIO, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.PRECIO);
+					        list = OrderStep(list, x => x.PRECIO, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.PRECIO_ADULTO:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.PRECIO_ADULTO);
+					        list = OrderStep(list, x => x.PRECIO_ADULTO, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.PRECIO_ADULTO);
+					        list = OrderStep(list, x => x.PRECIO_ADULTO, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.PRECIO_NINO:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.PRECIO_NINO);
+					        list = OrderStep(list, x => x.PRECIO_NINO, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.PRECIO_NINO);
+					        list = OrderStep(list, x => x.PRECIO_NINO, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.TIMESPAN:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.TIMESPAN);
+					        list = OrderStep(list, x => x.TIMESPAN, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.TIMESPAN);
+					        list = OrderStep(list, x => x.TIMESPAN, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.detalle_tarifa.FieldNameConstants.TIPO:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.TIPO);
+					        list = OrderStep(list, x => x.TIPO, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.TIPO);
+					        list = OrderStep(list, x => x.TIPO, false, ref ordered);
 					    break;
 				}
 			}
 		
+			if (!ordered) list = list.OrderBy(x => x.ID_DETALLE_TARIFA);
 			// Uses the same paging arithmetic as the single-expression overload, corrected to page
 			// 1 and at least one record per page.
 			return list.Skip((pageIndex - 1) * recordsperPage).Take(recordsperPage).ToList();
@@ -324,6 +327,7 @@ namespace QualaRel.Domain.EFDAL
 		
 			IQueryable<QualaRel.Domain.EFDAL.Entity.documento_anexo> list = item.Where(where);
 		
+			var ordered = false;
 			// Sorting steps are applied in list order, each on the result of the step before.
 			foreach(var orderedItem in orderByList)
 			{
@@ -332,61 +336,62 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.DESCRIPCION:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.DESCRIPCION);
+					        list = OrderStep(list, x => x.DESCRIPCION, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.DESCRIPCION);
+					        list = OrderStep(list, x => x.DESCRIPCION, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.DOCUMENTO:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.DOCUMENTO);
+					        list = OrderStep(list, x => x.DOCUMENTO, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.DOCUMENTO);
+					        list = OrderStep(list, x => x.DOCUMENTO, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.FECHA:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.FECHA);
+					        list = OrderStep(list, x => x.FECHA, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.FECHA);
+					        list = OrderStep(list, x => x.FECHA, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.ID_CLIENTE:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.ID_CLIENTE);
+					        list = OrderStep(list, x => x.ID_CLIENTE, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.ID_CLIENTE);
+					        list = OrderStep(list, x => x.ID_CLIENTE, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.ID_DOCUMENTO_ANEXO:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.ID_DOCUMENTO_ANEXO);
+					        list = OrderStep(list, x => x.ID_DOCUMENTO_ANEXO, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.ID_DOCUMENTO_ANEXO);
+					        list = OrderStep(list, x => x.ID_DOCUMENTO_ANEXO, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.ID_ESTANCIA:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.ID_ESTANCIA);
+					        list = OrderStep(list, x => x.ID_ESTANCIA, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.ID_ESTANCIA);
+					        list = OrderStep(list, x => x.ID_ESTANCIA, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.ID_ESTANCIA_GRUPO:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.ID_ESTANCIA_GRUPO);
+					        list = OrderStep(list, x => x.ID_ESTANCIA_GRUPO, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.ID_ESTANCIA_GRUPO);
+					        list = OrderStep(list, x => x.ID_ESTANCIA_GRUPO, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.NOMBRE:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.NOMBRE);
+					        list = OrderStep(list, x => x.NOMBRE, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.NOMBRE);
+					        list = OrderStep(list, x => x.NOMBRE, false, ref ordered);
 					    break;
 					case QualaRel.Domain.EFDAL.Entity.documento_anexo.FieldNameConstants.TIMESPAN:
 					    if (orderedItem.Ascending)
-					        list = list.OrderBy(x => x.TIMESPAN);
+					        list = OrderStep(list, x => x.TIMESPAN, true, ref ordered);
 					    else
-					        list = list.OrderByDescending(x => x.TIMESPAN);
+					        list = OrderStep(list, x => x.TIMESPAN, false, ref ordered);
 					    break;
 				}
 			}
 		
+			if (!ordered) list = list.OrderBy(x => x.ID_DOCUMENTO_ANEXO);
 			// Returns one loaded page from the sorted query, with the same skip and take
 			// arithmetic as the other overloads.
 			return list.Skip((pageIndex - 1) * recordsperPage).Take(recordsperPage).ToList();

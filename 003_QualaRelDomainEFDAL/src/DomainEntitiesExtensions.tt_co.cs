@@ -100,6 +100,7 @@ namespace QualaRel.Domain.EFDAL
 			var query = item
 				.Where(where);
 
+			var ordered = false;
 			//Set the proper order by
 			foreach(var prop in orderByList)
 			{
@@ -111,139 +112,140 @@ namespace QualaRel.Domain.EFDAL
 					// field is added, it needs a case here, otherwise it will not sort.
 					case estancia_detalle_tarifa.FieldNameConstants.CANT_ADULT:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.CANT_ADULT);
+							query = OrderStep(query, x => x.CANT_ADULT, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CANT_ADULT);
+							query = OrderStep(query, x => x.CANT_ADULT, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.CANT_NIN:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.CANT_NIN);
+							query = OrderStep(query, x => x.CANT_NIN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.CANT_NIN);
+							query = OrderStep(query, x => x.CANT_NIN, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.EARLY_LATE:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.EARLY_LATE);
+							query = OrderStep(query, x => x.EARLY_LATE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.EARLY_LATE);
+							query = OrderStep(query, x => x.EARLY_LATE, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.FECHA_SERVICIO:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.FECHA_SERVICIO);
+							query = OrderStep(query, x => x.FECHA_SERVICIO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.FECHA_SERVICIO);
+							query = OrderStep(query, x => x.FECHA_SERVICIO, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.ID_ESTANCIA:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.ID_ESTANCIA);
+							query = OrderStep(query, x => x.ID_ESTANCIA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_ESTANCIA);
+							query = OrderStep(query, x => x.ID_ESTANCIA, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.ID_ESTANCIA_DETALLE_TARIFA:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.ID_ESTANCIA_DETALLE_TARIFA);
+							query = OrderStep(query, x => x.ID_ESTANCIA_DETALLE_TARIFA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_ESTANCIA_DETALLE_TARIFA);
+							query = OrderStep(query, x => x.ID_ESTANCIA_DETALLE_TARIFA, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.ID_FACTURA:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.ID_FACTURA);
+							query = OrderStep(query, x => x.ID_FACTURA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_FACTURA);
+							query = OrderStep(query, x => x.ID_FACTURA, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.ID_HAB:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.ID_HAB);
+							query = OrderStep(query, x => x.ID_HAB, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_HAB);
+							query = OrderStep(query, x => x.ID_HAB, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.ID_TEMPORADA:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.ID_TEMPORADA);
+							query = OrderStep(query, x => x.ID_TEMPORADA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ID_TEMPORADA);
+							query = OrderStep(query, x => x.ID_TEMPORADA, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.IMP_INCLUIDO:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.IMP_INCLUIDO);
+							query = OrderStep(query, x => x.IMP_INCLUIDO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMP_INCLUIDO);
+							query = OrderStep(query, x => x.IMP_INCLUIDO, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.IMP1:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.IMP1);
+							query = OrderStep(query, x => x.IMP1, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMP1);
+							query = OrderStep(query, x => x.IMP1, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.IMP2:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.IMP2);
+							query = OrderStep(query, x => x.IMP2, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMP2);
+							query = OrderStep(query, x => x.IMP2, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.IMP3:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.IMP3);
+							query = OrderStep(query, x => x.IMP3, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMP3);
+							query = OrderStep(query, x => x.IMP3, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.IMPORTE:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.IMPORTE);
+							query = OrderStep(query, x => x.IMPORTE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.IMPORTE);
+							query = OrderStep(query, x => x.IMPORTE, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.NOMBRE_SERVICIO_SERVICIO:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.NOMBRE_SERVICIO_SERVICIO);
+							query = OrderStep(query, x => x.NOMBRE_SERVICIO_SERVICIO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.NOMBRE_SERVICIO_SERVICIO);
+							query = OrderStep(query, x => x.NOMBRE_SERVICIO_SERVICIO, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.ORDEN:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.ORDEN);
+							query = OrderStep(query, x => x.ORDEN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.ORDEN);
+							query = OrderStep(query, x => x.ORDEN, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.PRECIO_DET_TARIFA:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.PRECIO_DET_TARIFA);
+							query = OrderStep(query, x => x.PRECIO_DET_TARIFA, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.PRECIO_DET_TARIFA);
+							query = OrderStep(query, x => x.PRECIO_DET_TARIFA, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.SPLIT:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.SPLIT);
+							query = OrderStep(query, x => x.SPLIT, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.SPLIT);
+							query = OrderStep(query, x => x.SPLIT, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.SPLIT_PADRE:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.SPLIT_PADRE);
+							query = OrderStep(query, x => x.SPLIT_PADRE, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.SPLIT_PADRE);
+							query = OrderStep(query, x => x.SPLIT_PADRE, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.SUBTOTAL:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.SUBTOTAL);
+							query = OrderStep(query, x => x.SUBTOTAL, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.SUBTOTAL);
+							query = OrderStep(query, x => x.SUBTOTAL, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.TIMESPAN:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TIMESPAN);
+							query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case estancia_detalle_tarifa.FieldNameConstants.TOTAL_IMPUESTO:
 						if (prop.Ascending)
-							query = query.OrderBy(x => x.TOTAL_IMPUESTO);
+							query = OrderStep(query, x => x.TOTAL_IMPUESTO, true, ref ordered);
 						else
-							query = query.OrderByDescending(x => x.TOTAL_IMPUESTO);
+							query = OrderStep(query, x => x.TOTAL_IMPUESTO, false, ref ordered);
 						break;
 				}
 			}
 
+			if (!ordered) query = query.OrderBy(x => x.FECHA_SERVICIO).ThenBy(x => x.ID_ESTANCIA_DETALLE_TARIFA);
 			// ToList runs the query now, so the page is loaded before the method returns. Later
 			// enumeration of the result does not go back to the database.
 			return query
