@@ -145,6 +145,9 @@ namespace Backend.Tests
 
                 var descending = new[] { new OrderedWrapper<tasa_cambio.FieldNameConstants> { Field = tasa_cambio.FieldNameConstants.CAMBIO, Ascending = false } };
                 Assert.Equal(new[] { 3m, 2m }, ctx.tasa_cambio.GetPagedResults(x => x.NOMBRE == tag, descending, paging).Select(x => x.CAMBIO));
+                var twoKeys = descending.Concat(new[] { new OrderedWrapper<tasa_cambio.FieldNameConstants> { Field = tasa_cambio.FieldNameConstants.DECIMALES, Ascending = true } });
+                Assert.Equal(new[] { 3m, 2m }, ctx.tasa_cambio.GetPagedResults(x => x.NOMBRE == tag, twoKeys, paging).Select(x => x.CAMBIO));
+                Assert.Equal(new[] { 3m, 4m }, ctx.tasa_cambio.GetPagedResults(x => x.NOMBRE == tag, new OrderedWrapper<tasa_cambio.FieldNameConstants>[0], paging).Select(x => x.CAMBIO));
                 var last = new Paging { PageIndex = 3, RecordsperPage = 2 };
                 Assert.Equal(new[] { 1m }, ctx.tasa_cambio.GetPagedResults(x => x.NOMBRE == tag, x => x.CAMBIO, false, last).Select(x => x.CAMBIO));
 

@@ -68,6 +68,7 @@ namespace Backend.Tests
         [InlineData("010", "09", 1)]  // same count of leading zeros: by value after the zeros
         [InlineData("009", "01", -1)] // different counts of leading zeros: as text
         [InlineData("05", "4", -1)]   // only one with a leading zero: as text
+        [InlineData("12B", "12A", 1)] // not a number: as text
         public void CompareTo_OrdersRoomNumbers(string left, string right, int sign)
         {
             Assert.Equal(sign, Math.Sign(Room(left).CompareTo(Room(right))));
