@@ -76,14 +76,12 @@ namespace QualaRel.Domain.EFDAL
                 switch (w.Field)
                 {
                                                                                 case Entity.estado_habitacion.FieldNameConstants.ESTADO:
-                                if (w.Ascending) query = sorted ? ((IOrderedQueryable<Entity.estado_habitacion>)query).ThenBy(x => x.ESTADO) : query.OrderBy(x => x.ESTADO);
-                                else query = sorted ? ((IOrderedQueryable<Entity.estado_habitacion>)query).ThenByDescending(x => x.ESTADO) : query.OrderByDescending(x => x.ESTADO);
-                                sorted = true;
+                                if (w.Ascending) query = OrderStep(query, x => x.ESTADO, true, ref sorted);
+                                else query = OrderStep(query, x => x.ESTADO, false, ref sorted);
                                 break;
                                                             case Entity.estado_habitacion.FieldNameConstants.ID_EST_HAB:
-                                if (w.Ascending) query = sorted ? ((IOrderedQueryable<Entity.estado_habitacion>)query).ThenBy(x => x.ID_EST_HAB) : query.OrderBy(x => x.ID_EST_HAB);
-                                else query = sorted ? ((IOrderedQueryable<Entity.estado_habitacion>)query).ThenByDescending(x => x.ID_EST_HAB) : query.OrderByDescending(x => x.ID_EST_HAB);
-                                sorted = true;
+                                if (w.Ascending) query = OrderStep(query, x => x.ID_EST_HAB, true, ref sorted);
+                                else query = OrderStep(query, x => x.ID_EST_HAB, false, ref sorted);
                                 break;
                                         }
             }
@@ -164,14 +162,12 @@ namespace QualaRel.Domain.EFDAL
                 switch (w.Field)
                 {
                                                                                 case Entity.estado_reserva.FieldNameConstants.ESTADO:
-                                if (w.Ascending) query = sorted ? ((IOrderedQueryable<Entity.estado_reserva>)query).ThenBy(x => x.ESTADO) : query.OrderBy(x => x.ESTADO);
-                                else query = sorted ? ((IOrderedQueryable<Entity.estado_reserva>)query).ThenByDescending(x => x.ESTADO) : query.OrderByDescending(x => x.ESTADO);
-                                sorted = true;
+                                if (w.Ascending) query = OrderStep(query, x => x.ESTADO, true, ref sorted);
+                                else query = OrderStep(query, x => x.ESTADO, false, ref sorted);
                                 break;
                                                             case Entity.estado_reserva.FieldNameConstants.ID_ESTADO_RESERVA:
-                                if (w.Ascending) query = sorted ? ((IOrderedQueryable<Entity.estado_reserva>)query).ThenBy(x => x.ID_ESTADO_RESERVA) : query.OrderBy(x => x.ID_ESTADO_RESERVA);
-                                else query = sorted ? ((IOrderedQueryable<Entity.estado_reserva>)query).ThenByDescending(x => x.ID_ESTADO_RESERVA) : query.OrderByDescending(x => x.ID_ESTADO_RESERVA);
-                                sorted = true;
+                                if (w.Ascending) query = OrderStep(query, x => x.ID_ESTADO_RESERVA, true, ref sorted);
+                                else query = OrderStep(query, x => x.ID_ESTADO_RESERVA, false, ref sorted);
                                 break;
                                         }
             }

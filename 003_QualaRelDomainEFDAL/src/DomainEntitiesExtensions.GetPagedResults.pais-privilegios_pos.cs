@@ -65,32 +65,32 @@ namespace QualaRel.Domain.EFDAL
             var hold = item.Where(@where);
             // The first entry applies OrderBy or OrderByDescending, later entries ThenBy or
             // ThenByDescending. A field the switch does not list adds no ordering.
-            IOrderedQueryable<pais> ordered = null;
+            var ordered = false;
             foreach(var orderedItem in orderByList)
             {
                 switch(orderedItem.Field)
                 {
                     case pais.FieldNameConstants.ID_PAIS:
 						if(orderedItem.Ascending)
-							ordered = ordered == null ? hold.OrderBy(x => x.ID_PAIS) : ordered.ThenBy(x => x.ID_PAIS);
+							hold = OrderStep(hold, x => x.ID_PAIS, true, ref ordered);
 						else
-							ordered = ordered == null ? hold.OrderByDescending(x => x.ID_PAIS) : ordered.ThenByDescending(x => x.ID_PAIS);
+							hold = OrderStep(hold, x => x.ID_PAIS, false, ref ordered);
 						break;
                     case pais.FieldNameConstants.NOMBRE_PAIS:
 						if(orderedItem.Ascending)
-							ordered = ordered == null ? hold.OrderBy(x => x.NOMBRE_PAIS) : ordered.ThenBy(x => x.NOMBRE_PAIS);
+							hold = OrderStep(hold, x => x.NOMBRE_PAIS, true, ref ordered);
 						else
-							ordered = ordered == null ? hold.OrderByDescending(x => x.NOMBRE_PAIS) : ordered.ThenByDescending(x => x.NOMBRE_PAIS);
+							hold = OrderStep(hold, x => x.NOMBRE_PAIS, false, ref ordered);
 						break;
                     case pais.FieldNameConstants.TIMESPAN:
 						if(orderedItem.Ascending)
-							ordered = ordered == null ? hold.OrderBy(x => x.TIMESPAN) : ordered.ThenBy(x => x.TIMESPAN);
+							hold = OrderStep(hold, x => x.TIMESPAN, true, ref ordered);
 						else
-							ordered = ordered == null ? hold.OrderByDescending(x => x.TIMESPAN) : ordered.ThenByDescending(x => x.TIMESPAN);
+							hold = OrderStep(hold, x => x.TIMESPAN, false, ref ordered);
 						break;
                 }
             }
-            hold = ordered ?? hold.OrderBy(x => x.ID_PAIS);
+            if (!ordered) hold = hold.OrderBy(x => x.ID_PAIS);
 
             return hold.Skip((pageIndex - 1) * recordsperPage).Take(recordsperPage).ToList();
         }

@@ -102,7 +102,7 @@ namespace QualaRel.Domain.EFDAL
 
 			// Each entry is applied in list order; the first entry starts the ordering and each
 			// later entry adds its field to it.
-			System.Linq.IOrderedQueryable<QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra> ordered = null;
+			var ordered = false;
 			foreach (var orderedItem in orderByList)
 			{
 				// A field with no case below adds no ordering.
@@ -110,86 +110,86 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.CANTIDAD:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.CANTIDAD) : ordered.ThenBy(x => x.CANTIDAD);
+							query = query = OrderStep(query, x => x.CANTIDAD, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.CANTIDAD) : ordered.ThenByDescending(x => x.CANTIDAD);
+							query = query = OrderStep(query, x => x.CANTIDAD, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.FECHA:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.FECHA) : ordered.ThenBy(x => x.FECHA);
+							query = query = OrderStep(query, x => x.FECHA, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.FECHA) : ordered.ThenByDescending(x => x.FECHA);
+							query = query = OrderStep(query, x => x.FECHA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.ID_CARGO_EXTRA:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.ID_CARGO_EXTRA) : ordered.ThenBy(x => x.ID_CARGO_EXTRA);
+							query = query = OrderStep(query, x => x.ID_CARGO_EXTRA, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.ID_CARGO_EXTRA) : ordered.ThenByDescending(x => x.ID_CARGO_EXTRA);
+							query = query = OrderStep(query, x => x.ID_CARGO_EXTRA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.ID_RESERVA:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.ID_RESERVA) : ordered.ThenBy(x => x.ID_RESERVA);
+							query = query = OrderStep(query, x => x.ID_RESERVA, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.ID_RESERVA) : ordered.ThenByDescending(x => x.ID_RESERVA);
+							query = query = OrderStep(query, x => x.ID_RESERVA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.ID_RESERVA_CARGO_EXTRA:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.ID_RESERVA_CARGO_EXTRA) : ordered.ThenBy(x => x.ID_RESERVA_CARGO_EXTRA);
+							query = query = OrderStep(query, x => x.ID_RESERVA_CARGO_EXTRA, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.ID_RESERVA_CARGO_EXTRA) : ordered.ThenByDescending(x => x.ID_RESERVA_CARGO_EXTRA);
+							query = query = OrderStep(query, x => x.ID_RESERVA_CARGO_EXTRA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.IMPORTE:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.IMPORTE) : ordered.ThenBy(x => x.IMPORTE);
+							query = query = OrderStep(query, x => x.IMPORTE, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.IMPORTE) : ordered.ThenByDescending(x => x.IMPORTE);
+							query = query = OrderStep(query, x => x.IMPORTE, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.IMPUESTO:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.IMPUESTO) : ordered.ThenBy(x => x.IMPUESTO);
+							query = query = OrderStep(query, x => x.IMPUESTO, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.IMPUESTO) : ordered.ThenByDescending(x => x.IMPUESTO);
+							query = query = OrderStep(query, x => x.IMPUESTO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.OBSERVACIONES:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.OBSERVACIONES) : ordered.ThenBy(x => x.OBSERVACIONES);
+							query = query = OrderStep(query, x => x.OBSERVACIONES, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.OBSERVACIONES) : ordered.ThenByDescending(x => x.OBSERVACIONES);
+							query = query = OrderStep(query, x => x.OBSERVACIONES, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.PROPINA:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.PROPINA) : ordered.ThenBy(x => x.PROPINA);
+							query = query = OrderStep(query, x => x.PROPINA, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.PROPINA) : ordered.ThenByDescending(x => x.PROPINA);
+							query = query = OrderStep(query, x => x.PROPINA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.SUBTOTAL:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.SUBTOTAL) : ordered.ThenBy(x => x.SUBTOTAL);
+							query = query = OrderStep(query, x => x.SUBTOTAL, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.SUBTOTAL) : ordered.ThenByDescending(x => x.SUBTOTAL);
+							query = query = OrderStep(query, x => x.SUBTOTAL, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.TIMESPAN:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.TIMESPAN) : ordered.ThenBy(x => x.TIMESPAN);
+							query = query = OrderStep(query, x => x.TIMESPAN, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.TIMESPAN) : ordered.ThenByDescending(x => x.TIMESPAN);
+							query = query = OrderStep(query, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.TOTAL:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.TOTAL) : ordered.ThenBy(x => x.TOTAL);
+							query = query = OrderStep(query, x => x.TOTAL, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.TOTAL) : ordered.ThenByDescending(x => x.TOTAL);
+							query = query = OrderStep(query, x => x.TOTAL, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.reserva_cargo_extra.FieldNameConstants.TOTAL_IMPUESTO:
 						if (orderedItem.Ascending)
-							query = ordered = ordered == null ? query.OrderBy(x => x.TOTAL_IMPUESTO) : ordered.ThenBy(x => x.TOTAL_IMPUESTO);
+							query = query = OrderStep(query, x => x.TOTAL_IMPUESTO, true, ref ordered);
 						else
-							query = ordered = ordered == null ? query.OrderByDescending(x => x.TOTAL_IMPUESTO) : ordered.ThenByDescending(x => x.TOTAL_IMPUESTO);
+							query = query = OrderStep(query, x => x.TOTAL_IMPUESTO, false, ref ordered);
 						break;
 				}
 			}
 
-			if (ordered == null)
+			if (!ordered)
 				query = query.OrderBy(x => x.ID_RESERVA_CARGO_EXTRA);
 			// The same 1-based page arithmetic is used here: page 2 at 5 records per page skips 5
 			// rows and takes the next 5.

@@ -127,7 +127,7 @@ namespace QualaRel.Domain.EFDAL
 			var internalquery = item.Where(where);
 			// The first recognised entry sets the primary ordering and each later entry adds a
 			// tie-breaker, so the list order gives the key priority.
-			IOrderedQueryable<Entity.sexo> orderedquery = null;
+			var ordered = false;
 			foreach(var orderItem in orderByList)
 			{
 				// Fields with no case here are skipped and leave the ordering as it was.
@@ -135,23 +135,23 @@ namespace QualaRel.Domain.EFDAL
 				{
 					case Entity.sexo.FieldNameConstants.ID_SEXO:
 						if (orderItem.Ascending)
-							orderedquery = orderedquery == null ? internalquery.OrderBy(x => x.ID_SEXO) : orderedquery.ThenBy(x => x.ID_SEXO);
+							internalquery = OrderStep(internalquery, x => x.ID_SEXO, true, ref ordered);
 						else
-							orderedquery = orderedquery == null ? internalquery.OrderByDescending(x => x.ID_SEXO) : orderedquery.ThenByDescending(x => x.ID_SEXO);
+							internalquery = OrderStep(internalquery, x => x.ID_SEXO, false, ref ordered);
 						break;
 					case Entity.sexo.FieldNameConstants.SEX:
 						if (orderItem.Ascending)
-							orderedquery = orderedquery == null ? internalquery.OrderBy(x => x.SEX) : orderedquery.ThenBy(x => x.SEX);
+							internalquery = OrderStep(internalquery, x => x.SEX, true, ref ordered);
 						else
-							orderedquery = orderedquery == null ? internalquery.OrderByDescending(x => x.SEX) : orderedquery.ThenByDescending(x => x.SEX);
+							internalquery = OrderStep(internalquery, x => x.SEX, false, ref ordered);
 						break;
 				}
 			}
 
-			if (orderedquery == null) orderedquery = internalquery.OrderBy(x => x.ID_SEXO);
+			if (!ordered) internalquery = internalquery.OrderBy(x => x.ID_SEXO);
 			// The offset arithmetic is the same as in the single-key overload: (pageIndex - 1) *
 			// pageSize rows are skipped.
-			return orderedquery.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
+			return internalquery.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
 		}			
 		
 		/// <summary> 

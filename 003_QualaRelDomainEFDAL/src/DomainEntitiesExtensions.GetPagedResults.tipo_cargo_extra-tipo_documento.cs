@@ -99,21 +99,21 @@ namespace QualaRel.Domain.EFDAL
 				switch (orderby.Field)
 				{
 					case tipo_cargo_extra.FieldNameConstants.DESCRIPCION:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenBy(x => x.DESCRIPCION) : query.OrderBy(x => x.DESCRIPCION);
-						else query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenByDescending(x => x.DESCRIPCION) : query.OrderByDescending(x => x.DESCRIPCION);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.DESCRIPCION, true, ref sorted);
+						else query = OrderStep(query, x => x.DESCRIPCION, false, ref sorted);
+						break;
 					case tipo_cargo_extra.FieldNameConstants.ID_TIPO_CARGO_EXTRA:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenBy(x => x.ID_TIPO_CARGO_EXTRA) : query.OrderBy(x => x.ID_TIPO_CARGO_EXTRA);
-						else query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenByDescending(x => x.ID_TIPO_CARGO_EXTRA) : query.OrderByDescending(x => x.ID_TIPO_CARGO_EXTRA);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.ID_TIPO_CARGO_EXTRA, true, ref sorted);
+						else query = OrderStep(query, x => x.ID_TIPO_CARGO_EXTRA, false, ref sorted);
+						break;
 					case tipo_cargo_extra.FieldNameConstants.NOMBRE:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenBy(x => x.NOMBRE) : query.OrderBy(x => x.NOMBRE);
-						else query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenByDescending(x => x.NOMBRE) : query.OrderByDescending(x => x.NOMBRE);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.NOMBRE, true, ref sorted);
+						else query = OrderStep(query, x => x.NOMBRE, false, ref sorted);
+						break;
 					case tipo_cargo_extra.FieldNameConstants.TIMESPAN:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenBy(x => x.TIMESPAN) : query.OrderBy(x => x.TIMESPAN);
-						else query = sorted ? ((IOrderedQueryable<tipo_cargo_extra>)query).ThenByDescending(x => x.TIMESPAN) : query.OrderByDescending(x => x.TIMESPAN);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.TIMESPAN, true, ref sorted);
+						else query = OrderStep(query, x => x.TIMESPAN, false, ref sorted);
+						break;
 				}
 			}
 			if (!sorted) query = query.OrderBy(x => x.ID_TIPO_CARGO_EXTRA);
@@ -212,17 +212,17 @@ namespace QualaRel.Domain.EFDAL
 				switch (orderby.Field)
 				{
 					case tipo_cliente.FieldNameConstants.ID_TIPO_CLIENTE:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenBy(x => x.ID_TIPO_CLIENTE) : query.OrderBy(x => x.ID_TIPO_CLIENTE);
-						else query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenByDescending(x => x.ID_TIPO_CLIENTE) : query.OrderByDescending(x => x.ID_TIPO_CLIENTE);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.ID_TIPO_CLIENTE, true, ref sorted);
+						else query = OrderStep(query, x => x.ID_TIPO_CLIENTE, false, ref sorted);
+						break;
 					case tipo_cliente.FieldNameConstants.TIMESPAN:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenBy(x => x.TIMESPAN) : query.OrderBy(x => x.TIMESPAN);
-						else query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenByDescending(x => x.TIMESPAN) : query.OrderByDescending(x => x.TIMESPAN);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.TIMESPAN, true, ref sorted);
+						else query = OrderStep(query, x => x.TIMESPAN, false, ref sorted);
+						break;
 					case tipo_cliente.FieldNameConstants.TIPO:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenBy(x => x.TIPO) : query.OrderBy(x => x.TIPO);
-						else query = sorted ? ((IOrderedQueryable<tipo_cliente>)query).ThenByDescending(x => x.TIPO) : query.OrderByDescending(x => x.TIPO);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.TIPO, true, ref sorted);
+						else query = OrderStep(query, x => x.TIPO, false, ref sorted);
+						break;
 				}
 			}
 			if (!sorted) query = query.OrderBy(x => x.ID_TIPO_CLIENTE);
@@ -323,17 +323,17 @@ namespace QualaRel.Domain.EFDAL
 				switch (orderby.Field)
 				{
 					case tipo_cuenta.FieldNameConstants.ID_TIPO_CUENTA:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenBy(x => x.ID_TIPO_CUENTA) : query.OrderBy(x => x.ID_TIPO_CUENTA);
-						else query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenByDescending(x => x.ID_TIPO_CUENTA) : query.OrderByDescending(x => x.ID_TIPO_CUENTA);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.ID_TIPO_CUENTA, true, ref sorted);
+						else query = OrderStep(query, x => x.ID_TIPO_CUENTA, false, ref sorted);
+						break;
 					case tipo_cuenta.FieldNameConstants.TIMESPAN:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenBy(x => x.TIMESPAN) : query.OrderBy(x => x.TIMESPAN);
-						else query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenByDescending(x => x.TIMESPAN) : query.OrderByDescending(x => x.TIMESPAN);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.TIMESPAN, true, ref sorted);
+						else query = OrderStep(query, x => x.TIMESPAN, false, ref sorted);
+						break;
 					case tipo_cuenta.FieldNameConstants.TIPO:
-						if (orderby.Ascending) query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenBy(x => x.TIPO) : query.OrderBy(x => x.TIPO);
-						else query = sorted ? ((IOrderedQueryable<tipo_cuenta>)query).ThenByDescending(x => x.TIPO) : query.OrderByDescending(x => x.TIPO);
-						sorted = true; break;
+						if (orderby.Ascending) query = OrderStep(query, x => x.TIPO, true, ref sorted);
+						else query = OrderStep(query, x => x.TIPO, false, ref sorted);
+						break;
 				}
 			}
 			if (!sorted) query = query.OrderBy(x => x.ID_TIPO_CUENTA);

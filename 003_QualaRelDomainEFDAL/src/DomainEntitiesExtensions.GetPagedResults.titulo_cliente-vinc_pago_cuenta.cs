@@ -99,7 +99,7 @@ namespace QualaRel.Domain.EFDAL
 			// The first entry goes through OrderBy or OrderByDescending, later ones through ThenBy or
 			// ThenByDescending, in list order. A field value
 			// with no case here leaves the ordering unchanged.
-			IOrderedQueryable<QualaRel.Domain.EFDAL.Entity.titulo_cliente> ordered = null;
+			var ordered = false;
 			foreach(var thisField in orderByList)
 			{
 				switch (thisField.Field)
@@ -107,36 +107,36 @@ namespace QualaRel.Domain.EFDAL
 					case QualaRel.Domain.EFDAL.Entity.titulo_cliente.FieldNameConstants.ID_TITULO_CLIENTE:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.ID_TITULO_CLIENTE) : ordered.ThenBy(x => x.ID_TITULO_CLIENTE);
+		                    results = results = OrderStep(results, x => x.ID_TITULO_CLIENTE, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ID_TITULO_CLIENTE) : ordered.ThenByDescending(x => x.ID_TITULO_CLIENTE);
+		                    results = results = OrderStep(results, x => x.ID_TITULO_CLIENTE, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.titulo_cliente.FieldNameConstants.TIMESPAN:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.TIMESPAN) : ordered.ThenBy(x => x.TIMESPAN);
+		                    results = results = OrderStep(results, x => x.TIMESPAN, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.TIMESPAN) : ordered.ThenByDescending(x => x.TIMESPAN);
+		                    results = results = OrderStep(results, x => x.TIMESPAN, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.titulo_cliente.FieldNameConstants.TITULO:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.TITULO) : ordered.ThenBy(x => x.TITULO);
+		                    results = results = OrderStep(results, x => x.TITULO, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.TITULO) : ordered.ThenByDescending(x => x.TITULO);
+		                    results = results = OrderStep(results, x => x.TITULO, false, ref ordered);
 						}
 						break;
 				}
 			}
-		    if (ordered == null) results = results.OrderBy(x => x.ID_TITULO_CLIENTE);
+		    if (!ordered) results = results.OrderBy(x => x.ID_TITULO_CLIENTE);
 		    // The page is taken after sorting, so which rows fall on a page depends on the
 		    // ordering applied above.
 		    return results.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
@@ -210,7 +210,7 @@ namespace QualaRel.Domain.EFDAL
 			var results = item.Where(where);
 			// Fields are applied in the order listed. A value the switch does not handle is
 			// skipped without error.
-			IOrderedQueryable<QualaRel.Domain.EFDAL.Entity.usuario> ordered = null;
+			var ordered = false;
 			foreach(var thisField in orderByList)
 			{
 				switch (thisField.Field)
@@ -218,106 +218,106 @@ namespace QualaRel.Domain.EFDAL
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ACCESO_HOTEL:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.ACCESO_HOTEL) : ordered.ThenBy(x => x.ACCESO_HOTEL);
+		                    results = results = OrderStep(results, x => x.ACCESO_HOTEL, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ACCESO_HOTEL) : ordered.ThenByDescending(x => x.ACCESO_HOTEL);
+		                    results = results = OrderStep(results, x => x.ACCESO_HOTEL, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ACCESO_POS:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.ACCESO_POS) : ordered.ThenBy(x => x.ACCESO_POS);
+		                    results = results = OrderStep(results, x => x.ACCESO_POS, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ACCESO_POS) : ordered.ThenByDescending(x => x.ACCESO_POS);
+		                    results = results = OrderStep(results, x => x.ACCESO_POS, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ACCESO_POS_MOBILE:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.ACCESO_POS_MOBILE) : ordered.ThenBy(x => x.ACCESO_POS_MOBILE);
+		                    results = results = OrderStep(results, x => x.ACCESO_POS_MOBILE, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ACCESO_POS_MOBILE) : ordered.ThenByDescending(x => x.ACCESO_POS_MOBILE);
+		                    results = results = OrderStep(results, x => x.ACCESO_POS_MOBILE, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ACTIVO:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.ACTIVO) : ordered.ThenBy(x => x.ACTIVO);
+		                    results = results = OrderStep(results, x => x.ACTIVO, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ACTIVO) : ordered.ThenByDescending(x => x.ACTIVO);
+		                    results = results = OrderStep(results, x => x.ACTIVO, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.GRUPO:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.GRUPO) : ordered.ThenBy(x => x.GRUPO);
+		                    results = results = OrderStep(results, x => x.GRUPO, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.GRUPO) : ordered.ThenByDescending(x => x.GRUPO);
+		                    results = results = OrderStep(results, x => x.GRUPO, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.ID_USUARIO:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.ID_USUARIO) : ordered.ThenBy(x => x.ID_USUARIO);
+		                    results = results = OrderStep(results, x => x.ID_USUARIO, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.ID_USUARIO) : ordered.ThenByDescending(x => x.ID_USUARIO);
+		                    results = results = OrderStep(results, x => x.ID_USUARIO, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.IMAGEN:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.IMAGEN) : ordered.ThenBy(x => x.IMAGEN);
+		                    results = results = OrderStep(results, x => x.IMAGEN, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.IMAGEN) : ordered.ThenByDescending(x => x.IMAGEN);
+		                    results = results = OrderStep(results, x => x.IMAGEN, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.LOGIN:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.LOGIN) : ordered.ThenBy(x => x.LOGIN);
+		                    results = results = OrderStep(results, x => x.LOGIN, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.LOGIN) : ordered.ThenByDescending(x => x.LOGIN);
+		                    results = results = OrderStep(results, x => x.LOGIN, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.PASSWORD:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.PASSWORD) : ordered.ThenBy(x => x.PASSWORD);
+		                    results = results = OrderStep(results, x => x.PASSWORD, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.PASSWORD) : ordered.ThenByDescending(x => x.PASSWORD);
+		                    results = results = OrderStep(results, x => x.PASSWORD, false, ref ordered);
 						}
 						break;
 					case QualaRel.Domain.EFDAL.Entity.usuario.FieldNameConstants.TIMESPAN:
 						if (thisField.Ascending)
 						{
-		                    results = ordered = ordered == null ? results.OrderBy(x => x.TIMESPAN) : ordered.ThenBy(x => x.TIMESPAN);
+		                    results = results = OrderStep(results, x => x.TIMESPAN, true, ref ordered);
 						}
 						else
 						{
-		                    results = ordered = ordered == null ? results.OrderByDescending(x => x.TIMESPAN) : ordered.ThenByDescending(x => x.TIMESPAN);
+		                    results = results = OrderStep(results, x => x.TIMESPAN, false, ref ordered);
 						}
 						break;
 				}
 			}
-		    if (ordered == null) results = results.OrderBy(x => x.ID_USUARIO);
+		    if (!ordered) results = results.OrderBy(x => x.ID_USUARIO);
 		    // The query runs here. A page past the end yields an empty list.
 		    return results.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
 		}

@@ -46,47 +46,46 @@ namespace QualaRel.Domain.EFDAL
 					case vinc_pago_cuenta.FieldNameConstants.ID_PAGO:
 						if (ow.Ascending)
 						{
-							query = !ordered ? query.OrderBy(x => x.ID_PAGO) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenBy(x => x.ID_PAGO);
+							query = OrderStep(query, x => x.ID_PAGO, true, ref ordered);
 						}
 						else
 						{
-							query = !ordered ? query.OrderByDescending(x => x.ID_PAGO) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenByDescending(x => x.ID_PAGO);
+							query = OrderStep(query, x => x.ID_PAGO, false, ref ordered);
 						}
 						break;
 					case vinc_pago_cuenta.FieldNameConstants.ID_PAGO_CUENTA:
 						if (ow.Ascending)
 						{
-							query = !ordered ? query.OrderBy(x => x.ID_PAGO_CUENTA) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenBy(x => x.ID_PAGO_CUENTA);
+							query = OrderStep(query, x => x.ID_PAGO_CUENTA, true, ref ordered);
 						}
 						else
 						{
-							query = !ordered ? query.OrderByDescending(x => x.ID_PAGO_CUENTA) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenByDescending(x => x.ID_PAGO_CUENTA);
+							query = OrderStep(query, x => x.ID_PAGO_CUENTA, false, ref ordered);
 						}
 						break;
 					case vinc_pago_cuenta.FieldNameConstants.ID_VINC_PAGO_CUENTA:
 						if (ow.Ascending)
 						{
-							query = !ordered ? query.OrderBy(x => x.ID_VINC_PAGO_CUENTA) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenBy(x => x.ID_VINC_PAGO_CUENTA);
+							query = OrderStep(query, x => x.ID_VINC_PAGO_CUENTA, true, ref ordered);
 						}
 						else
 						{
-							query = !ordered ? query.OrderByDescending(x => x.ID_VINC_PAGO_CUENTA) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenByDescending(x => x.ID_VINC_PAGO_CUENTA);
+							query = OrderStep(query, x => x.ID_VINC_PAGO_CUENTA, false, ref ordered);
 						}
 						break;
 					case vinc_pago_cuenta.FieldNameConstants.IMPORTE:
 						if (ow.Ascending)
 						{
-							query = !ordered ? query.OrderBy(x => x.IMPORTE) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenBy(x => x.IMPORTE);
+							query = OrderStep(query, x => x.IMPORTE, true, ref ordered);
 						}
 						else
 						{
-							query = !ordered ? query.OrderByDescending(x => x.IMPORTE) : ((IOrderedQueryable<vinc_pago_cuenta>)query).ThenByDescending(x => x.IMPORTE);
+							query = OrderStep(query, x => x.IMPORTE, false, ref ordered);
 						}
 						break;
 					default:
-						continue;
+						break;
 				}
-				ordered = true;
 			}
 			
 			if (!ordered) query = query.OrderBy(x => x.ID_VINC_PAGO_CUENTA);
