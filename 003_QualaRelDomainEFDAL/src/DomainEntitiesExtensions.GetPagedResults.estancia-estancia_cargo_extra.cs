@@ -48,188 +48,190 @@ namespace QualaRel.Domain.EFDAL
 
 			var retval = item.Where(where);
 			// Only fields named in the switch affect the order; any other field is passed over.
-			// Entity Framework only allows Skip on an ordered query, so the list needs at least
-			// one handled field before paging runs.
+			// The first handled field orders the query and later ones break ties. Entity Framework
+			// only allows Skip on an ordered query, so with no handled field the key orders it.
+			var ordered = false;
 			foreach (var orderItem in orderByList)
 			{
 				switch (orderItem.Field)
 				{
 					case Entity.estancia.FieldNameConstants.CANT_NINOS:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.CANT_NINOS);
+							retval = OrderStep(retval, x => x.CANT_NINOS, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.CANT_NINOS);
+							retval = OrderStep(retval, x => x.CANT_NINOS, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.CANT_PERSONAS:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.CANT_PERSONAS);
+							retval = OrderStep(retval, x => x.CANT_PERSONAS, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.CANT_PERSONAS);
+							retval = OrderStep(retval, x => x.CANT_PERSONAS, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.CHECK_OUT:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.CHECK_OUT);
+							retval = OrderStep(retval, x => x.CHECK_OUT, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.CHECK_OUT);
+							retval = OrderStep(retval, x => x.CHECK_OUT, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.COBRADO:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.COBRADO);
+							retval = OrderStep(retval, x => x.COBRADO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.COBRADO);
+							retval = OrderStep(retval, x => x.COBRADO, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.EXEN_IMP1:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.EXEN_IMP1);
+							retval = OrderStep(retval, x => x.EXEN_IMP1, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.EXEN_IMP1);
+							retval = OrderStep(retval, x => x.EXEN_IMP1, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.EXEN_IMP2:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.EXEN_IMP2);
+							retval = OrderStep(retval, x => x.EXEN_IMP2, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.EXEN_IMP2);
+							retval = OrderStep(retval, x => x.EXEN_IMP2, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.EXEN_IMP3:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.EXEN_IMP3);
+							retval = OrderStep(retval, x => x.EXEN_IMP3, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.EXEN_IMP3);
+							retval = OrderStep(retval, x => x.EXEN_IMP3, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.FECHA_FIN:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.FECHA_FIN);
+							retval = OrderStep(retval, x => x.FECHA_FIN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.FECHA_FIN);
+							retval = OrderStep(retval, x => x.FECHA_FIN, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.FECHA_INI:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.FECHA_INI);
+							retval = OrderStep(retval, x => x.FECHA_INI, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.FECHA_INI);
+							retval = OrderStep(retval, x => x.FECHA_INI, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.ID_AGENCIA:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.ID_AGENCIA);
+							retval = OrderStep(retval, x => x.ID_AGENCIA, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_AGENCIA);
+							retval = OrderStep(retval, x => x.ID_AGENCIA, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.ID_CLIE_FAC:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.ID_CLIE_FAC);
+							retval = OrderStep(retval, x => x.ID_CLIE_FAC, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_CLIE_FAC);
+							retval = OrderStep(retval, x => x.ID_CLIE_FAC, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.ID_CLIENTE:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.ID_CLIENTE);
+							retval = OrderStep(retval, x => x.ID_CLIENTE, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_CLIENTE);
+							retval = OrderStep(retval, x => x.ID_CLIENTE, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.ID_CUENTA:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.ID_CUENTA);
+							retval = OrderStep(retval, x => x.ID_CUENTA, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_CUENTA);
+							retval = OrderStep(retval, x => x.ID_CUENTA, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.ID_ESTANCIA:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.ID_ESTANCIA);
+							retval = OrderStep(retval, x => x.ID_ESTANCIA, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_ESTANCIA);
+							retval = OrderStep(retval, x => x.ID_ESTANCIA, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.ID_ESTANCIA_GRUPO:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.ID_ESTANCIA_GRUPO);
+							retval = OrderStep(retval, x => x.ID_ESTANCIA_GRUPO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_ESTANCIA_GRUPO);
+							retval = OrderStep(retval, x => x.ID_ESTANCIA_GRUPO, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.ID_TIPO_HAB:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.ID_TIPO_HAB);
+							retval = OrderStep(retval, x => x.ID_TIPO_HAB, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_TIPO_HAB);
+							retval = OrderStep(retval, x => x.ID_TIPO_HAB, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.ID_TIPO_PAGO:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.ID_TIPO_PAGO);
+							retval = OrderStep(retval, x => x.ID_TIPO_PAGO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_TIPO_PAGO);
+							retval = OrderStep(retval, x => x.ID_TIPO_PAGO, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.ID_TIPO_TARIFA:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.ID_TIPO_TARIFA);
+							retval = OrderStep(retval, x => x.ID_TIPO_TARIFA, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.ID_TIPO_TARIFA);
+							retval = OrderStep(retval, x => x.ID_TIPO_TARIFA, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.IMPORTE_ESTANCIA:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.IMPORTE_ESTANCIA);
+							retval = OrderStep(retval, x => x.IMPORTE_ESTANCIA, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.IMPORTE_ESTANCIA);
+							retval = OrderStep(retval, x => x.IMPORTE_ESTANCIA, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.NUM_TARJ_CHEQ:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.NUM_TARJ_CHEQ);
+							retval = OrderStep(retval, x => x.NUM_TARJ_CHEQ, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.NUM_TARJ_CHEQ);
+							retval = OrderStep(retval, x => x.NUM_TARJ_CHEQ, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.OBSERVACIONES:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.OBSERVACIONES);
+							retval = OrderStep(retval, x => x.OBSERVACIONES, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.OBSERVACIONES);
+							retval = OrderStep(retval, x => x.OBSERVACIONES, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.PAGADA_AGENCIA:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.PAGADA_AGENCIA);
+							retval = OrderStep(retval, x => x.PAGADA_AGENCIA, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.PAGADA_AGENCIA);
+							retval = OrderStep(retval, x => x.PAGADA_AGENCIA, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.POR_COBRAR:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.POR_COBRAR);
+							retval = OrderStep(retval, x => x.POR_COBRAR, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.POR_COBRAR);
+							retval = OrderStep(retval, x => x.POR_COBRAR, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.TIMESPAN:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.TIMESPAN);
+							retval = OrderStep(retval, x => x.TIMESPAN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.TIMESPAN);
+							retval = OrderStep(retval, x => x.TIMESPAN, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.TIPO_PLAN:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.TIPO_PLAN);
+							retval = OrderStep(retval, x => x.TIPO_PLAN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.TIPO_PLAN);
+							retval = OrderStep(retval, x => x.TIPO_PLAN, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.TOTAL_PAGADO:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.TOTAL_PAGADO);
+							retval = OrderStep(retval, x => x.TOTAL_PAGADO, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.TOTAL_PAGADO);
+							retval = OrderStep(retval, x => x.TOTAL_PAGADO, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.TOTAL_PLAN:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.TOTAL_PLAN);
+							retval = OrderStep(retval, x => x.TOTAL_PLAN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.TOTAL_PLAN);
+							retval = OrderStep(retval, x => x.TOTAL_PLAN, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.VALIDO_HASTA:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.VALIDO_HASTA);
+							retval = OrderStep(retval, x => x.VALIDO_HASTA, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.VALIDO_HASTA);
+							retval = OrderStep(retval, x => x.VALIDO_HASTA, false, ref ordered);
 						break;
 					case Entity.estancia.FieldNameConstants.VALOR_PLAN:
 						if (orderItem.Ascending)
-							retval = retval.OrderBy(x => x.VALOR_PLAN);
+							retval = OrderStep(retval, x => x.VALOR_PLAN, true, ref ordered);
 						else
-							retval = retval.OrderByDescending(x => x.VALOR_PLAN);
+							retval = OrderStep(retval, x => x.VALOR_PLAN, false, ref ordered);
 						break;
 				}
 			}
+			if (!ordered) retval = retval.OrderBy(x => x.ID_ESTANCIA);
 
 			// For page 3 at 20 per page this skips 20 * (3 - 1) = 40 records and returns records
 			// 41 to 60. A page past the last one returns an empty list.

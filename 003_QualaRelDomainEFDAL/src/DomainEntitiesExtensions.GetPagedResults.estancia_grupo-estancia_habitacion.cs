@@ -40,135 +40,139 @@ namespace QualaRel.Domain.EFDAL
 			// The filter is the same expression used for the count, so RecordCount and the rows
 			// paged through describe the same set.
 			var localQuery = item.Where(where);
+			var ordered = false;
 			foreach(var orderByItem in orderByList)
 			{
-				// A field with no case here adds no ordering for that entry.
+				// A field with no case here adds no ordering for that entry. The first handled
+				// field orders the page and later ones break ties.
 				switch (orderByItem.Field)
 				{
 					// Each case sorts by its column in the direction that entry's Ascending flag
 					// chooses.
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.APELLIDO_CONTACTO:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.APELLIDO_CONTACTO);
+							localQuery = OrderStep(localQuery, x => x.APELLIDO_CONTACTO, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.APELLIDO_CONTACTO);
+							localQuery = OrderStep(localQuery, x => x.APELLIDO_CONTACTO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.CHECK_OUT:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.CHECK_OUT);
+							localQuery = OrderStep(localQuery, x => x.CHECK_OUT, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.CHECK_OUT);
+							localQuery = OrderStep(localQuery, x => x.CHECK_OUT, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.CIUDAD:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.CIUDAD);
+							localQuery = OrderStep(localQuery, x => x.CIUDAD, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.CIUDAD);
+							localQuery = OrderStep(localQuery, x => x.CIUDAD, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.COD_POSTAL:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.COD_POSTAL);
+							localQuery = OrderStep(localQuery, x => x.COD_POSTAL, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.COD_POSTAL);
+							localQuery = OrderStep(localQuery, x => x.COD_POSTAL, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.CORREO:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.CORREO);
+							localQuery = OrderStep(localQuery, x => x.CORREO, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.CORREO);
+							localQuery = OrderStep(localQuery, x => x.CORREO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.DIRECCION:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.DIRECCION);
+							localQuery = OrderStep(localQuery, x => x.DIRECCION, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.DIRECCION);
+							localQuery = OrderStep(localQuery, x => x.DIRECCION, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.ESTADO:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.ESTADO);
+							localQuery = OrderStep(localQuery, x => x.ESTADO, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.ESTADO);
+							localQuery = OrderStep(localQuery, x => x.ESTADO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.FECHA_FIN:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.FECHA_FIN);
+							localQuery = OrderStep(localQuery, x => x.FECHA_FIN, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.FECHA_FIN);
+							localQuery = OrderStep(localQuery, x => x.FECHA_FIN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.FECHA_INI:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.FECHA_INI);
+							localQuery = OrderStep(localQuery, x => x.FECHA_INI, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.FECHA_INI);
+							localQuery = OrderStep(localQuery, x => x.FECHA_INI, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.ID_AGENCIA:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.ID_AGENCIA);
+							localQuery = OrderStep(localQuery, x => x.ID_AGENCIA, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.ID_AGENCIA);
+							localQuery = OrderStep(localQuery, x => x.ID_AGENCIA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.ID_CLIE_FAC:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.ID_CLIE_FAC);
+							localQuery = OrderStep(localQuery, x => x.ID_CLIE_FAC, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.ID_CLIE_FAC);
+							localQuery = OrderStep(localQuery, x => x.ID_CLIE_FAC, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.ID_CLIENTE:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.ID_CLIENTE);
+							localQuery = OrderStep(localQuery, x => x.ID_CLIENTE, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.ID_CLIENTE);
+							localQuery = OrderStep(localQuery, x => x.ID_CLIENTE, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.ID_ESTANCIA_GRUPO:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.ID_ESTANCIA_GRUPO);
+							localQuery = OrderStep(localQuery, x => x.ID_ESTANCIA_GRUPO, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.ID_ESTANCIA_GRUPO);
+							localQuery = OrderStep(localQuery, x => x.ID_ESTANCIA_GRUPO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.ID_PAIS:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.ID_PAIS);
+							localQuery = OrderStep(localQuery, x => x.ID_PAIS, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.ID_PAIS);
+							localQuery = OrderStep(localQuery, x => x.ID_PAIS, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.ID_RESERVA_GRUPO:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.ID_RESERVA_GRUPO);
+							localQuery = OrderStep(localQuery, x => x.ID_RESERVA_GRUPO, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.ID_RESERVA_GRUPO);
+							localQuery = OrderStep(localQuery, x => x.ID_RESERVA_GRUPO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.NOMBRE:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.NOMBRE);
+							localQuery = OrderStep(localQuery, x => x.NOMBRE, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.NOMBRE);
+							localQuery = OrderStep(localQuery, x => x.NOMBRE, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.NOMBRE_CONTACTO:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.NOMBRE_CONTACTO);
+							localQuery = OrderStep(localQuery, x => x.NOMBRE_CONTACTO, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.NOMBRE_CONTACTO);
+							localQuery = OrderStep(localQuery, x => x.NOMBRE_CONTACTO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.OBSERVACIONES:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.OBSERVACIONES);
+							localQuery = OrderStep(localQuery, x => x.OBSERVACIONES, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.OBSERVACIONES);
+							localQuery = OrderStep(localQuery, x => x.OBSERVACIONES, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.TELEFONO:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.TELEFONO);
+							localQuery = OrderStep(localQuery, x => x.TELEFONO, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.TELEFONO);
+							localQuery = OrderStep(localQuery, x => x.TELEFONO, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_grupo.FieldNameConstants.TIMESPAN:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.TIMESPAN);
+							localQuery = OrderStep(localQuery, x => x.TIMESPAN, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.TIMESPAN);
+							localQuery = OrderStep(localQuery, x => x.TIMESPAN, false, ref ordered);
 						break;
 				}
 			}
+			// With no known field the page is ordered by the key, as Skip needs a sorted query.
+			if (!ordered) localQuery = localQuery.OrderBy(x => x.ID_ESTANCIA_GRUPO);
 
 			// Skip/Take turn the 1-based page into an offset. Page 3 at 10 per page skips 20 rows
 			// and takes rows 21 to 30. A page past PageCount yields an empty list. ToList runs the
@@ -279,7 +283,8 @@ namespace QualaRel.Domain.EFDAL
 			}
 
 			var localQuery = item.Where(where);
-			// Entries are applied in the order the list gives them.
+			// Entries are applied in the order the list gives them, later ones breaking ties.
+			var ordered = false;
 			foreach(var orderByItem in orderByList)
 			{
 				switch (orderByItem.Field)
@@ -288,36 +293,37 @@ namespace QualaRel.Domain.EFDAL
 					// chooses.
 					case QualaRel.Domain.EFDAL.Entity.estancia_habitacion.FieldNameConstants.FECHA_FIN:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.FECHA_FIN);
+							localQuery = OrderStep(localQuery, x => x.FECHA_FIN, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.FECHA_FIN);
+							localQuery = OrderStep(localQuery, x => x.FECHA_FIN, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_habitacion.FieldNameConstants.FECHA_INI:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.FECHA_INI);
+							localQuery = OrderStep(localQuery, x => x.FECHA_INI, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.FECHA_INI);
+							localQuery = OrderStep(localQuery, x => x.FECHA_INI, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_habitacion.FieldNameConstants.ID_ESTANCIA:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.ID_ESTANCIA);
+							localQuery = OrderStep(localQuery, x => x.ID_ESTANCIA, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.ID_ESTANCIA);
+							localQuery = OrderStep(localQuery, x => x.ID_ESTANCIA, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_habitacion.FieldNameConstants.ID_HAB:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.ID_HAB);
+							localQuery = OrderStep(localQuery, x => x.ID_HAB, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.ID_HAB);
+							localQuery = OrderStep(localQuery, x => x.ID_HAB, false, ref ordered);
 						break;
 					case QualaRel.Domain.EFDAL.Entity.estancia_habitacion.FieldNameConstants.TIMESPAN:
 						if (orderByItem.Ascending)
-							localQuery = localQuery.OrderBy(x => x.TIMESPAN);
+							localQuery = OrderStep(localQuery, x => x.TIMESPAN, true, ref ordered);
 						else
-							localQuery = localQuery.OrderByDescending(x => x.TIMESPAN);
+							localQuery = OrderStep(localQuery, x => x.TIMESPAN, false, ref ordered);
 						break;
 				}
 			}
+			if (!ordered) localQuery = localQuery.OrderBy(x => x.FECHA_INI).ThenBy(x => x.ID_ESTANCIA).ThenBy(x => x.ID_HAB);
 
 			return localQuery
 				.Skip((localPageIndex-1) * localRecordsPerPage)

@@ -1217,6 +1217,7 @@ namespace QualaRel.Domain.EFDAL.Entity
 				if (double.TryParse((string)value, out val2)) return val2;
 				throw new InvalidCastException();
 			}
+			if (value is decimal) return (double)(decimal)value;
 			return (double)value;
 		}
 
